@@ -1,0 +1,215 @@
+using System;
+using System.IO;
+using System.IO.Pipelines;
+using System.Text.Json;
+
+namespace AlriRia.CProjector
+{
+    internal partial struct cr
+    {
+        /// <summary>
+        /// Reads one JSON reply in stages: id, then success code and result, or, for a notification
+        /// id, the notification text.
+        /// </summary>
+        private af<cs> parser;
+        private readonly string expectedId;
+        private bool isNotification;
+        private string notification;
+        private string id;
+        private bool isSuccess;
+        private int result;
+
+        public cr(string expected, PipeReader pipeReader, Stream stream) : this()
+        {
+            expectedId = expected;
+            parser = new af<cs>(pipeReader, stream);
+        }
+
+        public void zn(ReadResult readResult)
+        {
+            // The reader state from the parser is passed in so a reply split across several reads
+            // resumes where the last buffer stopped.
+            var reader = new Utf8JsonReader(readResult.Buffer, false, parser.nt());
+            // Each stage is checked in sequence in the same call, so one buffer holding the whole
+            // reply can advance through every stage at once.
+            if (parser.ns() == cs._0)
+            {
+                parser.no(ref reader, d.je(-139262219), readResult, cs._1);
+            }
+            if (parser.ns() == cs._1 && parser.np(ref reader, readResult, cs._2))
+            {
+                SetId(reader.GetString());
+                // Two id values mark an unsolicited notification; these skip the success and
+                // result fields and go to the notification branch.
+                if (StringComparer.OrdinalIgnoreCase.Equals(zt(), d.je(-139262332))
+                    || StringComparer.OrdinalIgnoreCase.Equals(zt(), d.je(-139262316)))
+                {
+                    SetIsNotification(true);
+                    parser.nm(cs._6);
+                }
+                else if (!StringComparer.OrdinalIgnoreCase.Equals(zt(), expectedId))
+                {
+                    parser.nm(cs._8);
+                }
+            }
+            if (parser.ns() == cs._2)
+            {
+                parser.no(ref reader, d.je(-139262304), readResult, cs._3);
+            }
+            if (parser.ns() == cs._3 && parser.np(ref reader, readResult, cs._4))
+            {
+                // A code of 0 counts as success; any other number is a failure.
+                SetIsSuccess(reader.GetInt32() == 0);
+            }
+            if (parser.ns() == cs._4)
+            {
+                parser.no(ref reader, d.je(-139260640), readResult, cs._5);
+            }
+            // After the result the parser goes to the final stage; a notification reaches it
+            // through the branch below.
+            if (parser.ns() == cs._5 && parser.np(ref reader, readResult, cs._8))
+            {
+                SetResult(reader.GetInt32());
+            }
+            if (parser.ns() == cs._6)
+            {
+                parser.no(ref reader, d.je(-139262294), readResult, cs._7);
+            }
+            if (parser.ns() == cs._7 && parser.np(ref reader, readResult, cs._8))
+            {
+                SetNotification(reader.GetString());
+            }
+            if (parser.ns() == cs._8)
+            {
+                parser.nn(ref reader, readResult);
+            }
+        }
+
+        public readonly bool zo()
+        {
+            // The readonly ref reads the field without copying the struct.
+            ref readonly var self = ref this;
+            return self.isNotification;
+        }
+
+        private void SetIsNotification(bool value)
+        {
+            isNotification = value;
+        }
+
+        public readonly string zq()
+        {
+            ref readonly var self = ref this;
+            return self.notification;
+        }
+
+        private void SetNotification(string value)
+        {
+            notification = value;
+        }
+
+        /// <summary>
+        /// Not readonly because asking the parser may change its state.
+        /// </summary>
+        public bool zs()
+        {
+            ref var self = ref this;
+            return self.parser.nq();
+        }
+
+        public readonly string zt()
+        {
+            ref readonly var self = ref this;
+            return self.id;
+        }
+
+        private void SetId(string value)
+        {
+            id = value;
+        }
+
+        public readonly bool zv()
+        {
+            ref readonly var self = ref this;
+            return self.isSuccess;
+        }
+
+        private void SetIsSuccess(bool value)
+        {
+            isSuccess = value;
+        }
+
+        public readonly int zx()
+        {
+            ref readonly var self = ref this;
+            return self.result;
+        }
+
+        private void SetResult(int value)
+        {
+            result = value;
+        }
+    }
+
+    internal sealed class ct : bc
+    {
+        /// <summary>
+        /// Two line feeds; returned as the keep-alive bytes for this protocol.
+        /// </summary>
+        private readonly byte[] terminator = new byte[] {10, 10};
+
+        protected override string __n936716d7ab03ee2c7533ea45(string command)
+        {
+            // Upper-cases the command before matching; unknown commands map to an empty string.
+            return command.ToUpper() switch
+            {
+                var key when key == d.je(-139261912) => d.je(-139261493),
+                var key when key == d.je(-139261891) => d.je(-139261467),
+                var key when key == d.je(-139261504) => d.je(-139261464),
+                _ => string.Empty,
+            };
+        }
+
+        protected override string __nf0a58e3e3bfed70389cdbccd(string reply, ref string value)
+        {
+            // Reverse map of replies to commands, matched lower-case; unknown replies give an
+            // empty string.
+            return reply.ToLower() switch
+            {
+                var key when key == d.je(-139261493) => d.je(-139261912),
+                var key when key == d.je(-139261467) => d.je(-139261891),
+                var key when key == d.je(-139261464) => d.je(-139261504),
+                _ => string.Empty,
+            };
+        }
+
+        protected override bool __n75d78f486aeb58b1066baeba(byte[] data)
+        {
+            // Four bytes or fewer cannot carry a payload between the delimiters.
+            if (data.Length <= 4)
+                return false;
+            // Data both starting and ending with two line feeds is rejected.
+            if (data[0] == 10 && data[1] == 10 && data[data.Length - 2] == 10 && data[data.Length - 1] == 10)
+                return false;
+            return true;
+        }
+
+        protected override byte[] __n74f760943b45e710989024fb()
+        {
+            return terminator;
+        }
+
+        protected override bool __n03a018402c0cbe6d1c3a9a76(StreamReader streamReader)
+        {
+            // A frame is complete only when the stream ends in CR LF (13, 10); shorter streams
+            // cannot hold it.
+            if (streamReader.BaseStream.Length < 2)
+                return false;
+            // Moves the stream position to the last two bytes, so callers must not rely on where
+            // it was before.
+            streamReader.BaseStream.Seek(-2, SeekOrigin.End);
+            if (streamReader.BaseStream.ReadByte() != 13 || streamReader.BaseStream.ReadByte() != 10) return false;
+            return true;
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO.Ports;
+using System.Net.Sockets;
+using WelsaLio;
+using WelsaLio._Date;
+using WelsaLio._Message;
+using WelsaLio._Sync;
+using WelsaLio.FileSystem;
+using WelsaLio.Key._HwKey;
+using AlriRia;
+using DeviceManager.DB;
+using static WelsaLio._File.modFile;
+using static WelsaLio._Message.modMessage;
+using static WelsaLio._Xml.modXml;
+using static WelsaLio.FileSystem.Files;
+using static WelsaLio.FileSystem.Folders;
+using static WelsaLio.NotUsed;
+using static WelsaLio.StringExt;
+using static DeviceManager.modGeneral;
+using TimeExt = global::WelsaLio.TimeExt;
+
+namespace DeviceManager;
+
+public sealed partial class DeviceManagerMain : IDisposable
+{
+    internal struct S_ReceiveCommand
+    {
+        public string sData;
+        public DateTime dArrival;
+        public string Sender_IP;
+        public int Sender_Port;
+    }
+
+    private struct S_Private
+    {
+        public String Command;
+        public String ListeningAddress;
+        public EnumOperation Operation;
+        public Stopwatch swExitRunning;
+        public bool bLogEnd;
+        public bool bExit;
+        public bool bLicChanged;
+        public CCheckKey.S_Key oKeyData;
+        public string FileCommonConfiguration;
+        // shared folder LastWrite control
+        public string lastSharedFolder;
+        public bool bSharedFolderChanged, bSharedLastExist;
+        public Stopwatch swSharedFolderChanged;
+        public List<S_Tag> oTag;
+        public List<S_Sender> oSender;
+        public Stopwatch swSender;
+        public EnumCmdSendOperation CmdSendOperation;
+        public int SenderIndex;
+        public int ActiveUdpSenderCount;
+        public Stopwatch swSenderSendStart;
+        public bool bTagRead, bRoutingRead, bScheduleRead, bInternalRead, bCommonRead;
+        public bool bForceSaveStatus;
+        public Stopwatch swStatusSave;
+        public Stopwatch swLastSchedule;
+        public DateTime dStartApplication;
+        public DateTime dLogLastDate;
+        public bool bSendNewStatus;
+        public Stopwatch swReceive_LastError;
+        public string Receive_LastError;
+    }
+
+    private struct S_Routing
+    {
+        public S_Tag oTag;
+    }
+
+    private struct S_Schedule
+    {
+        public string Id;
+        public bool bEnable;
+        public string Description;
+        public DateTime dStart;
+        public DateTime dEnd;
+        public long Hour;
+        public long HourMS;
+        public string Days;
+        public string Tag, TagTitle;
+        public DateTime LastExecution;
+    }
+    
+    private struct S_Sender
+    {
+        public string Machine;
+        public string IP;
+        public int Port;
+        public Stopwatch swArrival;
+        public Stopwatch swSend;
+    }
+
+    private struct S_TranslateCommand
+    {
+        public string Machine;
+        public string IPToAnswer;
+        public int PortToAnswer;
+        public string Source;
+        public string Tags, Device, Command;
+        public string Parameters;
+        public string FromApplication;
+    }
+}

@@ -16,7 +16,7 @@ namespace DeviceManagerDB
         {
             // Commands that run longer than 7 seconds fail with a timeout instead of blocking the
             // caller.
-            optionsBuilder.UseMySql(this.ConnectionString, p => p.CommandTimeout(7));
+            optionsBuilder.UseMySql(this.ConnectionString, ServerVersion.Parse("10.11-mariadb"), p => p.CommandTimeout(7));
         }
 
         public virtual DbSet<DeviceSetting> DeviceSettings { get; set; }

@@ -5,7 +5,7 @@ using System.ServiceModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
+namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
 {
 	[MessageContract(IsWrapped = false)]
 	[DebuggerStepThrough]
@@ -14,6 +14,10 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
 	{
 		[MessageBodyMember(Order = 0, Namespace = "http://www.dolby.com/cp/ws/smi/v1_0")]
 		public setTestSignalOutputResponse setTestSignalOutputResponse;
+
+		public setTestSignalOutputResponse1()
+		{
+		}
 
 		public setTestSignalOutputResponse1(setTestSignalOutputResponse setTestSignalOutputResponse)
 		{
@@ -51,6 +55,10 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
 		[MessageBodyMember(Order = 0, Namespace = "http://www.dolby.com/cp/ws/smi/v1_0")]
 		public setTimeZoneRequest setTimeZoneRequest;
 
+		public setTimeZoneRequest1()
+		{
+		}
+
 		public setTimeZoneRequest1(setTimeZoneRequest setTimeZoneRequest)
 		{
 			this.setTimeZoneRequest = setTimeZoneRequest;
@@ -64,6 +72,10 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
 	{
 		[MessageBodyMember(Order = 0, Namespace = "http://www.dolby.com/cp/ws/smi/v1_0")]
 		public setTimeZoneResponse setTimeZoneResponse;
+
+		public setTimeZoneResponse1()
+		{
+		}
 
 		public setTimeZoneResponse1(setTimeZoneResponse setTimeZoneResponse)
 		{
@@ -176,6 +188,10 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
 		[MessageBodyMember(Order = 0, Namespace = "http://www.dolby.com/cp/ws/smi/v1_1")]
 		public setWayFilterRequest setWayFilterRequest;
 
+		public setWayFilterRequest1()
+		{
+		}
+
 		public setWayFilterRequest1(setWayFilterRequest setWayFilterRequest)
 		{
 			this.setWayFilterRequest = setWayFilterRequest;
@@ -189,6 +205,10 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
 	{
 		[MessageBodyMember(Order = 0, Namespace = "http://www.dolby.com/cp/ws/smi/v1_1")]
 		public setWayFilterResponse setWayFilterResponse;
+
+		public setWayFilterResponse1()
+		{
+		}
 
 		public setWayFilterResponse1(setWayFilterResponse setWayFilterResponse)
 		{
@@ -286,6 +306,10 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
 		[MessageBodyMember(Order = 0, Namespace = "http://www.dolby.com/cp/ws/smi/v1_1")]
 		public setWayParamsRequest setWayParamsRequest;
 
+		public setWayParamsRequest1()
+		{
+		}
+
 		public setWayParamsRequest1(setWayParamsRequest setWayParamsRequest)
 		{
 			this.setWayParamsRequest = setWayParamsRequest;
@@ -299,6 +323,10 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850
 	{
 		[MessageBodyMember(Order = 0, Namespace = "http://www.dolby.com/cp/ws/smi/v1_1")]
 		public setWayParamsResponse setWayParamsResponse;
+
+		public setWayParamsResponse1()
+		{
+		}
 
 		public setWayParamsResponse1(setWayParamsResponse setWayParamsResponse)
 		{

@@ -1,4 +1,4 @@
-namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
+namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
     using WelsaLio.Device.AudioProcessors;
     
     

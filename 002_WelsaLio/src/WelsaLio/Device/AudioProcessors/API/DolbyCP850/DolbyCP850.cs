@@ -1,85 +1,4 @@
-namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dolby.com/cp/ws/smi/v1_1")]
-    public partial class getCertificateResponse {
-        
-        private string nameField;
-        
-        private string certificateField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
-        public string certificate {
-            get {
-                return this.certificateField;
-            }
-            set {
-                this.certificateField = value;
-            }
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getCertificateResponse1 {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_1", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getCertificateResponse getCertificateResponse;
-        
-        public getCertificateResponse1() {
-        }
-        
-        public getCertificateResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getCertificateResponse getCertificateResponse) {
-            this.getCertificateResponse = getCertificateResponse;
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getCurrentMacroRequest1 {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getCurrentMacroRequest getCurrentMacroRequest;
-        
-        public getCurrentMacroRequest1() {
-        }
-        
-        public getCurrentMacroRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getCurrentMacroRequest getCurrentMacroRequest) {
-            this.getCurrentMacroRequest = getCurrentMacroRequest;
-        }
-    }
-
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dolby.com/cp/ws/smi/v1_0")]
-    public partial class getCurrentMacroResponse {
-        
-        private macro macroField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        public macro macro {
-            get {
-                return this.macroField;
-            }
-            set {
-                this.macroField = value;
-            }
-        }
-    }
+namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -87,12 +6,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getCurrentMacroResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getCurrentMacroResponse getCurrentMacroResponse;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getCurrentMacroResponse getCurrentMacroResponse;
         
         public getCurrentMacroResponse1() {
         }
         
-        public getCurrentMacroResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getCurrentMacroResponse getCurrentMacroResponse) {
+        public getCurrentMacroResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getCurrentMacroResponse getCurrentMacroResponse) {
             this.getCurrentMacroResponse = getCurrentMacroResponse;
         }
     }
@@ -103,116 +22,16 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getDeviceAlarmsRequest1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getDeviceAlarmsRequest getDeviceAlarmsRequest;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getDeviceAlarmsRequest getDeviceAlarmsRequest;
         
         public getDeviceAlarmsRequest1() {
         }
         
-        public getDeviceAlarmsRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getDeviceAlarmsRequest getDeviceAlarmsRequest) {
+        public getDeviceAlarmsRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getDeviceAlarmsRequest getDeviceAlarmsRequest) {
             this.getDeviceAlarmsRequest = getDeviceAlarmsRequest;
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getDeviceAlarmsResponse {
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute("alarm", Namespace="http://www.dolby.com/cp/ws/smi/v1/schemas/systemmanagement", IsNullable=false)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getDeviceAlarmsResponse", Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.alarm[] getDeviceAlarmsResponse1;
-        
-        public getDeviceAlarmsResponse() {
-        }
-        
-        public getDeviceAlarmsResponse(WelsaLio.Device.AudioProcessors.API.DolbyCP850.alarm[] getDeviceAlarmsResponse1) {
-            this.getDeviceAlarmsResponse1 = getDeviceAlarmsResponse1;
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getDeviceInfoRequest1 {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getDeviceInfoRequest getDeviceInfoRequest;
-        
-        public getDeviceInfoRequest1() {
-        }
-        
-        public getDeviceInfoRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getDeviceInfoRequest getDeviceInfoRequest) {
-            this.getDeviceInfoRequest = getDeviceInfoRequest;
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getDeviceInfoResponse {
-        
-        [System.Xml.Serialization.XmlArrayItemAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getDeviceInfoResponse", Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.keyValuePair[] getDeviceInfoResponse1;
-        
-        public getDeviceInfoResponse() {
-        }
-        
-        public getDeviceInfoResponse(WelsaLio.Device.AudioProcessors.API.DolbyCP850.keyValuePair[] getDeviceInfoResponse1) {
-            this.getDeviceInfoResponse1 = getDeviceInfoResponse1;
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getGainRequest1 {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getGainRequest getGainRequest;
-        
-        public getGainRequest1() {
-        }
-        
-        public getGainRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getGainRequest getGainRequest) {
-            this.getGainRequest = getGainRequest;
-        }
-    }
-
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dolby.com/cp/ws/smi/v1_0")]
-    public partial class getGainResponse {
-        
-        private string gainField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="integer", Order=0)]
-        public string gain {
-            get {
-                return this.gainField;
-            }
-            set {
-                this.gainField = value;
-            }
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getGainResponse1 {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getGainResponse getGainResponse;
-        
-        public getGainResponse1() {
-        }
-        
-        public getGainResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getGainResponse getGainResponse) {
-            this.getGainResponse = getGainResponse;
-        }
-    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -220,12 +39,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getMuteRequest1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getMuteRequest getMuteRequest;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getMuteRequest getMuteRequest;
         
         public getMuteRequest1() {
         }
         
-        public getMuteRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getMuteRequest getMuteRequest) {
+        public getMuteRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getMuteRequest getMuteRequest) {
             this.getMuteRequest = getMuteRequest;
         }
     }
@@ -255,12 +74,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getMuteResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getMuteResponse getMuteResponse;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getMuteResponse getMuteResponse;
         
         public getMuteResponse1() {
         }
         
-        public getMuteResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getMuteResponse getMuteResponse) {
+        public getMuteResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getMuteResponse getMuteResponse) {
             this.getMuteResponse = getMuteResponse;
         }
     }
@@ -271,12 +90,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getSystemVersionsRequest1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_1", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getSystemVersionsRequest getSystemVersionsRequest;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getSystemVersionsRequest getSystemVersionsRequest;
         
         public getSystemVersionsRequest1() {
         }
         
-        public getSystemVersionsRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getSystemVersionsRequest getSystemVersionsRequest) {
+        public getSystemVersionsRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getSystemVersionsRequest getSystemVersionsRequest) {
             this.getSystemVersionsRequest = getSystemVersionsRequest;
         }
     }
@@ -288,12 +107,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
         
         [System.Xml.Serialization.XmlArrayItemAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         [System.ServiceModel.MessageBodyMemberAttribute(Name="getSystemVersionsResponse", Namespace="http://www.dolby.com/cp/ws/smi/v1_1", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.keyValuePair[] getSystemVersionsResponse1;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.keyValuePair[] getSystemVersionsResponse1;
         
         public getSystemVersionsResponse() {
         }
         
-        public getSystemVersionsResponse(WelsaLio.Device.AudioProcessors.API.DolbyCP850.keyValuePair[] getSystemVersionsResponse1) {
+        public getSystemVersionsResponse(WelsaLio.Device.AudioProcessors.API.DolbyCP950.keyValuePair[] getSystemVersionsResponse1) {
             this.getSystemVersionsResponse1 = getSystemVersionsResponse1;
         }
     }
@@ -304,12 +123,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getTestSignalModeRequest1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTestSignalModeRequest getTestSignalModeRequest;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTestSignalModeRequest getTestSignalModeRequest;
         
         public getTestSignalModeRequest1() {
         }
         
-        public getTestSignalModeRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTestSignalModeRequest getTestSignalModeRequest) {
+        public getTestSignalModeRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTestSignalModeRequest getTestSignalModeRequest) {
             this.getTestSignalModeRequest = getTestSignalModeRequest;
         }
     }
@@ -339,12 +158,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getTestSignalModeResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTestSignalModeResponse getTestSignalModeResponse;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTestSignalModeResponse getTestSignalModeResponse;
         
         public getTestSignalModeResponse1() {
         }
         
-        public getTestSignalModeResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTestSignalModeResponse getTestSignalModeResponse) {
+        public getTestSignalModeResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTestSignalModeResponse getTestSignalModeResponse) {
             this.getTestSignalModeResponse = getTestSignalModeResponse;
         }
     }
@@ -355,12 +174,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getTestSignalOutputRequest1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTestSignalOutputRequest getTestSignalOutputRequest;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTestSignalOutputRequest getTestSignalOutputRequest;
         
         public getTestSignalOutputRequest1() {
         }
         
-        public getTestSignalOutputRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTestSignalOutputRequest getTestSignalOutputRequest) {
+        public getTestSignalOutputRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTestSignalOutputRequest getTestSignalOutputRequest) {
             this.getTestSignalOutputRequest = getTestSignalOutputRequest;
         }
     }
@@ -450,12 +269,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getTestSignalOutputResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTestSignalOutputResponse getTestSignalOutputResponse;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTestSignalOutputResponse getTestSignalOutputResponse;
         
         public getTestSignalOutputResponse1() {
         }
         
-        public getTestSignalOutputResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTestSignalOutputResponse getTestSignalOutputResponse) {
+        public getTestSignalOutputResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTestSignalOutputResponse getTestSignalOutputResponse) {
             this.getTestSignalOutputResponse = getTestSignalOutputResponse;
         }
     }
@@ -466,12 +285,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getTimeZoneRequest1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTimeZoneRequest getTimeZoneRequest;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTimeZoneRequest getTimeZoneRequest;
         
         public getTimeZoneRequest1() {
         }
         
-        public getTimeZoneRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTimeZoneRequest getTimeZoneRequest) {
+        public getTimeZoneRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTimeZoneRequest getTimeZoneRequest) {
             this.getTimeZoneRequest = getTimeZoneRequest;
         }
     }
@@ -501,12 +320,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getTimeZoneResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_0", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTimeZoneResponse getTimeZoneResponse;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTimeZoneResponse getTimeZoneResponse;
         
         public getTimeZoneResponse1() {
         }
         
-        public getTimeZoneResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getTimeZoneResponse getTimeZoneResponse) {
+        public getTimeZoneResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getTimeZoneResponse getTimeZoneResponse) {
             this.getTimeZoneResponse = getTimeZoneResponse;
         }
     }
@@ -548,12 +367,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getWayFiltersRequest1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_1", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getWayFiltersRequest getWayFiltersRequest;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getWayFiltersRequest getWayFiltersRequest;
         
         public getWayFiltersRequest1() {
         }
         
-        public getWayFiltersRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getWayFiltersRequest getWayFiltersRequest) {
+        public getWayFiltersRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getWayFiltersRequest getWayFiltersRequest) {
             this.getWayFiltersRequest = getWayFiltersRequest;
         }
     }
@@ -619,12 +438,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getWayFiltersResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_1", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getWayFiltersResponse getWayFiltersResponse;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getWayFiltersResponse getWayFiltersResponse;
         
         public getWayFiltersResponse1() {
         }
         
-        public getWayFiltersResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getWayFiltersResponse getWayFiltersResponse) {
+        public getWayFiltersResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getWayFiltersResponse getWayFiltersResponse) {
             this.getWayFiltersResponse = getWayFiltersResponse;
         }
     }
@@ -666,12 +485,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getWayParamsRequest1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_1", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getWayParamsRequest getWayParamsRequest;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getWayParamsRequest getWayParamsRequest;
         
         public getWayParamsRequest1() {
         }
         
-        public getWayParamsRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getWayParamsRequest getWayParamsRequest) {
+        public getWayParamsRequest1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getWayParamsRequest getWayParamsRequest) {
             this.getWayParamsRequest = getWayParamsRequest;
         }
     }
@@ -725,12 +544,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP850 {
     public partial class getWayParamsResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dolby.com/cp/ws/smi/v1_1", Order=0)]
-        public WelsaLio.Device.AudioProcessors.API.DolbyCP850.getWayParamsResponse getWayParamsResponse;
+        public WelsaLio.Device.AudioProcessors.API.DolbyCP950.getWayParamsResponse getWayParamsResponse;
         
         public getWayParamsResponse1() {
         }
         
-        public getWayParamsResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP850.getWayParamsResponse getWayParamsResponse) {
+        public getWayParamsResponse1(WelsaLio.Device.AudioProcessors.API.DolbyCP950.getWayParamsResponse getWayParamsResponse) {
             this.getWayParamsResponse = getWayParamsResponse;
         }
     }

@@ -2,8 +2,6 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SystemManagementService_v1_0Client : System.ServiceModel.ClientBase<SystemManagementService_v1_0>, SystemManagementService_v1_0 {
         
         private void OngetCurrentMacroCompleted(object state) {

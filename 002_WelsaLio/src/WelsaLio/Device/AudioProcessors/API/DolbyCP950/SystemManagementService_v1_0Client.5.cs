@@ -36,14 +36,14 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// result is dropped, including any error, since nothing else observes it.
         /// </summary>
         private void OngetTestSignalOutputCompleted(object state) {
-            if ((this.getTestSignalOutputCompleted != null)) {
+            if ((this.getTestSignalOutputCompletedHandler != null)) {
                 // The state object is the completion args built by ClientBase, so the cast relies
                 // on this method only being reached through InvokeAsync.
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
                 // Error, cancellation and the caller's userState pass through unchanged, so a
                 // failed call still raises the event and handlers must check Error before reading
                 // the result.
-                this.getTestSignalOutputCompleted(this, new getTestSignalOutputCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTestSignalOutputCompletedHandler(this, new getTestSignalOutputCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -149,11 +149,11 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// subscribers the outcome and any error are discarded.
         /// </summary>
         private void OnsetTestSignalOutputCompleted(object state) {
-            if ((this.setTestSignalOutputCompleted != null)) {
+            if ((this.setTestSignalOutputCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are forwarded as received, so subscribers must check them
                 // before touching the result.
-                this.setTestSignalOutputCompleted(this, new setTestSignalOutputCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setTestSignalOutputCompletedHandler(this, new setTestSignalOutputCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -245,9 +245,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// Nothing happens if no handler is attached at completion time, even if the call failed.
         /// </summary>
         private void OngetTestSignalModeCompleted(object state) {
-            if ((this.getTestSignalModeCompleted != null)) {
+            if ((this.getTestSignalModeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
-                this.getTestSignalModeCompleted(this, new getTestSignalModeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTestSignalModeCompletedHandler(this, new getTestSignalModeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -332,9 +332,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// Completion handlers must check Error and Cancelled before reading the result.
         /// </summary>
         private void OnsetTestSignalModeCompleted(object state) {
-            if ((this.setTestSignalModeCompleted != null)) {
+            if ((this.setTestSignalModeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
-                this.setTestSignalModeCompleted(this, new setTestSignalModeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setTestSignalModeCompletedHandler(this, new setTestSignalModeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -418,9 +418,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// A failed call with no handler attached goes unreported.
         /// </summary>
         private void OnisBassManagementEnabledCompleted(object state) {
-            if ((this.isBassManagementEnabledCompleted != null)) {
+            if ((this.isBassManagementEnabledCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
-                this.isBassManagementEnabledCompleted(this, new isBassManagementEnabledCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.isBassManagementEnabledCompletedHandler(this, new isBassManagementEnabledCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -7,12 +7,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// <summary>
         /// The same completion pattern applies to each operation. The state is always the
         /// InvokeAsyncCompletedEventArgs built by ClientBase, so the cast holds. With no handler in
-        /// aej, the outcome, including any error, is discarded.
+        /// enableBassManagementCompletedHandler, the outcome, including any error, is discarded.
         /// </summary>
         private void OnenableBassManagementCompleted(object state) {
-            if ((this.aej != null)) {
+            if ((this.enableBassManagementCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
-                this.aej(this, new enableBassManagementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.enableBassManagementCompletedHandler(this, new enableBassManagementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -111,13 +111,13 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
 
         /// <summary>
         /// This runs through the SendOrPostCallback given to InvokeAsync, after the End call has
-        /// finished. If aek is null the result is dropped without notice. A fault from the service
+        /// finished. If isGlobalEqEnabledCompletedHandler is null the result is dropped without notice. A fault from the service
         /// is not thrown here; it arrives in e.Error and is passed on to the event args.
         /// </summary>
         private void OnisGlobalEqEnabledCompleted(object state) {
-            if ((this.aek != null)) {
+            if ((this.isGlobalEqEnabledCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
-                this.aek(this, new isGlobalEqEnabledCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.isGlobalEqEnabledCompletedHandler(this, new isGlobalEqEnabledCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -207,13 +207,13 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
 
         /// <summary>
-        /// If ael is null, the result and any error are dropped. A fault arrives in e.Error rather
+        /// If enableGlobalEqCompletedHandler is null, the result and any error are dropped. A fault arrives in e.Error rather
         /// than being thrown.
         /// </summary>
         private void OnenableGlobalEqCompleted(object state) {
-            if ((this.ael != null)) {
+            if ((this.enableGlobalEqCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
-                this.ael(this, new enableGlobalEqCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.enableGlobalEqCompletedHandler(this, new enableGlobalEqCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -301,12 +301,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         /// <summary>
-        /// If aem is null, the device information and any error are discarded.
+        /// If getDeviceInfoCompletedHandler is null, the device information and any error are discarded.
         /// </summary>
         private void OngetDeviceInfoCompleted(object state) {
-            if ((this.aem != null)) {
+            if ((this.getDeviceInfoCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
-                this.aem(this, new getDeviceInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDeviceInfoCompletedHandler(this, new getDeviceInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -388,12 +388,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         /// <summary>
-        /// If aen is null, the alarm result and any error are dropped.
+        /// If getDeviceAlarmsCompletedHandler is null, the alarm result and any error are dropped.
         /// </summary>
         private void OngetDeviceAlarmsCompleted(object state) {
-            if ((this.aen != null)) {
+            if ((this.getDeviceAlarmsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
-                this.aen(this, new getDeviceAlarmsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDeviceAlarmsCompletedHandler(this, new getDeviceAlarmsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -475,12 +475,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         /// <summary>
-        /// If aeo is null, the time zone result and any error are discarded.
+        /// If getTimeZoneCompletedHandler is null, the time zone result and any error are discarded.
         /// </summary>
         private void OngetTimeZoneCompleted(object state) {
-            if ((this.aeo != null)) {
+            if ((this.getTimeZoneCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_0>.InvokeAsyncCompletedEventArgs)(state));
-                this.aeo(this, new getTimeZoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTimeZoneCompletedHandler(this, new getTimeZoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -90,9 +90,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OnsetTimeZoneCompleted(object state) {
-            // When aep is null the completion is dropped: no event args are built, and any error
+            // When setTimeZoneCompletedHandler is null the completion is dropped: no event args are built, and any error
             // or result from the call is never surfaced to anyone.
-            if ((this.aep != null)) {
+            if ((this.setTimeZoneCompletedHandler != null)) {
                 // The state handed to this callback is always the InvokeAsyncCompletedEventArgs
                 // that ClientBase.InvokeAsync builds after the end delegate has run, so this cast
                 // holds for every call started through setTimeZoneAsync.
@@ -100,7 +100,7 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
                 // e.Results is the array returned by OnEndsetTimeZone, so index 0 holds the
                 // setTimeZoneResponse; if the call faulted, e.Error is set and Results should not
                 // be read.
-                this.aep(this, new setTimeZoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setTimeZoneCompletedHandler(this, new setTimeZoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -180,13 +180,13 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OnisAutoEqModeEnabledCompleted(object state) {
-            // When aeq is null the result of the query is discarded, including any fault carried
+            // When isAutoEqModeEnabledCompletedHandler is null the result of the query is discarded, including any fault carried
             // in e.Error.
-            if ((this.aeq != null)) {
+            if ((this.isAutoEqModeEnabledCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // e.Results comes from OnEndisAutoEqModeEnabled, a one-element array whose only
                 // item is the isAutoEqModeEnabledResponse.
-                this.aeq(this, new isAutoEqModeEnabledCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.isAutoEqModeEnabledCompletedHandler(this, new isAutoEqModeEnabledCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -264,13 +264,13 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OnenableAutoEqModeCompleted(object state) {
-            // When aer is null the completion of the enable call goes unreported, so a fault from
+            // When enableAutoEqModeCompletedHandler is null the completion of the enable call goes unreported, so a fault from
             // the device is not seen by the caller.
-            if ((this.aer != null)) {
+            if ((this.enableAutoEqModeCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // e.Results comes from OnEndenableAutoEqMode, a one-element array whose only item
                 // is the enableAutoEqModeResponse.
-                this.aer(this, new enableAutoEqModeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.enableAutoEqModeCompletedHandler(this, new enableAutoEqModeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -349,13 +349,13 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OnperformSystemUpgradeCompleted(object state) {
-            // When aes is null the outcome of the upgrade request is discarded, including any
+            // When performSystemUpgradeCompletedHandler is null the outcome of the upgrade request is discarded, including any
             // fault in e.Error.
-            if ((this.aes != null)) {
+            if ((this.performSystemUpgradeCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // e.Results comes from OnEndperformSystemUpgrade, a one-element array whose only
                 // item is the performSystemUpgradeResponse.
-                this.aes(this, new performSystemUpgradeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.performSystemUpgradeCompletedHandler(this, new performSystemUpgradeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

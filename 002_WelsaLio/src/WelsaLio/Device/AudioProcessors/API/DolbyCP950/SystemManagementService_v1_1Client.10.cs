@@ -2,8 +2,6 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SystemManagementService_v1_1Client : System.ServiceModel.ClientBase<SystemManagementService_v1_1>, SystemManagementService_v1_1 {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult SystemManagementService_v1_1.BeginperformSystemUpgrade(performSystemUpgradeRequest1 request, System.AsyncCallback callback, object asyncState) {
@@ -38,9 +36,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OnperformSystemUpgradeCompleted(object state) {
-            if ((this.performSystemUpgradeCompleted != null)) {
+            if ((this.performSystemUpgradeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.performSystemUpgradeCompleted(this, new performSystemUpgradeCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.performSystemUpgradeCompletedHandler(this, new performSystemUpgradeCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -107,9 +105,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OngetCertificateCompleted(object state) {
-            if ((this.getCertificateCompleted != null)) {
+            if ((this.getCertificateCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.getCertificateCompleted(this, new getCertificateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCertificateCompletedHandler(this, new getCertificateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -176,9 +174,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OngetSystemVersionsCompleted(object state) {
-            if ((this.getSystemVersionsCompleted != null)) {
+            if ((this.getSystemVersionsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.getSystemVersionsCompleted(this, new getSystemVersionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSystemVersionsCompletedHandler(this, new getSystemVersionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -245,9 +243,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OngetSerialNumberCompleted(object state) {
-            if ((this.getSerialNumberCompleted != null)) {
+            if ((this.getSerialNumberCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.getSerialNumberCompleted(this, new getSerialNumberCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSerialNumberCompletedHandler(this, new getSerialNumberCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -314,9 +312,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OnsetWayParamsCompleted(object state) {
-            if ((this.setWayParamsCompleted != null)) {
+            if ((this.setWayParamsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.setWayParamsCompleted(this, new setWayParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setWayParamsCompletedHandler(this, new setWayParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

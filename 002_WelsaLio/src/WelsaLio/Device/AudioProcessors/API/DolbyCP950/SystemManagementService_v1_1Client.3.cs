@@ -311,28 +311,28 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         /// <summary>
-        /// This event's list lives in the field age, not in a field named after the event. Add and
+        /// This event's list lives in the field getWayParamsCompletedHandler, not in a field named after the event. Add and
         /// remove must both read and exchange that same field, or a removed handler would stay
         /// attached.
         /// </summary>
         public event System.EventHandler<getWayParamsCompletedEventArgs> getWayParamsCompleted {
             add {
-                System.EventHandler<getWayParamsCompletedEventArgs> handler = this.age;
+                System.EventHandler<getWayParamsCompletedEventArgs> handler = this.getWayParamsCompletedHandler;
                 System.EventHandler<getWayParamsCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<getWayParamsCompletedEventArgs> handler3 = ((System.EventHandler<getWayParamsCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.age, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getWayParamsCompletedHandler, handler3, handler2);
                 }
                 while ((object.ReferenceEquals(handler, handler2)  != true));
             }
             remove {
-                System.EventHandler<getWayParamsCompletedEventArgs> handler = this.age;
+                System.EventHandler<getWayParamsCompletedEventArgs> handler = this.getWayParamsCompletedHandler;
                 System.EventHandler<getWayParamsCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<getWayParamsCompletedEventArgs> handler3 = ((System.EventHandler<getWayParamsCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.age, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getWayParamsCompletedHandler, handler3, handler2);
                 }
                 while ((object.ReferenceEquals(handler, handler2)  != true));
             }

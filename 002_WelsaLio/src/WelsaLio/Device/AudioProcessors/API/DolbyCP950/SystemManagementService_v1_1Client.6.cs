@@ -110,12 +110,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
             // If no handler is attached when the call completes, the result is dropped, and so is
             // any error. A handler attached after the call starts still counts, as long as it is
             // attached before completion.
-            if ((this.aff != null)) {
+            if ((this.getTestSignalOutputCompletedHandler != null)) {
                 // The state object posted by InvokeAsync carries the results array from the
                 // matching OnEnd method, plus any error, the cancel flag and the caller's
                 // userState. All four go unchanged into the typed event args.
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.aff(this, new getTestSignalOutputCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTestSignalOutputCompletedHandler(this, new getTestSignalOutputCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -204,9 +204,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         private void OnsetTestSignalOutputCompleted(object state) {
             // As with the other operations, the completion result is discarded when no handler is
             // attached.
-            if ((this.afg != null)) {
+            if ((this.setTestSignalOutputCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.afg(this, new setTestSignalOutputCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setTestSignalOutputCompletedHandler(this, new setTestSignalOutputCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         private void OngetTestSignalModeCompleted(object state) {
             // Without an attached handler the completed call, including any error, is silently
             // ignored.
-            if ((this.afh != null)) {
+            if ((this.getTestSignalModeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.afh(this, new getTestSignalModeCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTestSignalModeCompletedHandler(this, new getTestSignalModeCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         
         private void OnsetTestSignalModeCompleted(object state) {
             // The result is dropped if no handler is attached when completion is posted.
-            if ((this.afi != null)) {
+            if ((this.setTestSignalModeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.afi(this, new setTestSignalModeCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setTestSignalModeCompletedHandler(this, new setTestSignalModeCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         
         private void OnisBassManagementEnabledCompleted(object state) {
             // If no handler is attached, the bass-management result and any error are discarded.
-            if ((this.afj != null)) {
+            if ((this.isBassManagementEnabledCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.afj(this, new isBassManagementEnabledCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.isBassManagementEnabledCompletedHandler(this, new isBassManagementEnabledCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -3,8 +3,6 @@
 namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SystemManagementService_v1_1Client : System.ServiceModel.ClientBase<SystemManagementService_v1_1>, SystemManagementService_v1_1 {
 
         public void isBassManagementEnabledAsync(isBassManagementEnabledRequest isBassManagementEnabledRequest, object userState)

@@ -70,12 +70,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         private void OngetTimeZoneCompleted(object state) {
             // Nothing is raised when no handler is attached, so a getTimeZoneAsync call with no
             // subscriber still runs the request but its outcome, including any error, is dropped.
-            if ((this.afp != null)) {
+            if ((this.getTimeZoneCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // The results array passed here is the one built by OnEndgetTimeZone, so the event
                 // args expect the response at index 0. If the begin or end step threw, Error
                 // carries the exception and the results should not be read.
-                this.afp(this, new getTimeZoneCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTimeZoneCompletedHandler(this, new getTimeZoneCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -151,11 +151,11 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OnsetTimeZoneCompleted(object state) {
-            if ((this.afq != null)) {
+            if ((this.setTimeZoneCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Raised only when a handler is attached; a failed set is reported through Error,
                 // so a handler must check it before treating the time zone as changed.
-                this.afq(this, new setTimeZoneCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setTimeZoneCompletedHandler(this, new setTimeZoneCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -230,11 +230,11 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OnisAutoEqModeEnabledCompleted(object state) {
-            if ((this.afr != null)) {
+            if ((this.isAutoEqModeEnabledCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // The completed args receive the raw results array; the response sits at index 0
                 // as built by OnEndisAutoEqModeEnabled.
-                this.afr(this, new isAutoEqModeEnabledCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.isAutoEqModeEnabledCompletedHandler(this, new isAutoEqModeEnabledCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -305,11 +305,11 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OnenableAutoEqModeCompleted(object state) {
-            if ((this.afs != null)) {
+            if ((this.enableAutoEqModeCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Raised only when a handler is attached; errors from the enable call surface
                 // through Error rather than as a thrown exception.
-                this.afs(this, new enableAutoEqModeCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.enableAutoEqModeCompletedHandler(this, new enableAutoEqModeCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -384,12 +384,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         }
         
         private void OnisDolbyAtmosEnabledCompleted(object state) {
-            if ((this.aft != null)) {
+            if ((this.isDolbyAtmosEnabledCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Unlike the other operations this event args type has no trailing 1, so renaming
-                // or regenerating the types must keep this pairing in step with the aft event's
+                // or regenerating the types must keep this pairing in step with the isDolbyAtmosEnabledCompletedHandler event's
                 // declared handler type.
-                this.aft(this, new isDolbyAtmosEnabledCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.isDolbyAtmosEnabledCompletedHandler(this, new isDolbyAtmosEnabledCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -74,12 +74,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         private void OngetSiteInfoCompleted(object state) {
             // If no handler is attached the result is dropped, and any error from the call is
             // never seen by the caller.
-            if ((this.afu != null)) {
+            if ((this.getSiteInfoCompletedHandler != null)) {
                 // Results, Error, Cancelled and UserState are copied from the state object into
                 // the typed event arguments. Results holds the single-element array built by
                 // OnEndgetSiteInfo, so its one slot is the response.
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.afu(this, new getSiteInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSiteInfoCompletedHandler(this, new getSiteInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// the reply and any error are dropped.
         /// </summary>
         private void OnwinkCompleted(object state) {
-            if ((this.afv != null)) {
+            if ((this.winkCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.afv(this, new winkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.winkCompletedHandler(this, new winkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// when it is null the result is discarded.
         /// </summary>
         private void OngetMeterIndicatorValueCompleted(object state) {
-            if ((this.afw != null)) {
+            if ((this.getMeterIndicatorValueCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.afw(this, new getMeterIndicatorValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMeterIndicatorValueCompletedHandler(this, new getMeterIndicatorValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// dropped.
         /// </summary>
         private void OnisForcePcmControlEnabledCompleted(object state) {
-            if ((this.afx != null)) {
+            if ((this.isForcePcmControlEnabledCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.afx(this, new isForcePcmControlEnabledCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.isForcePcmControlEnabledCompletedHandler(this, new isForcePcmControlEnabledCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// is not reported anywhere.
         /// </summary>
         private void OnforcePcmControlCompleted(object state) {
-            if ((this.afy != null)) {
+            if ((this.forcePcmControlCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.afy(this, new forcePcmControlCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.forcePcmControlCompletedHandler(this, new forcePcmControlCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -12,12 +12,12 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
         /// the result, including any error, is dropped without being raised or thrown.
         /// </summary>
         private void OngetWayParamsCompleted(object state) {
-            if ((this.getWayParamsCompleted != null)) {
+            if ((this.getWayParamsCompletedHandler != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase;
                 // Results holds the array returned by OnEndgetWayParams, and the typed event args
                 // read the response from its first slot.
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.getWayParamsCompleted(this, new getWayParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getWayParamsCompletedHandler(this, new getWayParamsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -126,9 +126,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
         /// and the raise, a NullReferenceException can occur.
         /// </summary>
         private void OngetWayFiltersCompleted(object state) {
-            if ((this.getWayFiltersCompleted != null)) {
+            if ((this.getWayFiltersCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.getWayFiltersCompleted(this, new getWayFiltersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getWayFiltersCompletedHandler(this, new getWayFiltersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -214,9 +214,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
         /// setWayFilterAsync, including a failure, is lost.
         /// </summary>
         private void OnsetWayFilterCompleted(object state) {
-            if ((this.setWayFilterCompleted != null)) {
+            if ((this.setWayFilterCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.setWayFilterCompleted(this, new setWayFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setWayFilterCompletedHandler(this, new setWayFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -300,9 +300,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
         /// Without a subscriber, the completion, including any error, is dropped.
         /// </summary>
         private void OndeleteWayFilterCompleted(object state) {
-            if ((this.deleteWayFilterCompleted != null)) {
+            if ((this.deleteWayFilterCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.deleteWayFilterCompleted(this, new deleteWayFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteWayFilterCompletedHandler(this, new deleteWayFilterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -377,9 +377,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
         }
         
         private void OngetWayCountCompleted(object state) {
-            if ((this.getWayCountCompleted != null)) {
+            if ((this.getWayCountCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.getWayCountCompleted(this, new getWayCountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getWayCountCompletedHandler(this, new getWayCountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
         /// completion is discarded.
         /// </summary>
         private void OngetHotButtonAssignmentsCompleted(object state) {
-            if ((this.getHotButtonAssignmentsCompleted != null)) {
+            if ((this.getHotButtonAssignmentsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SystemManagementService_v1_1>.InvokeAsyncCompletedEventArgs)(state));
-                this.getHotButtonAssignmentsCompleted(this, new getHotButtonAssignmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getHotButtonAssignmentsCompletedHandler(this, new getHotButtonAssignmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

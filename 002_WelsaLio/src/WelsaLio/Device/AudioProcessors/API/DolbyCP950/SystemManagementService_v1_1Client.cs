@@ -398,6 +398,15 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         
         private global::System.Func<global::System.IAsyncResult, macro[]> endListMacrosInvoker;
 
+        internal global::System.Func<listMacrosRequest, global::System.AsyncCallback, object, global::System.IAsyncResult> BeginlistMacrosDelegate => this.beginListMacrosInvoker;
+
+        internal global::System.Func<global::System.IAsyncResult, macro[]> EndlistMacrosDelegate => this.endListMacrosInvoker;
+
+        private void SetupDelegatesCache() {
+            this.beginListMacrosInvoker = this.BeginlistMacros;
+            this.endListMacrosInvoker = this.EndlistMacros;
+        }
+
         /// <summary>
         /// Every constructor calls SetupDelegatesCache only after the base constructor has run. A
         /// new constructor must make the same call, or it will not be prepared like the others. One
@@ -405,33 +414,6 @@ namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
         /// calls, and the client must be aborted and replaced.
         /// </summary>
         public SystemManagementService_v1_1Client() {
-            this.SetupDelegatesCache();
-        }
-        
-        /// <summary>
-        /// The endpoint is looked up by this name instead of being passed in. The name has to match
-        /// an endpoint entry known to the configuration.
-        /// </summary>
-        public SystemManagementService_v1_1Client(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-            this.SetupDelegatesCache();
-        }
-        
-        /// <summary>
-        /// The given address replaces the address of the named endpoint, while the binding still
-        /// comes from that endpoint.
-        /// </summary>
-        public SystemManagementService_v1_1Client(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-            this.SetupDelegatesCache();
-        }
-        
-        /// <summary>
-        /// This is the same as the string overload, but it takes an EndpointAddress the caller has
-        /// already built. Identity or headers set on that address are kept.
-        /// </summary>
-        public SystemManagementService_v1_1Client(string endpointConfigurationName, global::System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
             this.SetupDelegatesCache();
         }
         

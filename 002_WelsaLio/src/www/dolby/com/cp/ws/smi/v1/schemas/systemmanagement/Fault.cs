@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-namespace www.dolby.com.cp.ws.smi.v1.schemas.systemmanagement
+namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950
 {
     [System.Runtime.Serialization.DataContractAttribute(Name = "fault", Namespace = "http://www.dolby.com/cp/ws/smi/v1/schemas/systemmanagement")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

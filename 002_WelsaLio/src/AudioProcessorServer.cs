@@ -54,26 +54,6 @@ internal interface ISequenceCursor<T> : ISequenceCursor, IReleasable
     new T Current { get; }
 }
 
-/// <summary>
-/// Codes identifying the kind of an audio processor response. Unknown (-1) is used for anything not
-/// matched.
-/// </summary>
-internal enum AudioResponseCode
-{
-    Unknown = -1,
-    Shutter = 5458005,
-    Power = 5265234,
-    Channel = 4409409,
-    Error = 4543058
-}
-/// <summary>
-/// Delegates for measuring, writing, resetting and reading items of type ab&lt;T&gt;.
-/// SequenceReader returns whether an item was read from the source.
-/// </summary>
-internal delegate int LengthGetter<T>(in ab<T> item);
-internal delegate void SpanWriter<T>(in ab<T> item, Span<byte> destination);
-internal delegate void StateResetter<T>(ref ab<T> item);
-internal delegate bool SequenceReader<T>(ref ab<T> item, ref ReadOnlySequence<byte> source);
 internal delegate void AudioErrorHandler(AlriRia.AudioProcessor.EnumError error, string message);
 internal delegate void AudioStatusHandler(AlriRia.AudioProcessor.S_Status[] status, bool changed);
 internal delegate void AudioLogHandler(string message);

@@ -1,24 +1,27 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using WelsaLio.Controllers.ILiveDevice;
+using WelsaLio.Device.Device;
 using WelsaLio.Extensions;
-using AlriRia.CProjector;
+using WelsaLio.Utils;
+using static AlriRia.CProjector;
 
 /// <summary>
 /// Base for a projector link that connects in the background, keeps at most one live connection in
 /// a field, and raises status and send events to listeners.
 /// </summary>
-abstract class cn : fb
+abstract class cn : fb, IDevice
 {
     /// <summary>
     /// Cached once so each connect attempt reuses the same delegate instead of allocating a new
     /// one.
     /// </summary>
     private readonly Func<object, ValueTask> connectLoop;
-    private ah connection;
+    private ADeviceBase connection;
     private TimeSpan interval;
     private TimeSpan timeout;
-    protected abstract ValueTask<ah> yo(string address);
+    protected abstract ValueTask<ADeviceBase> yo(string address);
     protected abstract void __n0be03e9cfd5f113ab63bed03(string address);
     public cn()
     {
@@ -48,12 +51,12 @@ abstract class cn : fb
         Release(current);
     }
 
-    private void Release(ah target)
+    private void Release(ADeviceBase target)
     {
         if (target == null) return;
         // Unhooks the closed handler before disposing so disposal does not re-enter
         // CloseConnection for this instance.
-        target.of(OnConnectionClosed);
+        target.RemovePollingEndNotifier(OnConnectionClosed);
         target.DisposeAndForget();
     }
 
@@ -61,7 +64,7 @@ abstract class cn : fb
     {
         // The cast only asserts the sender type; whichever connection closed, the field's current
         // one is released.
-        _ = (ah)sender;
+        _ = (ADeviceBase)sender;
         CloseConnection();
     }
 
@@ -77,11 +80,11 @@ abstract class cn : fb
         {
             try
             {
-                ah opened;
+                ADeviceBase opened;
                 opened = await yo(address).ConfigureAwait(false);
                 // Hooked before publishing so a close that happens right after the exchange still
                 // reaches OnConnectionClosed.
-                opened.oe(OnConnectionClosed);
+                opened.AddPollingEndNotifier(OnConnectionClosed);
                 // Publishes the new connection and releases whatever was there before, so a
                 // reconnect never leaks the previous one.
                 opened = Interlocked.Exchange(ref connection, opened);
@@ -103,7 +106,7 @@ abstract class cn : fb
         handler(message);
     }
 
-    internal void yq(S_Status[] statuses)
+    public void Notify(S_Status[] statuses)
     {
         var handler = StatusAction;
         if (handler == null) return;
@@ -139,8 +142,8 @@ abstract class cn : fb
         var current = Volatile.Read(ref connection);
         if (current != null)
         {
-            var request = new bv(command, value);
-            current.ot(request);
+            var request = new SelfBytes(command, value);
+            current.Enqueue(request);
         }
         else
         {
@@ -148,7 +151,7 @@ abstract class cn : fb
         }
     }
 
-    public void yr(string message)
+    public void Error(string message)
     {
         var handler = SendMessageAction;
         if (handler == null) return;
@@ -162,6 +165,11 @@ abstract class cn : fb
 
     public void __n65ec17e21c1dd5c136e2f3ce(bool value)
     {
+    }
+
+    public long ReportDelayer()
+    {
+        return __n6bc23529662671dd191dd64f();
     }
 
     public long __n6bc23529662671dd191dd64f()

@@ -3,8 +3,8 @@ using System.IO;
 using System.IO.Pipelines;
 using System.Text.Json;
 
-namespace AlriRia.CProjector
-{
+namespace AlriRia
+{ public partial class CProjector {
     internal partial struct cr
     {
         /// <summary>
@@ -212,4 +212,4 @@ namespace AlriRia.CProjector
             return true;
         }
     }
-}
+} }

@@ -1,24 +1,24 @@
 using System;
 using System.Runtime.CompilerServices;
 
-namespace AlriRia.CProjector
-{
+namespace AlriRia
+{ public partial class CProjector {
     /// <summary>
-    /// Holds the defined values of aa so a number can be checked against them.
+    /// Holds the defined values of AudioResponseCode so a number can be checked against them.
     /// </summary>
-    internal static class cu
+    internal static class ComEscapeCodesHelper
     {
         private static readonly int[] values;
 
-        static cu()
+        static ComEscapeCodesHelper()
         {
-            var all = (aa[])Enum.GetValues(typeof(aa));
-            // Reinterprets the enum array as int without a copy; this only holds while aa's
+            var all = (AudioResponseCode[])Enum.GetValues(typeof(AudioResponseCode));
+            // Reinterprets the enum array as int without a copy; this only holds while AudioResponseCode's
             // underlying type is int.
             values = Unsafe.As<int[]>(all);
         }
 
-        internal static bool aab(aa value)
+        internal static bool IsDefined(AudioResponseCode value)
         {
             var number = (int)value;
             // Linear search; raw casts that match no defined member return false.
@@ -31,4 +31,4 @@ namespace AlriRia.CProjector
             return false;
         }
     }
-}
+} }

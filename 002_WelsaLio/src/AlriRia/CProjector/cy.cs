@@ -3,8 +3,8 @@ using System.IO;
 using System.IO.Pipelines;
 using System.Text.Json;
 
-namespace AlriRia.CProjector
-{
+namespace AlriRia
+{ public partial class CProjector {
     internal partial struct cy<T>
     {
         /// <summary>
@@ -100,4 +100,4 @@ namespace AlriRia.CProjector
         /// </summary>
         public delegate T da(ref Utf8JsonReader reader);
     }
-}
+} }

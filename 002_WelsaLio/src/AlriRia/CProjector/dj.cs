@@ -1,7 +1,7 @@
 using System.IO;
 
-namespace AlriRia.CProjector
-{
+namespace AlriRia
+{ public partial class CProjector {
     internal class dj : bc
     {
         /// <summary>
@@ -65,4 +65,4 @@ namespace AlriRia.CProjector
             return true;
         }
     }
-}
+} }

@@ -3,7 +3,11 @@ using System.Net.Sockets;
 using System.IO.Pipelines;
 using System.Threading;
 using System.Threading.Tasks;
+using WelsaLio.Controllers.ILiveDevice;
+using WelsaLio.Device.Com;
+using WelsaLio.Device.Device;
 using WelsaLio.Extensions;
+using WelsaLio.Utils;
 
 #nullable enable
 
@@ -13,13 +17,13 @@ namespace WelsaLio.Device
     /// Device reached over one TCP connection; requests and replies share a single reader and
     /// writer, so only one exchange should be in flight at a time.
     /// </summary>
-    sealed class TcpDevice : ah
+    sealed class TcpDevice : ADeviceBase
     {
         readonly TcpClient client;
         readonly NetworkStream stream;
         readonly PipeReader reader;
         readonly PipeWriter writer;
-        public TcpDevice(TcpClient client,az owner) : base(owner)
+        public TcpDevice(TcpClient client,IDevice owner) : base(owner)
         {
             this.client=client;
             this.stream=this.client.GetStream();
@@ -29,13 +33,13 @@ namespace WelsaLio.Device
             this.writer=PipeWriter.Create(this.stream);
             // Built from five separate strings joined with line breaks, so each one lands on its
             // own line.
-            op(d.je(-139262963)+Environment.NewLine+d.je(-139262940)+Environment.NewLine+d.je(-139262916)+Environment.NewLine+d.je(-139262527)+Environment.NewLine+d.je(-139262506));
-            oq();
+            _SetResetStrategy(d.je(-139262963)+Environment.NewLine+d.je(-139262940)+Environment.NewLine+d.je(-139262916)+Environment.NewLine+d.je(-139262527)+Environment.NewLine+d.je(-139262506));
+            _LaunchReport();
         }
-        Task<ab<T>> ReadReplyAsync<T>(CancellationToken token) {
-            async Task<ab<T>> core(CancellationToken cancellation) {
-                var reply=default(ab<T>);
-                // A reply may span several reads; the loop keeps parsing until mа reports the
+        Task<LargeStreamParser<T>> ReadReplyAsync<T>(CancellationToken token) {
+            async Task<LargeStreamParser<T>> core(CancellationToken cancellation) {
+                var reply=default(LargeStreamParser<T>);
+                // A reply may span several reads; the loop keeps parsing until IsDeviceConfirmation reports the
                 // reply is complete, so partial data is never returned.
                 do {
                     cancellation.ThrowIfCancellationRequested();
@@ -44,26 +48,26 @@ namespace WelsaLio.Device
                     // of being parsed as data.
                     PipeReaderExtensions.CheckIfReaderIsStillValid(read);
                     var buffer=read.Buffer;
-                    reply.lx(ref buffer);
+                    reply.AddData(ref buffer);
                     // Consumed up to buffer.Start while everything up to End counts as examined,
                     // so the next ReadAsync waits for more bytes instead of returning the same
                     // partial data.
                     reader.AdvanceTo(buffer.Start,buffer.End);
-                } while(!reply.ma());
+                } while(!reply.IsDeviceConfirmation());
                 return reply;
             }
             return core(token);
         }
         Task QueryChannelAsync() {
             async Task core() {
-                var request=new ab<bk>(aa.Channel);
-                request.mj(true);
+                var request=new LargeStreamParser<StationIdentification>(AudioResponseCode.Channel, null);
+                request.SetPrivateResponseAllowsNoneBrackets(true);
                 try {
-                    request.ly(writer);
+                    request.EndData(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
                     var reply=await this.ReadReplyAsync<string>(default(CancellationToken)).ConfigureAwait(false);
                     try {
-                        oo(reply.mm());
+                        _SetDistance(reply.GetReference());
                     }
                     finally {
                         reply.Dispose();
@@ -77,15 +81,15 @@ namespace WelsaLio.Device
         }
         Task QueryPowerAsync() {
             async Task core() {
-                var request=new ab<bk>(aa.Power);
-                request.mj(true);
+                var request=new LargeStreamParser<StationIdentification>(AudioResponseCode.Power, null);
+                request.SetPrivateResponseAllowsNoneBrackets(true);
                 try {
-                    request.ly(writer);
+                    request.EndData(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
-                    var reply=await this.ReadReplyAsync<an>(default(CancellationToken)).ConfigureAwait(false);
+                    var reply=await this.ReadReplyAsync<StationNumber>(default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // Any power value other than On, including Off, is reported as false.
-                        ol(reply.mm()==an.On);
+                        _SetAlive(reply.GetReference()==StationNumber.On);
                     }
                     finally {
                         reply.Dispose();
@@ -99,15 +103,15 @@ namespace WelsaLio.Device
         }
         Task QueryShutterAsync() {
             async Task core() {
-                var request=new ab<bk>(aa.Shutter);
-                request.mj(true);
+                var request=new LargeStreamParser<StationIdentification>(AudioResponseCode.Shutter, null);
+                request.SetPrivateResponseAllowsNoneBrackets(true);
                 try {
-                    request.ly(writer);
+                    request.EndData(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
                     var reply=await ReadReplyAsync<bool>(default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // The reported shutter state is the inverse of the device's boolean reply.
-                        om(!reply.mm());
+                        _SetBusy(!reply.GetReference());
                     }
                     finally {
                         reply.Dispose();
@@ -119,13 +123,13 @@ namespace WelsaLio.Device
             }
             return core();
         }
-        Task SendAsync<T0>(aa kind,T0 value) {
+        Task SendAsync<T0>(AudioResponseCode kind,T0 value) {
             async Task core() {
-                var request=new ab<T0>(kind);
-                request.ml(true);
-                request.mn(value);
+                var request=new LargeStreamParser<T0>(kind, null);
+                request.SetBroadcastQueueResponse(true);
+                request.SetReference(value);
                 try {
-                    request.ly(writer);
+                    request.EndData(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
                 }
                 finally {
@@ -135,14 +139,14 @@ namespace WelsaLio.Device
             return core();
         }
         #region Send / Receive
-        protected override void __naec3d5aa1784915efab43c97(bool disposing) {
-            base.__naec3d5aa1784915efab43c97(disposing);
+        protected override void _Dispose(bool disposing) {
+            base._Dispose(disposing);
             if(disposing) {
                 stream.DisposeAndForget();
                 client.DisposeAndForget();
             }
         }
-        protected override Task __n1d2a44518b8d0752762f22bc() {
+        protected override Task _RefreshState() {
             async Task core() {
                 // Bytes already waiting before the first query would be taken as its reply, so
                 // execution halts here when a debugger is attached.
@@ -157,20 +161,20 @@ namespace WelsaLio.Device
             }
             return core();
         }
-        protected override Task __n1d34362b15289ffac0e4e289(bv message) {
+        protected override Task _WriteBytes(SelfBytes message) {
             async Task core() {
-                if(StringComparer.OrdinalIgnoreCase.Equals(message.ul(),d.je(-139262768))) {
-                    var open=StringComparer.OrdinalIgnoreCase.Equals(message.um(),d.je(-139261540));
-                    await SendAsync<bool>(aa.Shutter,open).ConfigureAwait(false);
+                if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262768))) {
+                    var open=StringComparer.OrdinalIgnoreCase.Equals(message.GetValue(),d.je(-139261540));
+                    await SendAsync<bool>(AudioResponseCode.Shutter,open).ConfigureAwait(false);
                 }
-                else if(StringComparer.OrdinalIgnoreCase.Equals(message.ul(),d.je(-139261175))) {
-                    await SendAsync<string>(aa.Channel,message.um()).ConfigureAwait(false);
+                else if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139261175))) {
+                    await SendAsync<string>(AudioResponseCode.Channel,message.GetValue()).ConfigureAwait(false);
                 }
-                else if(StringComparer.OrdinalIgnoreCase.Equals(message.ul(),d.je(-139262771))) {
+                else if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262771))) {
                     // Only an exact, case-sensitive match gives On; every other value, including
                     // null, sends Off.
-                    var power=message.um()==d.je(-139261532)?an.On:an.Off;
-                    await SendAsync<an>(aa.Power,power).ConfigureAwait(false);
+                    var power=message.GetValue()==d.je(-139261532)?StationNumber.On:StationNumber.Off;
+                    await SendAsync<StationNumber>(AudioResponseCode.Power,power).ConfigureAwait(false);
                 }
                 // Runs even when the message matched none of the kinds and nothing was sent, so in
                 // that case it just waits out the timeout.
@@ -181,7 +185,7 @@ namespace WelsaLio.Device
                     var reply=await this.ReadReplyAsync<bool>(timeout.Token).ConfigureAwait(false);
                     try {
                         //Null indicates success.
-                        if(!string.IsNullOrEmpty(reply.mo())) nv.yr(d.je(-139262902)+message.ul()+d.je(-139262864)+message.um()+d.je(-139262853)+reply.mo());
+                        if(!string.IsNullOrEmpty(reply.GetError())) _Device.Error(d.je(-139262902)+message.GetCommand()+d.je(-139262864)+message.GetValue()+d.je(-139262853)+reply.GetError());
                     }
                     finally {
                         reply.Dispose();

@@ -4,6 +4,7 @@ using System.IO.Pipelines;
 using System.Runtime.CompilerServices;
 using System.Text;
 using WelsaLio.Pooling;
+using static AlriRia.CProjector;
 
 namespace WelsaLio.Device.Com
 {
@@ -23,13 +24,13 @@ namespace WelsaLio.Device.Com
         private string _error;
         private int _errorCode;
         private bool _isConfirmed;
-        private ComEscapeCodes _referenceCode;
+        private AudioResponseCode _referenceCode;
         private string _rawData;
         private bool _isBroadcastResponse;
         private bool _hasRequestPrivateResponseAllowsNoneBrackets;
         private bool _isBroadcastQueueResponse;
 
-        public LargeStreamParser(ComEscapeCodes referenceCode, LightConverter<T> converter)
+        public LargeStreamParser(AudioResponseCode referenceCode, LightConverter<T> converter)
         {
             // Clears every field first so flags, depth and the mode start at DetectStart before
             // the reference code and converter are assigned.
@@ -82,10 +83,14 @@ namespace WelsaLio.Device.Com
         /// </summary>
         private void SetAutoDetectableResponses(ref ReadOnlySequence<byte> buffer)
         {
-            // Called only after AddData has rejected an empty buffer; a previous step can still
-            // empty it within the same call.
+            // A previous step can empty the buffer within the same AddData call (a frame split
+            // right after its code); the mode then stays until more data arrives.
+            if (buffer.IsEmpty)
+            {
+                return;
+            }
+
             var span = buffer.FirstSpan;
-            System.Diagnostics.Debug.Assert(!span.IsEmpty);
             // '+' introduces four raw bytes after the code, ' ' starts a value directly, and
             // anything else is left unconsumed for kind detection.
             if (span[0] == (byte)'+')
@@ -128,6 +133,11 @@ namespace WelsaLio.Device.Com
         {
             // '?' marks a response without a value, '!' a status response followed by a separator,
             // and any other byte is left in place as the first byte of the value.
+            if (buffer.IsEmpty)
+            {
+                return;
+            }
+
             switch ((char)buffer.FirstSpan[0])
             {
                 case '?':
@@ -154,6 +164,12 @@ namespace WelsaLio.Device.Com
         /// </summary>
         private void SetAssignConverter(ref ReadOnlySequence<byte> buffer)
         {
+            // An emptied buffer waits for the next AddData call, as an incomplete value does.
+            if (buffer.IsEmpty)
+            {
+                return;
+            }
+
             var resp = GetConverter(_converter);
             // Returns false when the value is still incomplete; the mode stays ReadValue so the
             // next AddData call continues it.
@@ -178,6 +194,11 @@ namespace WelsaLio.Device.Com
             // Error code and message have other types than T, so a temporary parser of type TError
             // reads them and its _tag and value are copied back afterwards, including on partial
             // reads.
+            if (buffer.IsEmpty)
+            {
+                return;
+            }
+
             var result = Reset<TError>();
             result._reference = value;
             var resp = GetConverter<TError>();
@@ -294,16 +315,16 @@ namespace WelsaLio.Device.Com
                 var bytes = buffer.Slice(0, 3);
                 bytes.CopyTo(span.Slice(1));
                 var value = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(span);
-                if (ComEscapeCodesHelper.IsDefined((ComEscapeCodes)value))
+                if (ComEscapeCodesHelper.IsDefined((AudioResponseCode)value))
                 {
-                    SetReferenceCode((ComEscapeCodes)value);
+                    SetReferenceCode((AudioResponseCode)value);
                     SetMode(MemoryPipeMode.DetectPrefix);
                 }
                 else
                 {
                     // An undefined code skips straight to the closing bracket, dropping the
                     // frame's content while still consuming it.
-                    SetReferenceCode(ComEscapeCodes.Unknown);
+                    SetReferenceCode(AudioResponseCode.Unknown);
                     SetMode(MemoryPipeMode.DetectEndOfReceiveQueue);
                 }
 
@@ -373,7 +394,7 @@ namespace WelsaLio.Device.Com
                 throw new NotSupportedException(SR.FeatureNotSupportedCancelConfirmation);
             }
 
-            if (GetReferenceCode() == ComEscapeCodes.Unknown || !ComEscapeCodesHelper.IsDefined(GetReferenceCode()))
+            if (GetReferenceCode() == AudioResponseCode.Unknown || !ComEscapeCodesHelper.IsDefined(GetReferenceCode()))
             {
                 throw new InvalidOperationException($"{SR.UnknownErrorAutoDetected } [{GetReferenceCode()}].");
             }
@@ -430,7 +451,7 @@ namespace WelsaLio.Device.Com
             {
                 // An error-coded status response carries an error code and message in place of a
                 // typed value.
-                if (GetReferenceCode() == ComEscapeCodes.Error)
+                if (GetReferenceCode() == AudioResponseCode.Error)
                 {
                     SetCaptureAbandon(ref buffer, MemoryPipeMode.ReadErrorCode);
                 }
@@ -524,12 +545,12 @@ namespace WelsaLio.Device.Com
             _isConfirmed = value;
         }
 
-        public readonly ComEscapeCodes GetReferenceCode()
+        public readonly AudioResponseCode GetReferenceCode()
         {
             return _referenceCode;
         }
 
-        private void SetReferenceCode(ComEscapeCodes value)
+        private void SetReferenceCode(AudioResponseCode value)
         {
             _referenceCode = value;
         }
@@ -619,15 +640,15 @@ namespace WelsaLio.Device.Com
         /// </summary>
         internal sealed class LightConverter<T1>
         {
-            internal readonly AssignDelegate<T1> Assign;
-            internal readonly ReleaseDelegate<T1> AssignConverter;
-            internal readonly SizeEstimateDelegate<T1> ReceivingSize;
-            internal readonly WriteDelegate<T1> Delegation;
+            internal readonly SequenceReader<T1> Assign;
+            internal readonly StateResetter<T1> AssignConverter;
+            internal readonly LengthGetter<T1> ReceivingSize;
+            internal readonly SpanWriter<T1> Delegation;
 
             private static readonly LightConverter<T1> Converter;
 
-            public LightConverter(SizeEstimateDelegate<T1> receivingSize, AssignDelegate<T1> assign,
-                WriteDelegate<T1> delegation, ReleaseDelegate<T1> assignConverter)
+            public LightConverter(LengthGetter<T1> receivingSize, SequenceReader<T1> assign,
+                SpanWriter<T1> delegation, StateResetter<T1> assignConverter)
             {
                 Assign = assign;
                 AssignConverter = assignConverter;
@@ -643,35 +664,35 @@ namespace WelsaLio.Device.Com
                 object write = null;
                 if (typeof(T1) == typeof(bool))
                 {
-                    assign = new AssignDelegate<bool>(AssignValue);
-                    size = new SizeEstimateDelegate<bool>(GetEstimatedDataLength);
-                    write = new WriteDelegate<bool>(SetDelegatesConverter);
+                    assign = new SequenceReader<bool>(AssignValue);
+                    size = new LengthGetter<bool>(GetEstimatedDataLength);
+                    write = new SpanWriter<bool>(SetDelegatesConverter);
                 }
                 else if (typeof(T1) == typeof(StationNumber))
                 {
-                    assign = new AssignDelegate<StationNumber>(AssignValue);
-                    size = new SizeEstimateDelegate<StationNumber>(GetEstimatedDataLength);
-                    write = new WriteDelegate<StationNumber>(SetDelegatesConverter);
+                    assign = new SequenceReader<StationNumber>(AssignValue);
+                    size = new LengthGetter<StationNumber>(GetEstimatedDataLength);
+                    write = new SpanWriter<StationNumber>(SetDelegatesConverter);
                 }
                 else if (typeof(T1) == typeof(string))
                 {
-                    assign = new AssignDelegate<string>(AssignValue);
-                    size = new SizeEstimateDelegate<string>(GetEstimatedDataLength);
-                    write = new WriteDelegate<string>(SetDelegatesConverter);
-                    release = new ReleaseDelegate<string>(DelegatesConverter);
+                    assign = new SequenceReader<string>(AssignValue);
+                    size = new LengthGetter<string>(GetEstimatedDataLength);
+                    write = new SpanWriter<string>(SetDelegatesConverter);
+                    release = new StateResetter<string>(DelegatesConverter);
                 }
                 else if (typeof(T1) == typeof(int))
                 {
-                    assign = new AssignDelegate<int>(AssignValue);
-                    size = new SizeEstimateDelegate<int>(GetEstimatedDataLength);
-                    write = new WriteDelegate<int>(SetDelegatesConverter);
+                    assign = new SequenceReader<int>(AssignValue);
+                    size = new LengthGetter<int>(GetEstimatedDataLength);
+                    write = new SpanWriter<int>(SetDelegatesConverter);
                 }
 
                 // Unsafe.As reinterprets without a type check; it holds because each branch builds
                 // delegates for exactly the type T1 was just compared with.
-                Converter = new LightConverter<T1>(Unsafe.As<SizeEstimateDelegate<T1>>(size),
-                    Unsafe.As<AssignDelegate<T1>>(assign),
-                    Unsafe.As<WriteDelegate<T1>>(write), Unsafe.As<ReleaseDelegate<T1>>(release));
+                Converter = new LightConverter<T1>(Unsafe.As<LengthGetter<T1>>(size),
+                    Unsafe.As<SequenceReader<T1>>(assign),
+                    Unsafe.As<SpanWriter<T1>>(write), Unsafe.As<StateResetter<T1>>(release));
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

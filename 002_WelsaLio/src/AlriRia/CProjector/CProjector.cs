@@ -1,0 +1,135 @@
+using System;
+
+namespace AlriRia
+{
+    /// <summary>
+    /// A projector as the program drives it: opens a link for its type on _Port ("host:port"),
+    /// forwards the link's status, messages and errors with this projector's key, and writes
+    /// parameters.
+    /// </summary>
+    public partial class CProjector
+    {
+        public enum EnumType
+        {
+            Hitachi
+        }
+
+        public enum EnumError
+        {
+            Open,
+            Read,
+            Write,
+            StatusNotReceived
+        }
+
+        public struct S_Status
+        {
+            public string Param;
+            public string Value;
+        }
+
+        public struct S_TypeList
+        {
+            public EnumType Type;
+            public string Description;
+            public int BaudRate;
+            public long WaitAfterWrite;
+        }
+
+        public delegate void _evErrorEventHandler(string Key, EnumError Type, string Description);
+        public delegate void _evLogEventHandler(string Key, string Description);
+        public delegate void _evStatusEventHandler(string Key, S_Status[] vStatus);
+        public delegate void PlayStatusEventHandler(string Key, string showXml, string scheduleXml);
+
+        public event _evErrorEventHandler _evError;
+        public event _evLogEventHandler _evLog;
+        public event _evStatusEventHandler _evStatus;
+        public event PlayStatusEventHandler PlayStatus;
+
+        private cn link;
+        private long timeoutReadStatus;
+
+        public string _Key { get; set; }
+        public EnumType _Type { get; set; }
+        public string _Port { get; set; }
+        public int _BaudRate { get; set; }
+        public int _WaitAfterWrite { get; set; }
+
+        /// <summary>
+        /// Milliseconds between two status polls of the projector (0: no polling); a connection
+        /// takes the value it finds when it is made.
+        /// </summary>
+        public long _TimeoutReadStatus
+        {
+            get { return timeoutReadStatus; }
+            set
+            {
+                timeoutReadStatus = value;
+                link?.__nff4b5715434f4457fea90401(value);
+            }
+        }
+
+        /// <summary>
+        /// Starts connecting in the background; false (and _evError Open) when the link cannot
+        /// start, e.g. for an address without a port.
+        /// </summary>
+        public bool _Open()
+        {
+            try
+            {
+                if (link == null)
+                {
+                    // The TCP link is the only one there is, so every type gets it.
+                    var created = new TcpProjectorLink();
+                    created.StatusAction += OnStatus;
+                    created.SendMessageAction += OnMessage;
+                    link = created;
+                }
+
+                link.__nff4b5715434f4457fea90401(timeoutReadStatus);
+                return link.__n14e064ba813589dc40acfd1c(_Port, _BaudRate, _WaitAfterWrite);
+            }
+            catch (Exception ex)
+            {
+                OnError(EnumError.Open, ex.Message);
+                return false;
+            }
+        }
+
+        public void _Close()
+        {
+            link?.__n95da067aa3d3e71737cb8267();
+        }
+
+        public bool _IsOpen()
+        {
+            return link != null && link.__n7d8760456d1cfe0cb385f2bf();
+        }
+
+        public void _TimerExecute()
+        {
+            link?.__na214fd45f10ae7ec86846961();
+        }
+
+        public void _Write(string Param, string Value)
+        {
+            link?.__n16796616023f02f5bb0e492f(Param, Value);
+        }
+
+        // Handler exceptions are swallowed, as in VideoRouter, so they never reach the link.
+        private void OnError(EnumError Type, string Description)
+        {
+            try { _evError?.Invoke(_Key, Type, Description); } catch (Exception) { }
+        }
+
+        private void OnMessage(string Description)
+        {
+            try { _evLog?.Invoke(_Key, Description); } catch (Exception) { }
+        }
+
+        private void OnStatus(S_Status[] vStatus)
+        {
+            try { _evStatus?.Invoke(_Key, vStatus); } catch (Exception) { }
+        }
+    }
+}

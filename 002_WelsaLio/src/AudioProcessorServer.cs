@@ -1,5 +1,6 @@
 using System;
 using System.Buffers;
+using WelsaLio.Device.Com;
 
 /// <summary>
 /// For objects holding resources that must be handed back when done.
@@ -67,13 +68,13 @@ internal enum AudioResponseCode
     Error = 4543058
 }
 /// <summary>
-/// Delegates for measuring, writing, resetting and reading items of type ab&lt;T&gt;.
+/// Delegates for measuring, writing, resetting and reading items of type LargeStreamParser&lt;T&gt;.
 /// SequenceReader returns whether an item was read from the source.
 /// </summary>
-internal delegate int LengthGetter<T>(in ab<T> item);
-internal delegate void SpanWriter<T>(in ab<T> item, Span<byte> destination);
-internal delegate void StateResetter<T>(ref ab<T> item);
-internal delegate bool SequenceReader<T>(ref ab<T> item, ref ReadOnlySequence<byte> source);
+internal delegate int LengthGetter<T>(in LargeStreamParser<T> item);
+internal delegate void SpanWriter<T>(in LargeStreamParser<T> item, Span<byte> destination);
+internal delegate void StateResetter<T>(ref LargeStreamParser<T> item);
+internal delegate bool SequenceReader<T>(ref LargeStreamParser<T> item, ref ReadOnlySequence<byte> source);
 internal delegate void AudioErrorHandler(AlriRia.AudioProcessor.EnumError error, string message);
 internal delegate void AudioStatusHandler(AlriRia.AudioProcessor.S_Status[] status, bool changed);
 internal delegate void AudioLogHandler(string message);

@@ -6,6 +6,129 @@ using System.Threading;
 
 namespace AlriRia {
     public partial class VideoRouter {
+        private _evErrorEventHandler ayy;
+        private _evLogEventHandler ayx;
+        private _evStatusEventHandler ayw;
+        private RouterSettings ayz;
+        private IRouterDevice aza;
+
+        public event _evErrorEventHandler _evError { add { ayy += value; } remove { ayy -= value; } }
+        public event _evLogEventHandler _evLog { add { ayx += value; } remove { ayx -= value; } }
+        public event _evStatusEventHandler _evStatus { add { ayw += value; } remove { ayw -= value; } }
+
+        public string _Key { get; set; }
+        public string _Port { get; set; }
+        public int _BaudRate { get; set; }
+
+        public long _WaitAfterWrite {
+            get { return ayz.WaitAfterWrite; }
+            set { ayz.WaitAfterWrite = value; }
+        }
+
+        /// <summary>The status poll interval in ms, which is also the reply timeout; 0 stops polling.</summary>
+        public long _TimeoutReadStatus {
+            get { return aza.GetStatusInterval(); }
+            set { aza.SetStatusInterval(value); }
+        }
+
+        public VideoRouter() {
+            ayz.TypeList = new List<S_TypeList>();
+            foreach (EnumType Type in Enum.GetValues<EnumType>()) {
+                ayz.TypeList.Add(azf(Type));
+            }
+        }
+
+        /// <summary>
+        /// Picks the type's entry in the type table and creates the driver that speaks its
+        /// protocol, sized from that entry, with its events forwarded to the host.
+        /// </summary>
+        public EnumType _Type {
+            get { return ayz.Type; }
+            set {
+                ayz.Type = value;
+                ayz.Index = ayz.TypeList.FindIndex(azk);
+                S_TypeList Item = ayz.TypeList[ayz.Index];
+                aza = aze(value) ? new fv(value) : new SerialRouterDevice(value);
+                aza.SetMaxInput(Item.MaxInput);
+                aza.SetMaxOutput(Item.MaxOutput);
+                aza.SetMaxPreset(Item.MaxPreset);
+                aza.AddStatusHandler(azj);
+                aza.AddErrorHandler(azh);
+                aza.AddLogHandler(azi);
+            }
+        }
+
+        /// <summary>
+        /// The GBXPOINT matrices speak fv's binary protocol (fv special-cases GBXPOINT_MSX16); the
+        /// other types get the text driver.
+        /// </summary>
+        private static bool aze(EnumType Type) {
+            switch (Type) {
+                case EnumType.GBXPOINT_MSX4:
+                case EnumType.GBXPOINT_MSX8:
+                case EnumType.GBXPOINT_MSX16:
+                case EnumType.GBXPOINT_MSX32:
+                case EnumType.GBXPOINT_MSX48:
+                case EnumType.GBXPOINT_MSX64:
+                case EnumType.GBXPOINT_MSX72:
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
+        /// <summary>
+        /// The type table's entry: the inputs and outputs that the type's name states (NxN for
+        /// a single number), 0 where unknown. fv's preset byte is 0x70 + (n - 1), one hex digit,
+        /// so its types have 10 presets; fv sends a preview to every type it serves.
+        /// </summary>
+        private static S_TypeList azf(EnumType Type) {
+            S_TypeList Item = new S_TypeList();
+            Item.Type = Type;
+            Item.PortType = EnumPortType.Serial;
+            switch (Type) {
+                case EnumType.GBXPOINT_MSX4: Item.MaxInput = 4; Item.MaxOutput = 4; break;
+                case EnumType.GBXPOINT_MSX8: Item.MaxInput = 8; Item.MaxOutput = 8; break;
+                case EnumType.GBXPOINT_MSX16: Item.MaxInput = 16; Item.MaxOutput = 16; break;
+                case EnumType.GBXPOINT_MSX32: Item.MaxInput = 32; Item.MaxOutput = 32; break;
+                case EnumType.GBXPOINT_MSX48: Item.MaxInput = 48; Item.MaxOutput = 48; break;
+                case EnumType.GBXPOINT_MSX64: Item.MaxInput = 64; Item.MaxOutput = 64; break;
+                case EnumType.GBXPOINT_MSX72: Item.MaxInput = 72; Item.MaxOutput = 72; break;
+                case EnumType.Elpro_TZ09: Item.MaxInput = 9; Item.MaxOutput = 9; break;
+                case EnumType.Elpro_TZ16: Item.MaxInput = 16; Item.MaxOutput = 16; break;
+                case EnumType.ELCA_MX44: Item.MaxInput = 4; Item.MaxOutput = 4; break;
+                case EnumType.ELCA_MX88: Item.MaxInput = 8; Item.MaxOutput = 8; break;
+                case EnumType.ELCA_MX1616: Item.MaxInput = 16; Item.MaxOutput = 16; break;
+                case EnumType.ELCA_MX2424: Item.MaxInput = 24; Item.MaxOutput = 24; break;
+                case EnumType.ELCA_MX3232: Item.MaxInput = 32; Item.MaxOutput = 32; break;
+                case EnumType.BLACKMAGIC_VHM12: Item.MaxInput = 12; Item.MaxOutput = 12; break;
+                case EnumType.BLACKMAGIC_VHM16: Item.MaxInput = 16; Item.MaxOutput = 16; break;
+                case EnumType.BLACKMAGIC_VHM40: Item.MaxInput = 40; Item.MaxOutput = 40; break;
+                case EnumType.KRAMER_VS1616A:
+                case EnumType.KRAMER_VS1616A_PROTOCOL2000: Item.MaxInput = 16; Item.MaxOutput = 16; break;
+                case EnumType.KRAMER_VS88A:
+                case EnumType.KRAMER_VS88A_PROTOCOL2000: Item.MaxInput = 8; Item.MaxOutput = 8; break;
+                case EnumType.KRAMER_VS81A:
+                case EnumType.KRAMER_VS81A_PROTOCOL2000:
+                case EnumType.KRAMER_VS81H_PROTOCOL2000_SERIAL:
+                case EnumType.KRAMER_VS81H_PROTOCOL2000: Item.MaxInput = 8; Item.MaxOutput = 1; break;
+                case EnumType.IDATA_HDMI4x2:
+                case EnumType.KANEX_PROHDMX42: Item.MaxInput = 4; Item.MaxOutput = 2; break;
+                case EnumType.IDATA_HDMI4x4: Item.MaxInput = 4; Item.MaxOutput = 4; break;
+                case EnumType.SIERRA_ASPEN1616: Item.MaxInput = 16; Item.MaxOutput = 16; break;
+                case EnumType.SIERRA_ASPEN3232: Item.MaxInput = 32; Item.MaxOutput = 32; break;
+                case EnumType.LEITCH_8x8: Item.MaxInput = 8; Item.MaxOutput = 8; break;
+                case EnumType.LEITCH_16x16: Item.MaxInput = 16; Item.MaxOutput = 16; break;
+                case EnumType.LEITCH_32x32: Item.MaxInput = 32; Item.MaxOutput = 32; break;
+                default: break;
+            }
+            if (aze(Type)) {
+                Item.MaxPreset = 10;
+                Item.HasPreview = true;
+            }
+            return Item;
+        }
+
         /// <summary>
         /// Forwards an error to the host with this router's key. An exception thrown by the host's
         /// handler is swallowed, so it never reaches the caller.
@@ -52,7 +175,7 @@ namespace AlriRia {
             get {
                 int Value = 0;
                 try {
-                    int Num = aza.__nab4c2f567613de250b5e42de();
+                    int Num = aza.GetMaxOutput();
                     Value = Num;
                 } catch (Exception err) {
                 }
@@ -68,7 +191,7 @@ namespace AlriRia {
             get {
                 int Value = 0;
                 try {
-                    int Num = ayz.bjf[ayz.bjg].MaxPreset;
+                    int Num = ayz.TypeList[ayz.Index].MaxPreset;
                     Value = Num;
                 } catch (Exception err) {
                 }
@@ -78,56 +201,56 @@ namespace AlriRia {
         }
 
         public bool _IsOpen() {
-            return aza.__n7d8760456d1cfe0cb385f2bf();
+            return aza.IsOpen();
         }
 
         bool azk(S_TypeList Item) {
-            return Item.Type == ayz.bjc;
+            return Item.Type == ayz.Type;
         }
 
         public S_TypeList[] _List_Devices() {
-            return ayz.bjf.ToArray();
+            return ayz.TypeList.ToArray();
         }
 
         public void _WriteAudioFollowVideo(int Input, int Output) {
-            aza.__n16796616023f02f5bb0e492f(EnumWriteType.AudioFollowVideo, Input, Output);
+            aza.Write(EnumWriteType.AudioFollowVideo, Input, Output);
         }
 
         public void _Preview(int Preview) {
-            aza.__n16796616023f02f5bb0e492f(EnumWriteType.Preview, Preview, 0);
+            aza.Write(EnumWriteType.Preview, Preview, 0);
         }
 
         public void _PresetSelect(int Preset) {
-            aza.__n16796616023f02f5bb0e492f(EnumWriteType.Preset, Preset, 0);
+            aza.Write(EnumWriteType.Preset, Preset, 0);
         }
 
         public void _WriteVideo(int Input, int Output) {
-            aza.__n16796616023f02f5bb0e492f(EnumWriteType.Video, Input, Output);
+            aza.Write(EnumWriteType.Video, Input, Output);
         }
 
         public bool _Open() {
-            return aza.__n14e064ba813589dc40acfd1c(_Port, _BaudRate, _WaitAfterWrite);
+            return aza.Open(_Port, _BaudRate, _WaitAfterWrite);
         }
 
         public void _WriteAudio(int Input, int Output) {
-            aza.__n16796616023f02f5bb0e492f(EnumWriteType.Audio, Input, Output);
+            aza.Write(EnumWriteType.Audio, Input, Output);
         }
 
         public void _Close() {
-            aza.__n95da067aa3d3e71737cb8267();
+            aza.Close();
         }
 
         public void _TimerExecute() {
-            aza.__na214fd45f10ae7ec86846961();
+            aza.RequestStatus();
         }
 
-        private sealed partial class fv : hp {
-            private fw azl;
-            private fx azm;
+        private sealed partial class fv : IRouterDevice {
+            private PortState azl;
+            private DeviceState azm;
             private SerialPort azn;
-            private il azo;
-            private gv azp;
-            private hw azq;
+            private StatusHandler azo;
+            private ErrorHandler azp;
+            private LogHandler azq;
             private Int64 azr;
             private Boolean azs;
             private Int32 azt;
@@ -143,78 +266,78 @@ namespace AlriRia {
                 // never holds back the first command or poll.
                 Dt = Dt.AddHours(-1);
 
-                azm.bat = Dt;
-                azm.bap = new List<Byte>();
-                azm.bak = true;
-                azm.bal = Type;
-                azm.bau = new Stopwatch();
-                azm.bar = new List<ga>();
-                azm.baq = new Byte[2];
-                azm.baq[0] = 0xAA;
-                azm.baq[1] = 0x55;
+                azm.LastWrite = Dt;
+                azl.Buffer = new List<Byte>();
+                azm.AudioFollowVideo = true;
+                azm.Type = Type;
+                azm.StatusTimer = new Stopwatch();
+                azm.WriteQueue = new List<WriteRequest>();
+                azm.Header = new Byte[2];
+                azm.Header[0] = 0xAA;
+                azm.Header[1] = 0x55;
                 azn = null;
                 // Sized one larger than the output count so the table can be indexed by the
                 // 1-based output number. Slot 0 stays unused.
-                azm.bav = new S_OutputInput[__nab4c2f567613de250b5e42de() + 1];
+                azm.Routes = new S_OutputInput[GetMaxOutput() + 1];
             }
 
             /// <summary>
             /// Lock-free add and remove: each retries the compare-exchange until no other thread
             /// has changed the delegate in between.
             /// </summary>
-            public event il Event_Status {
+            public event StatusHandler Event_Status {
                 add {
-                    il Current = azo;
-                    il Previous;
+                    StatusHandler Current = azo;
+                    StatusHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azo, (il)Delegate.Combine(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.azo, (StatusHandler)Delegate.Combine(Previous, value), Previous);
                     } while (Current != Previous);
                 }
                 remove {
-                    il Current = azo;
-                    il Previous;
+                    StatusHandler Current = azo;
+                    StatusHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azo, (il)Delegate.Remove(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.azo, (StatusHandler)Delegate.Remove(Previous, value), Previous);
                     } while (Current != Previous);
                 }
             }
 
-            public event gv Event_Log {
+            public event ErrorHandler Event_Log {
                 add {
-                    gv Current = this.azp;
-                    gv Previous;
+                    ErrorHandler Current = this.azp;
+                    ErrorHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azp, (gv)Delegate.Combine(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.azp, (ErrorHandler)Delegate.Combine(Previous, value), Previous);
                     } while (Current != Previous);
                 }
                 remove {
-                    gv Current = this.azp;
-                    gv Previous;
+                    ErrorHandler Current = this.azp;
+                    ErrorHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azp, (gv)Delegate.Remove(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.azp, (ErrorHandler)Delegate.Remove(Previous, value), Previous);
                     } while (Current != Previous);
                 }
             }
 
-            public event hw Event_Error {
+            public event LogHandler Event_Error {
                 add {
-                    hw Current = azq;
-                    hw Previous;
+                    LogHandler Current = azq;
+                    LogHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azq, (hw)Delegate.Combine(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.azq, (LogHandler)Delegate.Combine(Previous, value), Previous);
                     } while (Current != Previous);
                 }
                 remove {
-                    hw Current = azq;
-                    hw Previous;
+                    LogHandler Current = azq;
+                    LogHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azq, (hw)Delegate.Remove(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.azq, (LogHandler)Delegate.Remove(Previous, value), Previous);
                     } while (Current != Previous);
                 }
             }
@@ -224,12 +347,12 @@ namespace AlriRia {
             /// errors are ignored because this runs on the finalizer thread.
             /// </summary>
             ~fv() {
-                __n95da067aa3d3e71737cb8267();
+                Close();
 
                 try {
-                    if (azm.bar != null) {
-                        azm.bar.Clear();
-                        azm.bar = null;
+                    if (azm.WriteQueue != null) {
+                        azm.WriteQueue.Clear();
+                        azm.WriteQueue = null;
                     }
 
                     if (azn != null) {
@@ -239,38 +362,38 @@ namespace AlriRia {
                 } catch (Exception err) {
                 }
 
-                azm.bap.Clear();
-                azm.bau.Reset();
+                azl.Buffer.Clear();
+                azm.StatusTimer.Reset();
             }
 
-            public Int64 __n6bc23529662671dd191dd64f() {
+            public Int64 GetStatusInterval() {
                 return this.azr;
             }
 
-            public void __nff4b5715434f4457fea90401(Int64 value) {
+            public void SetStatusInterval(Int64 value) {
                 this.azr = value;
             }
 
-            public Boolean __n14fb0349739a371461ec5db3() {
+            public Boolean GetEnabled() {
                 return this.azs;
             }
 
-            public void __na544d92e66802680fd5404b9(Boolean value) {
+            public void SetEnabled(Boolean value) {
                 this.azs = value;
             }
 
-            public Int32 __n0f0997c476b79dbcb149740c() {
-                return this.azm.bai;
+            public Int32 GetMaxInput() {
+                return this.azm.Inputs;
             }
 
-            public void __n471ff8a41bc28f79f7c7e997(Int32 value) {
-                if (this.azm.bai != value) {
-                    this.azm.bai = value;
+            public void SetMaxInput(Int32 value) {
+                if (this.azm.Inputs != value) {
+                    this.azm.Inputs = value;
                 }
             }
 
-            public Int32 __nab4c2f567613de250b5e42de() {
-                return this.azm.baj;
+            public Int32 GetMaxOutput() {
+                return this.azm.Outputs;
             }
 
             /// <summary>
@@ -278,36 +401,45 @@ namespace AlriRia {
             /// 8 to 4 outputs copies slots 0..4, and going from 4 to 8 copies slots 0..4 and leaves
             /// the rest default.
             /// </summary>
-            public void __nc5309e9e9dc37f3c0023a590(int value) {
-                if (azm.baj != value) {
-                    azm.baj = value;
-                    S_OutputInput[] temp = azm.bav;
-                    azm.bav = new S_OutputInput[azm.baj + 1];
+            public void SetMaxOutput(int value) {
+                if (azm.Outputs != value) {
+                    azm.Outputs = value;
+                    S_OutputInput[] temp = azm.Routes;
+                    azm.Routes = new S_OutputInput[azm.Outputs + 1];
                     if (temp != null)
-                        Array.Copy(temp, azm.bav, Math.Min(azm.baj + 1, temp.Length));
+                        Array.Copy(temp, azm.Routes, Math.Min(azm.Outputs + 1, temp.Length));
                 }
             }
 
-            public Int32 __n87e243342dd3c28f54aeabcb() {
+            public Int32 GetMaxPreset() {
                 return this.azt;
             }
 
-            public void __n2d15f358c581b12e0ddfaa3e(Int32 value) {
+            public void SetMaxPreset(Int32 value) {
                 this.azt = value;
             }
 
-            public Boolean __ndc00b14cb6f61abcc77f530f() {
+            public Boolean GetAudioFollowVideo() {
                 return this.azu;
             }
 
-            public void __nb4972238f69e4113d95f032f(Boolean value) {
+            public void SetAudioFollowVideo(Boolean value) {
                 this.azu = value;
             }
+
+            public void AddStatusHandler(StatusHandler handler) { Event_Status += handler; }
+            public void RemoveStatusHandler(StatusHandler handler) { Event_Status -= handler; }
+            // Errors are raised through Event_Log, whose type is ErrorHandler; Event_Error carries
+            // the log handlers and is never raised.
+            public void AddErrorHandler(ErrorHandler handler) { Event_Log += handler; }
+            public void RemoveErrorHandler(ErrorHandler handler) { Event_Log -= handler; }
+            public void AddLogHandler(LogHandler handler) { Event_Error += handler; }
+            public void RemoveLogHandler(LogHandler handler) { Event_Error -= handler; }
 
             /// <summary>
             /// Returns false when no port exists or when IsOpen throws.
             /// </summary>
-            public Boolean __n7d8760456d1cfe0cb385f2bf() {
+            public Boolean IsOpen() {
                 Boolean Ret = false;
 
                 if (this.azn != null) {
@@ -324,29 +456,29 @@ namespace AlriRia {
             /// The wait-after-write value is stored on every call, even when the port is already
             /// open.
             /// </summary>
-            public Boolean __n14e064ba813589dc40acfd1c(String Port, Int32 BaudRate, Int64 WaitAfterWrite) {
+            public Boolean Open(String Port, Int32 BaudRate, Int64 WaitAfterWrite) {
                 Boolean Ret = false;
 
-                this.azm.bao = WaitAfterWrite;
+                this.azm.WaitAfterWrite = WaitAfterWrite;
 
                 // A different baud rate or port name closes the current port before the new
                 // settings are stored. Port names are compared case-insensitively, so "com1" and
                 // "COM1" count as the same port.
-                if (azm.ban != BaudRate || String.Compare(azm.bam, Port, true) != 0) {
-                    __n95da067aa3d3e71737cb8267();
+                if (azm.BaudRate != BaudRate || String.Compare(azm.PortName, Port, true) != 0) {
+                    Close();
 
-                    azm.ban = BaudRate;
-                    azm.bam = Port;
+                    azm.BaudRate = BaudRate;
+                    azm.PortName = Port;
                 }
 
                 // Opens only when not already open and a port name is known. Framing is fixed at 8
                 // data bits, no parity and one stop bit, with DTR and RTS raised.
-                if (!__n7d8760456d1cfe0cb385f2bf() && !String.IsNullOrEmpty(azm.bam)) {
+                if (!IsOpen() && !String.IsNullOrEmpty(azm.PortName)) {
                     try {
                         azn = new SerialPort();
                         azn.DataReceived += new SerialDataReceivedEventHandler(azx);
-                        azn.PortName = azm.bam;
-                        azn.BaudRate = azm.ban;
+                        azn.PortName = azm.PortName;
+                        azn.BaudRate = azm.BaudRate;
                         azn.Parity = Parity.None;
                         azn.DataBits = 8;
                         azn.StopBits = StopBits.One;
@@ -361,7 +493,7 @@ namespace AlriRia {
                     }
                 }
 
-                if (__n7d8760456d1cfe0cb385f2bf() == true) {
+                if (IsOpen() == true) {
                     Ret = true;
                 } else {
                     Ret = false;
@@ -370,8 +502,8 @@ namespace AlriRia {
                 return Ret;
             }
 
-            public void __n95da067aa3d3e71737cb8267() {
-                if (__n7d8760456d1cfe0cb385f2bf()) {
+            public void Close() {
+                if (IsOpen()) {
                     try {
                         azn.Close();
                     } catch (Exception err) {
@@ -389,26 +521,26 @@ namespace AlriRia {
             /// dropped silently. Inputs must be 1..input count and outputs 1..output count. Presets
             /// must be 1..the preset limit.
             /// </summary>
-            public void __n16796616023f02f5bb0e492f(EnumWriteType Type, Int32 Input, Int32 Output) {
+            public void Write(EnumWriteType Type, Int32 Input, Int32 Output) {
                 Boolean Ret = false;
 
-                ga Data = new ga();
+                WriteRequest Data = new WriteRequest();
 
                 switch (Type) {
                     case VideoRouter.EnumWriteType.Preset:
-                        if (Input >= 1 && Input <= __n87e243342dd3c28f54aeabcb()) {
+                        if (Input >= 1 && Input <= GetMaxPreset()) {
                             Ret = true;
                         }
                         break;
                     case VideoRouter.EnumWriteType.Preview:
-                        if (Input >= 1 && Input <= __n0f0997c476b79dbcb149740c()) {
+                        if (Input >= 1 && Input <= GetMaxInput()) {
                             Ret = true;
                             // The preview output is fixed: 32 for GBXPOINT_MSX16, otherwise twice
                             // the output count. For example, 8 outputs give 16.
-                            if (this.azm.bal == EnumType.GBXPOINT_MSX16) {
+                            if (this.azm.Type == EnumType.GBXPOINT_MSX16) {
                                 Output = 32;
                             } else {
-                                Output = __nab4c2f567613de250b5e42de() * 2;
+                                Output = GetMaxOutput() * 2;
                             }
                         }
                         break;
@@ -416,19 +548,19 @@ namespace AlriRia {
                     case VideoRouter.EnumWriteType.Audio:
                     case VideoRouter.EnumWriteType.AudioFollowVideo:
                     default:
-                        if (Input >= 1 && Input <= __n0f0997c476b79dbcb149740c() && Output >= 1 && Output <= __nab4c2f567613de250b5e42de()) {
+                        if (Input >= 1 && Input <= GetMaxInput() && Output >= 1 && Output <= GetMaxOutput()) {
                             Ret = true;
                         }
                         break;
                 }
 
                 if (Ret) {
-                    Data.baw = fz.Send;
-                    Data.bax = Type;
-                    Data.bay = Input;
-                    Data.baz = Output;
+                    Data.Kind = it.Send;
+                    Data.WriteType = Type;
+                    Data.Input = Input;
+                    Data.Output = Output;
                     // The timer tick sends this later, in first-in first-out order.
-                    this.azm.bar.Add(Data);
+                    this.azm.WriteQueue.Add(Data);
                 }
             }
 
@@ -437,38 +569,38 @@ namespace AlriRia {
             /// take priority over polling, and polling runs only when the queue is empty and the
             /// poll interval is above 0.
             /// </summary>
-            public void __na214fd45f10ae7ec86846961() {
-                ga Data = new ga();
+            public void RequestStatus() {
+                WriteRequest Data = new WriteRequest();
                 Boolean bln_Process = false;
                 try {
-                    if (azm.bar.Count < 1) {
-                        if (__n6bc23529662671dd191dd64f() > 0) {
-                            Data.baw = fz.KeepLive;
+                    if (azm.WriteQueue.Count < 1) {
+                        if (GetStatusInterval() > 0) {
+                            Data.Kind = it.KeepLive;
                             bln_Process = true;
                         }
                     } else {
                         // A queued command waits until the wait-after-write time has passed since
                         // the last successful write. A wait of 0 disables this check.
-                        if (azm.bao == 0 || bad(azm.bat) >= azm.bao) {
-                            Data = azm.bar[0];
-                            azm.bar.RemoveAt(0);
+                        if (azm.WaitAfterWrite == 0 || SerialRouterDevice.GetElapsedMilliseconds(azm.LastWrite) >= azm.WaitAfterWrite) {
+                            Data = azm.WriteQueue[0];
+                            azm.WriteQueue.RemoveAt(0);
                             bln_Process = true;
                         }
                     }
 
                     if (bln_Process) {
-                        switch (Data.baw) {
-                            case fz.KeepLive:
+                        switch (Data.Kind) {
+                            case it.KeepLive:
                                 azw();
                                 break;
-                            case fz.Send:
+                            case it.Send:
                                 azv(Data);
 
                                 // The stopwatch is reset (stopped) rather than restarted. The next
                                 // poll therefore sees a stopped stopwatch and requests status
                                 // right away, confirming the command just sent.
-                                azl.bae = fy.Idle;
-                                azm.bau.Reset();
+                                azl.State = ir.Idle;
+                                azm.StatusTimer.Reset();
                                 break;
                             default:
                                 break;
@@ -478,17 +610,17 @@ namespace AlriRia {
                 }
             }
 
-            private void azv(VideoRouter.fv.ga Command) {
+            private void azv(WriteRequest Command) {
                 Int32 Type = 0;
                 Byte[] BT_Send = new Byte[0];
                 Boolean bln_Change = false;
 
-                if (__n7d8760456d1cfe0cb385f2bf() == true) {
+                if (IsOpen() == true) {
 
                     // Routing frame: the 2 header bytes, then type, input and output, 5 bytes in
                     // all. A preset frame is only the header and the type byte, 3 bytes.
-                    Int32 Len = azm.baq.Length + 2;
-                    switch (Command.bax) {
+                    Int32 Len = azm.Header.Length + 2;
+                    switch (Command.WriteType) {
                         case VideoRouter.EnumWriteType.Video:
                             Type = 1;
                             break;
@@ -499,8 +631,9 @@ namespace AlriRia {
                             Type = 3;
                             break;
                         case VideoRouter.EnumWriteType.Preset:
-                            Type = Convert.ToInt32("0x07" + (Command.bay - 1).ToString());
-                            Len = azm.baq.Length;
+                            // Read as hex: preset n is the type byte 0x70 + (n - 1).
+                            Type = Convert.ToInt32("0x07" + (Command.Input - 1).ToString(), 16);
+                            Len = azm.Header.Length;
                             break;
                         case VideoRouter.EnumWriteType.Preview:
                             Type = 3;
@@ -510,50 +643,52 @@ namespace AlriRia {
                     }
 
                     BT_Send = new Byte[Len + 1];
-                    for (Int32 a = 0; a <= azm.baq.Length - 1; a++) {
-                        BT_Send[a] = azm.baq[a];
+                    for (Int32 a = 0; a <= azm.Header.Length - 1; a++) {
+                        BT_Send[a] = azm.Header[a];
                     }
-                    BT_Send[azm.baq.Length] = (Byte)Type;
-                    if (Command.bax != EnumWriteType.Preset) {
+                    BT_Send[azm.Header.Length] = (Byte)Type;
+                    if (Command.WriteType != EnumWriteType.Preset) {
                         // Inputs and outputs go on the wire zero-based: input 1 is sent as 0.
-                        BT_Send[azm.baq.Length + 1] = (Byte)(Command.bay - 1);
-                        BT_Send[azm.baq.Length + 2] = (Byte)(Command.baz - 1);
+                        BT_Send[azm.Header.Length + 1] = (Byte)(Command.Input - 1);
+                        BT_Send[azm.Header.Length + 2] = (Byte)(Command.Output - 1);
                     }
-                    azz();
+                    SerialRouterDevice.ReadText(azn);
                     this.azy(BT_Send, true);
                     // The local table is updated after the write is attempted, whatever the write
                     // returned. The status event fires only if a value actually changed. Preview
                     // and preset do not alter the table.
-                    S_OutputInput Data = azm.bav[Command.baz];
-                    switch (Command.bax) {
+                    // A preview's output lies past the table and changes no route.
+                    if (Command.WriteType == EnumWriteType.Preview) return;
+                    S_OutputInput Data = azm.Routes[Command.Output];
+                    switch (Command.WriteType) {
                         case VideoRouter.EnumWriteType.Audio:
-                            if (Data.Audio != Command.bay) {
-                                Data.Audio = Command.bay;
+                            if (Data.Audio != Command.Input) {
+                                Data.Audio = Command.Input;
                                 bln_Change = true;
                             }
                             break;
                         case VideoRouter.EnumWriteType.Video:
-                            if (Data.Video != Command.bay) {
-                                Data.Video = Command.bay;
+                            if (Data.Video != Command.Input) {
+                                Data.Video = Command.Input;
                                 bln_Change = true;
                             }
                             break;
                         case VideoRouter.EnumWriteType.AudioFollowVideo:
-                            if (Data.Video != Command.bay) {
-                                Data.Video = Command.bay;
+                            if (Data.Video != Command.Input) {
+                                Data.Video = Command.Input;
                                 bln_Change = true;
                             }
-                            if (Data.Audio != Command.bay) {
-                                Data.Audio = Command.bay;
+                            if (Data.Audio != Command.Input) {
+                                Data.Audio = Command.Input;
                                 bln_Change = true;
                             }
                             break;
                         default:
                             break;
                     }
-                    azm.bav[Command.baz] = Data;
+                    azm.Routes[Command.Output] = Data;
                     if (bln_Change == true) {
-                        azo?.Invoke(azm.bav);
+                        azo?.Invoke(azm.Routes);
                     }
                 }
             }
@@ -565,46 +700,46 @@ namespace AlriRia {
             /// </summary>
             private void azw() {
                 Int32 Index = 0;
-                Byte[] BT_READ = new Byte[azm.baq.Length + 1];
+                Byte[] BT_READ = new Byte[azm.Header.Length + 1];
 
                 try {
-                    if (__n7d8760456d1cfe0cb385f2bf() == true) {
-                        if (azl.bae == fy.Idle && this.__n6bc23529662671dd191dd64f() > 0) {
+                    if (IsOpen() == true) {
+                        if (azl.State == ir.Idle && this.GetStatusInterval() > 0) {
                             // A stopped stopwatch means no reply has been received since the last
                             // command or start, so status is requested at once.
-                            if (!azm.bau.IsRunning || azm.bau.ElapsedMilliseconds >= this.__n6bc23529662671dd191dd64f()) {
-                                this.azl.bae = fy.Request;
+                            if (!azm.StatusTimer.IsRunning || azm.StatusTimer.ElapsedMilliseconds >= this.GetStatusInterval()) {
+                                this.azl.State = ir.SendStatusRequest;
                             }
                         }
 
-                        if (this.azl.bae == fy.Request) {
-                            if (azm.bao == 0 || bad(azm.bat) >= azm.bao) {
-                                azz();
+                        if (this.azl.State == ir.SendStatusRequest) {
+                            if (azm.WaitAfterWrite == 0 || SerialRouterDevice.GetElapsedMilliseconds(azm.LastWrite) >= azm.WaitAfterWrite) {
+                                SerialRouterDevice.ReadText(azn);
                                 // Receive buffer is cleared before the query so that only the
                                 // reply to this query is parsed.
-                                azm.bap.Clear();
-                                BT_READ = new Byte[azm.baq.Length + 1];
-                                for (Index = 0; Index <= azm.baq.Length - 1; Index++) {
-                                    BT_READ[Index] = azm.baq[Index];
+                                azl.Buffer.Clear();
+                                BT_READ = new Byte[azm.Header.Length + 1];
+                                for (Index = 0; Index <= azm.Header.Length - 1; Index++) {
+                                    BT_READ[Index] = azm.Header[Index];
                                 }
-                                BT_READ[azm.baq.Length] = Convert.ToByte("0x08");
+                                BT_READ[azm.Header.Length] = Convert.ToByte("0x08", 16); // read as hex
                                 // Write errors from polling are not reported; a missing reply is
                                 // caught by the timeout below.
                                 azy(BT_READ, false);
 
-                                azl.bae = fy.WaitResponse;
-                                this.azl.baf = DateTime.UtcNow;
+                                azl.State = ir.WaitForStatus;
+                                this.azl.RequestTime = DateTime.UtcNow;
                             }
                         }
 
-                        if (this.azl.bae == fy.WaitResponse) {
+                        if (this.azl.State == ir.WaitForStatus) {
                             Boolean blnResource = false;
-                            BT_READ = azm.bap.ToArray();
+                            BT_READ = azl.Buffer.ToArray();
                             // Expected reply is 3 header bytes, then one video byte per output,
                             // then the audio bytes. Its length must be inputs + outputs + 3. For
                             // example, 16 inputs and 8 outputs give 27 bytes.
-                            if (BT_READ.Length == __n0f0997c476b79dbcb149740c() + __nab4c2f567613de250b5e42de() + 3) {
-                                if (BT_READ[0] == Convert.ToInt32("0x1B") && BT_READ[1] == Convert.ToInt32("0x21") && BT_READ[2] == Convert.ToInt32("0x08")) {
+                            if (BT_READ.Length == GetMaxInput() + GetMaxOutput() + 3) {
+                                if (BT_READ[0] == Convert.ToInt32("0x1B", 16) && BT_READ[1] == Convert.ToInt32("0x21", 16) && BT_READ[2] == Convert.ToInt32("0x08", 16)) {
                                     blnResource = true;
                                 }
                             }
@@ -614,41 +749,41 @@ namespace AlriRia {
                                 // Byte 3+k holds the video source of output k+1, and byte
                                 // 3+k+outputs holds its audio source. Both are zero-based. A
                                 // source outside 1..input count is stored as 0.
-                                for (Index = 3; Index <= 3 + __nab4c2f567613de250b5e42de() - 1; Index++) {
+                                for (Index = 3; Index <= 3 + GetMaxOutput() - 1; Index++) {
                                     Int32 Num = BT_READ[Index] + 1;
-                                    if (Num < 1 || Num > __n0f0997c476b79dbcb149740c()) {
+                                    if (Num < 1 || Num > GetMaxInput()) {
                                         Num = 0;
                                     }
-                                    if (this.azm.bav[Index - 2].Video != Num) {
-                                        this.azm.bav[Index - 2].Video = Num;
+                                    if (this.azm.Routes[Index - 2].Video != Num) {
+                                        this.azm.Routes[Index - 2].Video = Num;
                                         Change = true;
                                     }
-                                    if (Index + __nab4c2f567613de250b5e42de() < BT_READ.Length) {
-                                        Num = BT_READ[Index + __nab4c2f567613de250b5e42de()] + 1;
+                                    if (Index + GetMaxOutput() < BT_READ.Length) {
+                                        Num = BT_READ[Index + GetMaxOutput()] + 1;
                                     } else {
                                         Num = 0;
                                     }
-                                    if (Num < 1 || Num > __n0f0997c476b79dbcb149740c()) {
+                                    if (Num < 1 || Num > GetMaxInput()) {
                                         Num = 0;
                                     }
-                                    if (this.azm.bav[Index - 2].Audio != Num) {
-                                        this.azm.bav[Index - 2].Audio = Num;
+                                    if (this.azm.Routes[Index - 2].Audio != Num) {
+                                        this.azm.Routes[Index - 2].Audio = Num;
                                         Change = true;
                                     }
                                 }
                                 if (Change) {
-                                    azo?.Invoke(azm.bav);
+                                    azo?.Invoke(azm.Routes);
                                 }
-                                this.azl.bae = fy.Idle;
+                                this.azl.State = ir.Idle;
 
                                 // Restarting times the next poll from this reply.
-                                azm.bau.Restart();
+                                azm.StatusTimer.Restart();
                             } else {
                                 // With no valid reply within one poll interval of the query, the
                                 // query is resent and StatusNotReceived is reported on each
                                 // timeout.
-                                if (bad(this.azl.baf) >= this.__n6bc23529662671dd191dd64f()) {
-                                    this.azl.bae = fy.Request;
+                                if (SerialRouterDevice.GetElapsedMilliseconds(this.azl.RequestTime) >= this.GetStatusInterval()) {
+                                    this.azl.State = ir.SendStatusRequest;
 
                                     this.azp?.Invoke(EnumError.StatusNotReceived, String.Empty);
                                 }
@@ -665,7 +800,7 @@ namespace AlriRia {
             /// </summary>
             private void azx(Object sender, SerialDataReceivedEventArgs e) {
                 try {
-                    azm.bap.AddRange(baa());
+                    azl.Buffer.AddRange(SerialRouterDevice.ReadBytes(azn));
                 } catch (Exception err) {
                 }
             }
@@ -680,7 +815,7 @@ namespace AlriRia {
                 try {
                     azn.Write(Bytes, 0, Bytes.Length);
 
-                    azm.bat = DateTime.UtcNow;
+                    azm.LastWrite = DateTime.UtcNow;
 
                     bln_Ret = true;
                 } catch (Exception err) {

@@ -6,51 +6,208 @@ namespace AlriRia
 {
     public partial class VideoRouter
     {
+        /// <summary>
+        /// Progress of one status poll, with the time the request went out and the raw bytes
+        /// gathered for it.
+        /// </summary>
+        internal struct PortState
+        {
+            public ir State;
+            public DateTime RequestTime;
+            public List<byte> Buffer;
+        }
+        /// <summary>
+        /// Per-device settings and live state. Received is appended to from the serial receive
+        /// event and read by PollStatus.
+        /// </summary>
+        internal struct DeviceState
+        {
+            public int Inputs;
+            public int Outputs;
+            public bool AudioFollowVideo;
+            public EnumType Type;
+            public string PortName;
+            public int BaudRate;
+            public long WaitAfterWrite;
+            public string Received;
+            public List<WriteRequest> WriteQueue;
+            public bool Busy;
+            public DateTime LastWrite;
+            public System.Diagnostics.Stopwatch StatusTimer;
+            /// <summary>
+            /// Indexed by output number starting at 1, so it needs at least GetMaxOutput() + 1
+            /// entries. Entry 0 is not written by PollStatus.
+            /// </summary>
+            public S_OutputInput[] Routes;
+            public int Presets;
+            /// <summary>The frame header that fv puts before each command and query.</summary>
+            public byte[] Header;
+        }
+        internal struct WriteRequest
+        {
+            public it Kind;
+            public EnumWriteType WriteType;
+            public int Output;
+            public int Input;
+            public string Command;
+        }
+        /// <summary>Steps of one status poll.</summary>
+        internal enum ir
+        {
+            Idle,
+            SendStatusRequest,
+            WaitForStatus
+        }
+
+        /// <summary>What a queued request does: poll the status, or send a command.</summary>
+        internal enum it
+        {
+            KeepLive,
+            Send
+        }
+
         private sealed partial class SerialRouterDevice : IRouterDevice
         {
+            private PortState bpu;
+            private DeviceState bpv;
+            private SerialPort bpw;
+            private StatusHandler bpx;
+            private ErrorHandler bpy;
+            private LogHandler bpz;
+            private long bqa;
+            private bool bqb;
+
+            public SerialRouterDevice(EnumType type)
+            {
+                // The last write starts an hour in the past, so the first command or poll waits
+                // for nothing.
+                bpv.LastWrite = DateTime.UtcNow.AddHours(-1);
+                bpv.Type = type;
+                bpv.Received = string.Empty;
+                bpv.WriteQueue = new List<WriteRequest>();
+                bpv.StatusTimer = new Stopwatch();
+                bpv.Routes = new S_OutputInput[1];
+                bpu.Buffer = new List<byte>();
+            }
+
+            public bool GetEnabled() { return bqb; }
+            public void SetEnabled(bool enabled) { bqb = enabled; }
+            public long GetStatusInterval() { return bqa; }
+            public void SetStatusInterval(long interval) { bqa = interval; }
+            public int GetMaxInput() { return bpv.Inputs; }
+            public void SetMaxInput(int maxInput) { bpv.Inputs = maxInput; }
+            public int GetMaxOutput() { return bpv.Outputs; }
+            public int GetMaxPreset() { return bpv.Presets; }
+            public void SetMaxPreset(int maxPreset) { bpv.Presets = maxPreset; }
+            public bool GetAudioFollowVideo() { return bpv.AudioFollowVideo; }
+            public void SetAudioFollowVideo(bool audioFollowVideo) { bpv.AudioFollowVideo = audioFollowVideo; }
+            public void AddStatusHandler(StatusHandler handler) { bpx += handler; }
+            public void RemoveStatusHandler(StatusHandler handler) { bpx -= handler; }
+            public void AddErrorHandler(ErrorHandler handler) { bpy += handler; }
+            public void RemoveErrorHandler(ErrorHandler handler) { bpy -= handler; }
+            public void AddLogHandler(LogHandler handler) { bpz += handler; }
+            public void RemoveLogHandler(LogHandler handler) { bpz -= handler; }
+
             /// <summary>
-            /// Progress of one status poll, with the time the request went out and the raw bytes
-            /// gathered for it.
+            /// Routes keeps one slot per output, indexed from 1; existing entries are kept.
             /// </summary>
-            internal struct PortState
+            public void SetMaxOutput(int maxOutput)
             {
-                public ir State;
-                public DateTime RequestTime;
-                public List<byte> Buffer;
+                bpv.Outputs = maxOutput;
+                Array.Resize(ref bpv.Routes, maxOutput + 1);
             }
+
+            public bool IsOpen()
+            {
+                return bpw?.IsOpen == true;
+            }
+
             /// <summary>
-            /// Per-device settings and live state. Received is appended to from the serial receive
-            /// event and read by PollStatus.
+            /// A new port name or baud rate closes the port first. Open errors go to the error
+            /// handler.
             /// </summary>
-            internal struct DeviceState
+            public bool Open(string portName, int baudRate, long waitAfterWrite)
             {
-                public int Inputs;
-                public int Outputs;
-                public bool AudioFollowVideo;
-                public EnumType Type;
-                public string PortName;
-                public int BaudRate;
-                public long WaitAfterWrite;
-                public string Received;
-                public List<WriteRequest> WriteQueue;
-                public bool Busy;
-                public DateTime LastWrite;
-                public System.Diagnostics.Stopwatch StatusTimer;
-                /// <summary>
-                /// Indexed by output number starting at 1, so it needs at least GetMaxOutput() + 1
-                /// entries. Entry 0 is not written by PollStatus.
-                /// </summary>
-                public S_OutputInput[] Routes;
-                public int Presets;
+                bpv.WaitAfterWrite = waitAfterWrite;
+                if (bpv.BaudRate != baudRate || string.Compare(bpv.PortName, portName, true) != 0)
+                {
+                    Close();
+                    bpv.BaudRate = baudRate;
+                    bpv.PortName = portName;
+                }
+
+                if (!IsOpen() && !string.IsNullOrEmpty(bpv.PortName))
+                {
+                    try
+                    {
+                        bpw = new SerialPort(bpv.PortName, bpv.BaudRate);
+                        bpw.DataReceived += SerialPort_DataReceived;
+                        bpw.Open();
+                    }
+                    catch (Exception ex)
+                    {
+                        bpw = null;
+                        bpy?.Invoke(EnumError.Open, ex.Message);
+                    }
+                }
+
+                return IsOpen();
             }
-            internal struct WriteRequest
+
+            public void Close()
             {
-                public it Kind;
-                public EnumWriteType WriteType;
-                public int Output;
-                public int Input;
-                public string Command;
+                try
+                {
+                    bpw?.Close();
+                }
+                catch
+                {
+                }
             }
+
+            /// <summary>
+            /// Queues the request; RequestStatus sends it. The wrapper passes the input first, as
+            /// fv takes it. The text of this router's commands is not in the code, so Command
+            /// stays empty (README).
+            /// </summary>
+            public void Write(EnumWriteType writeType, int input, int output)
+            {
+                WriteRequest request = new WriteRequest();
+                request.Kind = it.Send;
+                request.WriteType = writeType;
+                request.Input = input;
+                request.Output = output;
+                request.Command = string.Empty;
+                bpv.WriteQueue.Add(request);
+            }
+
+            /// <summary>
+            /// Each call sends the oldest queued command once WaitAfterWrite ms have passed since
+            /// the last write, or else runs one step of the status poll.
+            /// </summary>
+            public void RequestStatus()
+            {
+                try
+                {
+                    if (bpv.WriteQueue.Count < 1)
+                    {
+                        PollStatus();
+                    }
+                    else if (bpv.WaitAfterWrite == 0 || GetElapsedMilliseconds(bpv.LastWrite) >= bpv.WaitAfterWrite)
+                    {
+                        WriteRequest request = bpv.WriteQueue[0];
+                        bpv.WriteQueue.RemoveAt(0);
+                        WritePort(request.Command, true);
+                        // The next poll asks at once, so its reply confirms the command.
+                        bpu.State = ir.Idle;
+                        bpv.StatusTimer.Reset();
+                    }
+                }
+                catch
+                {
+                }
+            }
+
             /// <summary>
             /// Runs one step of the status cycle Idle -&gt; SendStatusRequest -&gt; WaitForStatus
             /// -&gt; Idle on each call. It does nothing while the port is closed. All exceptions
@@ -87,7 +244,7 @@ namespace AlriRia
                             {
                                 // Drains and discards anything waiting on the port, then clears
                                 // Received, so the reply is not mixed with earlier data.
-                                ReadText();
+                                ReadText(bpw);
                                 bpv.Received = string.Empty;
                                 bpu.Buffer.Clear();
                                 text = d.je(-139257311);
@@ -126,7 +283,7 @@ namespace AlriRia
                                     // later. For example, the second entry's output number is at
                                     // position + 9 and its input at position + 12.
                                     text = text.Substring(index + 10, end - (index + 10));
-                                    int position = index + 10;
+                                    int position = 0; // text already starts at the first entry
                                     for (int count = 0, loopTo = GetMaxOutput() - 1; count <= loopTo; count++)
                                     {
                                         value = Convert.ToInt32(text.Substring(position, 2));
@@ -227,7 +384,7 @@ namespace AlriRia
             {
                 try
                 {
-                    string text = ReadText();
+                    string text = ReadText(bpw);
                     bpv.Received += text;
                 }
                 catch
@@ -293,14 +450,14 @@ namespace AlriRia
             /// <summary>
             /// Returns an empty string when the port is closed or the read fails, never null.
             /// </summary>
-            private string ReadText()
+            internal static string ReadText(SerialPort port)
             {
                 string text = string.Empty;
-                if (IsOpen())
+                if (port?.IsOpen == true)
                 {
                     try
                     {
-                        text = bpw.ReadExisting();
+                        text = port.ReadExisting();
                     }
                     catch
                     {
@@ -312,7 +469,7 @@ namespace AlriRia
 
             private byte[] ReadText(ref string text)
             {
-                text = ReadText();
+                text = ReadText(bpw);
                 byte[] data = ToBytes(text);
                 return data;
             }
@@ -321,19 +478,19 @@ namespace AlriRia
             /// Returns an empty array, never null, when the port is closed, has no data, or the
             /// read fails. Only the bytes counted before the read are read.
             /// </summary>
-            private byte[] ReadBytes()
+            internal static byte[] ReadBytes(SerialPort port)
             {
                 int count;
                 byte[] data = new byte[0];
-                if (IsOpen())
+                if (port?.IsOpen == true)
                 {
                     try
                     {
-                        count = bpw.BytesToRead;
+                        count = port.BytesToRead;
                         if (count > 0)
                         {
                             data = new byte[count];
-                            bpw.Read(data, 0, count);
+                            port.Read(data, 0, count);
                         }
                     }
                     catch
@@ -347,7 +504,7 @@ namespace AlriRia
             private byte[] ReadBytes(ref string text)
             {
                 byte[] data = new byte[0];
-                data = ReadBytes();
+                data = ReadBytes(bpw);
                 text = ToText(data);
                 return data;
             }
@@ -375,12 +532,12 @@ namespace AlriRia
             /// <summary>
             /// Compares against UtcNow, so since must also be UTC.
             /// </summary>
-            private long GetElapsedMilliseconds(System.DateTime since)
+            internal static long GetElapsedMilliseconds(System.DateTime since)
             {
                 return GetElapsedMilliseconds(since, DateTime.UtcNow);
             }
 
-            private long GetElapsedMilliseconds(System.DateTime since, System.DateTime until)
+            internal static long GetElapsedMilliseconds(System.DateTime since, System.DateTime until)
             {
                 // If the subtraction throws, the result is 31536000000 ms (365 × 24 × 3600 × 1000,
                 // one year), which counts as long expired.

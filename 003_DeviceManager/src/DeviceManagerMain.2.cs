@@ -1,4 +1,3 @@
-using WelsaLio.DataClass;
 using AlriRia;
 using WelsaLio._Misc;
 using WelsaLio._Udp;
@@ -13,9 +12,6 @@ using System.Linq;
 using System.Net.WebSockets;
 using System.Text.Json;
 using System.Runtime.CompilerServices;
-using DeviceManager.Device;
-using WelsaLio.DataClass.Website;
-using WelsaLio._Ws;
 
 namespace DeviceManager
 {

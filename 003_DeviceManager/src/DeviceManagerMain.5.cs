@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
 using System.Net.Sockets;
-using WelsaLio._Interface;
 using WelsaLio._String;
 using AlriRia;
 using DeviceManager.Triggers;

@@ -9,16 +9,7 @@ using WelsaLio._String;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using WelsaLio._Udp;
-using WelsaLio._Task;
-using AlriRia.Sony;
-using AlriRia.Barco;
-using AlriRia.Projector_Common;
-using WelsaLio._Tray;
-using WelsaLio.Device;
-using WelsaLio._ProcessManage;
 using WelsaLio._TcpIp;
-using DeviceManager.Implementation;
-using AlriRia.Hitachi;
 using DeviceManager.Triggers;
 
 namespace DeviceManager

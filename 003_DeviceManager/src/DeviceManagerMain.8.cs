@@ -1,26 +1,8 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.IO.Ports;
-using System.Net.Sockets;
-using WelsaLio;
-using WelsaLio._Date;
-using WelsaLio._Message;
-using WelsaLio._Sync;
-using WelsaLio.FileSystem;
 using WelsaLio.Key._HwKey;
-using AlriRia;
-using DeviceManager.DB;
-using static WelsaLio._File.modFile;
-using static WelsaLio._Message.modMessage;
-using static WelsaLio._Xml.modXml;
-using static WelsaLio.FileSystem.Files;
-using static WelsaLio.FileSystem.Folders;
-using static WelsaLio.NotUsed;
-using static WelsaLio.StringExt;
 using static DeviceManager.modGeneral;
-using TimeExt = global::WelsaLio.TimeExt;
 
 namespace DeviceManager;
 

@@ -10,23 +10,14 @@ using System.Text.RegularExpressions;
 using System.Threading;
 
 using SystemLive = WelsaLio.FileSystem;
-using PlatformSpecificEngine = WelsaLio.PlatformSpecific.Windows.FileOperations;
-using WelsaLio.TimeAndDate;
 
 using Microsoft.VisualBasic;
 
-using WelsaLio._Security;
 using WelsaLio._String;
-using WelsaLio._Com.Port;
-using WelsaLio._Files;
-using WelsaLio._Ini;
-using WelsaLio._OS;
 
-using Csv;
 
 using static DeviceManager.modGeneral;
 
-using PsiPktConverter;
 using WelsaLio._TcpIp;
 using WelsaLio._File;
 using WelsaLio;

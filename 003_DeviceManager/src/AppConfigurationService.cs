@@ -17,5 +17,10 @@ namespace DeviceManager
         /// Gets the Application current configuration
         /// </summary>
         public AppConfiguration Configuration { get { return _currentConfig; } }
+
+        /// <summary>
+        /// Gets the configuration file read
+        /// </summary>
+        public string FileName { get { return _appConfigurationFile; } }
     }
 }

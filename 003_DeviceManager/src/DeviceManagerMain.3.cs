@@ -82,54 +82,54 @@ namespace DeviceManager
                                 idGlobal = dspGlobal.ID;
                             }
 
-                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Key", G_Device[i].Key, idGlobal));
-                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Description", G_Device[i].Description, idGlobal));
+                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Key", G_Device[i].Key, idGlobal));
+                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Description", G_Device[i].Description, idGlobal));
                             // Booleans are stored as 1/0 and enums as their long value, so loading
                             // must convert them back the same way.
-                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Enabled", G_Device[i].Enabled ? 1 : 0, idGlobal));
-                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Type", (long)G_Device[i].Type, idGlobal));
-                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings("SerialPort", G_Device[i].Port, idGlobal));
+                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Enabled", G_Device[i].Enabled ? 1 : 0, idGlobal));
+                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Type", (long)G_Device[i].Type, idGlobal));
+                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("SerialPort", G_Device[i].Port, idGlobal));
 
                             switch (G_Device[i].Type)
                             {
                                 case DeviceType.AudioProcessor:
                                     //AudioProcessor
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("AudioProcessor_Type", (long)G_Device[i].AudioProcessor.Type, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("AudioProcessor_BaudRate", G_Device[i].AudioProcessor.BaudRate, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("AudioProcessor_Description", G_Device[i].AudioProcessor.Description, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("AudioProcessor_WaitAfterWrite", G_Device[i].AudioProcessor.WaitAfterWrite, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("AudioProcessor_TimeoutReadStatus", G_Device[i].AudioProcessor_TimeoutReadStatus, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("AudioProcessor_Type", (long)G_Device[i].AudioProcessor.Type, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("AudioProcessor_BaudRate", G_Device[i].AudioProcessor.BaudRate, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("AudioProcessor_Description", G_Device[i].AudioProcessor.Description, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("AudioProcessor_WaitAfterWrite", G_Device[i].AudioProcessor.WaitAfterWrite, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("AudioProcessor_TimeoutReadStatus", G_Device[i].AudioProcessor_TimeoutReadStatus, idGlobal));
                                     break;
                                 case DeviceType.Projector:
                                     //Projector
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Projector_Type", (long)G_Device[i].Projector.Type, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Projector_BaudRate", G_Device[i].Projector.BaudRate, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Projector_Description", G_Device[i].Projector.Description, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Projector_WaitAfterWrite", G_Device[i].Projector.WaitAfterWrite, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Projector_TimeoutReadStatus", G_Device[i].Projector_TimeoutReadStatus, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Projector_Type", (long)G_Device[i].Projector.Type, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Projector_BaudRate", G_Device[i].Projector.BaudRate, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Projector_Description", G_Device[i].Projector.Description, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Projector_WaitAfterWrite", G_Device[i].Projector.WaitAfterWrite, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Projector_TimeoutReadStatus", G_Device[i].Projector_TimeoutReadStatus, idGlobal));
                                     break;
                                 case DeviceType.Gpi:
                                     //Gpi
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_Type", (long)G_Device[i].Gpi.Type, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_Description", G_Device[i].Gpi.Description, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_Device", G_Device[i].Gpi.Device, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_Description", G_Device[i].Gpi.Description, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_MaxInput", G_Device[i].Gpi.MaxInput, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_MaxOutput", G_Device[i].Gpi.MaxOutput, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_MaxOutput", G_Device[i].Gpi.MaxOutput, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Gpi_Type", (long)G_Device[i].Gpi.Type, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Gpi_Description", G_Device[i].Gpi.Description, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Gpi_Device", G_Device[i].Gpi.Device, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Gpi_Description", G_Device[i].Gpi.Description, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Gpi_MaxInput", G_Device[i].Gpi.MaxInput, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Gpi_MaxOutput", G_Device[i].Gpi.MaxOutput, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Gpi_MaxOutput", G_Device[i].Gpi.MaxOutput, idGlobal));
 
                                     if (G_Device[i].Gpi.Type == CGpi.EnumType.LabJack_U3)
                                     {
-                                        ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_BaudRate", G_Device[i].Gpi.BaudRate, idGlobal));
+                                        ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Gpi_BaudRate", G_Device[i].Gpi.BaudRate, idGlobal));
                                         // WaitAfterWrite is stored only for LabJack_U3 and only
                                         // when it is positive. For every other GPI type the key is
                                         // absent.
                                         if (G_Device[i].Gpi.WaitAfterWrite > 0)
                                         {
-                                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_WaitAfterWrite", G_Device[i].Gpi.WaitAfterWrite, idGlobal));
+                                            ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Gpi_WaitAfterWrite", G_Device[i].Gpi.WaitAfterWrite, idGlobal));
                                         }
                                     }
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_TimeoutReadStatus", G_Device[i].Gpi_TimeoutReadStatus, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Gpi_TimeoutReadStatus", G_Device[i].Gpi_TimeoutReadStatus, idGlobal));
 
 
                                     {
@@ -143,11 +143,11 @@ namespace DeviceManager
                                         {
                                             if (!string.IsNullOrEmpty(G_Device[i].Gpi_LabelInput[i2 - 1].Text1))
                                             {
-                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_LabelInput" + i2.ToString() + "_1", G_Device[i].Gpi_LabelInput[i2 - 1].Text1, idGlobal));
+                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Gpi_LabelInput" + i2.ToString() + "_1", G_Device[i].Gpi_LabelInput[i2 - 1].Text1, idGlobal));
                                             }
                                             if (!string.IsNullOrEmpty(G_Device[i].Gpi_LabelInput[i2 - 1].Text2))
                                             {
-                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_LabelInput" + i2.ToString() + "_2", G_Device[i].Gpi_LabelInput[i2 - 1].Text2, idGlobal));
+                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Gpi_LabelInput" + i2.ToString() + "_2", G_Device[i].Gpi_LabelInput[i2 - 1].Text2, idGlobal));
                                             }
                                         }
                                     }
@@ -159,26 +159,26 @@ namespace DeviceManager
                                         {
                                             if (!string.IsNullOrEmpty(G_Device[i].Gpi_LabelOutput[i2 - 1].Text1))
                                             {
-                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_LabelOutput" + i2.ToString() + "_1", G_Device[i].Gpi_LabelOutput[i2 - 1].Text1, idGlobal));
+                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Gpi_LabelOutput" + i2.ToString() + "_1", G_Device[i].Gpi_LabelOutput[i2 - 1].Text1, idGlobal));
                                             }
                                             if (!string.IsNullOrEmpty(G_Device[i].Gpi_LabelOutput[i2 - 1].Text2))
                                             {
-                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Gpi_LabelOutput" + i2.ToString() + "_2", G_Device[i].Gpi_LabelOutput[i2 - 1].Text2, idGlobal));
+                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Gpi_LabelOutput" + i2.ToString() + "_2", G_Device[i].Gpi_LabelOutput[i2 - 1].Text2, idGlobal));
                                             }
                                         }
                                     }
                                     break;
                                 case DeviceType.VideoRouter:
                                     //VideoRouter
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_Type", (long)G_Device[i].VideoRouter.Type, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_BaudRate", G_Device[i].VideoRouter.BaudRate, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_Description", G_Device[i].VideoRouter.Description, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_MaxInput", G_Device[i].VideoRouter.MaxInput, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_MaxOutput", G_Device[i].VideoRouter.MaxOutput, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_MaxPreset", G_Device[i].VideoRouter.HasPreview ? 1 : 0, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_ExistOnlyAudioFollowVideo", G_Device[i].VideoRouter.ExistOnlyAudioFollowVideo ? 1 : 0, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_WaitAfterWrite", G_Device[i].VideoRouter.WaitAfterWrite, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_TimeoutReadStatus", G_Device[i].VideoRouter_TimeoutReadStatus, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("VideoRouter_Type", (long)G_Device[i].VideoRouter.Type, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("VideoRouter_BaudRate", G_Device[i].VideoRouter.BaudRate, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("VideoRouter_Description", G_Device[i].VideoRouter.Description, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("VideoRouter_MaxInput", G_Device[i].VideoRouter.MaxInput, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("VideoRouter_MaxOutput", G_Device[i].VideoRouter.MaxOutput, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("VideoRouter_MaxPreset", G_Device[i].VideoRouter.HasPreview ? 1 : 0, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("VideoRouter_ExistOnlyAudioFollowVideo", G_Device[i].VideoRouter.ExistOnlyAudioFollowVideo ? 1 : 0, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("VideoRouter_WaitAfterWrite", G_Device[i].VideoRouter.WaitAfterWrite, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("VideoRouter_TimeoutReadStatus", G_Device[i].VideoRouter_TimeoutReadStatus, idGlobal));
                                     {
                                         int MaxInput = G_Device[i].VideoRouter.MaxInput;
                                         // The key numbers are 1-based and the array index is i2 -
@@ -188,11 +188,11 @@ namespace DeviceManager
                                         {
                                             if (!string.IsNullOrEmpty(G_Device[i].VideoRouter_LabelInput[i2 - 1].Text1))
                                             {
-                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_LabelInput" + i2.ToString() + "_1", G_Device[i].VideoRouter_LabelInput[i2 - 1].Text1, idGlobal));
+                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("VideoRouter_LabelInput" + i2.ToString() + "_1", G_Device[i].VideoRouter_LabelInput[i2 - 1].Text1, idGlobal));
                                             }
                                             if (!string.IsNullOrEmpty(G_Device[i].VideoRouter_LabelInput[i2 - 1].Text2))
                                             {
-                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_LabelInput" + i2.ToString() + "_2", G_Device[i].VideoRouter_LabelInput[i2 - 1].Text2, idGlobal));
+                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("VideoRouter_LabelInput" + i2.ToString() + "_2", G_Device[i].VideoRouter_LabelInput[i2 - 1].Text2, idGlobal));
                                             }
                                         }
                                     }
@@ -204,35 +204,35 @@ namespace DeviceManager
                                         {
                                             if (!string.IsNullOrEmpty(G_Device[i].VideoRouter_LabelOutput[i2 - 1].Text1))
                                             {
-                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_LabelOutput" + i2.ToString() + "_1", G_Device[i].VideoRouter_LabelOutput[i2 - 1].Text1, idGlobal));
+                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("VideoRouter_LabelOutput" + i2.ToString() + "_1", G_Device[i].VideoRouter_LabelOutput[i2 - 1].Text1, idGlobal));
                                             }
                                             if (!string.IsNullOrEmpty(G_Device[i].VideoRouter_LabelOutput[i2 - 1].Text2))
                                             {
-                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings("VideoRouter_LabelOutput" + i2.ToString() + "_2", G_Device[i].VideoRouter_LabelOutput[i2 - 1].Text2, idGlobal));
+                                                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("VideoRouter_LabelOutput" + i2.ToString() + "_2", G_Device[i].VideoRouter_LabelOutput[i2 - 1].Text2, idGlobal));
                                             }
                                         }
                                     }
                                     break;
 
                                 case DeviceType.Serial:
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("SerialPort_BaudRate", G_Device[i].SerialPort.BaudRate, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("SerialPort_DataBits", G_Device[i].SerialPort.DataBits, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("SerialPort_Parity", (long)G_Device[i].SerialPort.Parity, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("SerialPort_StopBits", (long)G_Device[i].SerialPort.StopBits, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("SerialPort_DtrEnable", G_Device[i].SerialPort.DtrEnable ? 1 : 0, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("SerialPort_RtsEnable", G_Device[i].SerialPort.RtsEnable ? 1 : 0, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("SerialPort_BaudRate", G_Device[i].SerialPort.BaudRate, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("SerialPort_DataBits", G_Device[i].SerialPort.DataBits, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("SerialPort_Parity", (long)G_Device[i].SerialPort.Parity, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("SerialPort_StopBits", (long)G_Device[i].SerialPort.StopBits, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("SerialPort_DtrEnable", G_Device[i].SerialPort.DtrEnable ? 1 : 0, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("SerialPort_RtsEnable", G_Device[i].SerialPort.RtsEnable ? 1 : 0, idGlobal));
                                     break;
                                 case DeviceType.Tcp_Ip:
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("TcpIp_Address", G_Device[i].TcpIp.Address, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("TcpIp_Port", G_Device[i].TcpIp.Port, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("TcpIp_Address", G_Device[i].TcpIp.Address, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("TcpIp_Port", G_Device[i].TcpIp.Port, idGlobal));
                                     break;
                                 case DeviceType.Udp:
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Udp_Address", G_Device[i].Udp.Address, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Udp_Port", G_Device[i].Udp.Port, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Udp_Address", G_Device[i].Udp.Address, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<long>("Udp_Port", G_Device[i].Udp.Port, idGlobal));
                                     break;
                                 case DeviceType.Application:
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Application", G_Device[i].Application.Exe, idGlobal));
-                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings("Application_Arguments", G_Device[i].Application.Arguments, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Application", G_Device[i].Application.Exe, idGlobal));
+                                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>("Application_Arguments", G_Device[i].Application.Arguments, idGlobal));
                                     break;
                             }
                         }

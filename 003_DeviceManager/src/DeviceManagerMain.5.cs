@@ -115,7 +115,7 @@ namespace DeviceManager
 		/// Returns the device limit for the licence key: 2 for product type "B", 8 for "S", 10000
 		/// for any other type. Any key mode except Ok gives 0.
 		/// </summary>
-		private int _MaxDevices()
+		internal int _MaxDevices()
 		{
 			int iMax = 0;
 

@@ -87,4 +87,46 @@ public sealed partial class DeviceManagerMain : IDisposable
         public string Parameters;
         public string FromApplication;
     }
+
+    private enum EnumOperation
+    {
+        Initialize,
+        Refresh,
+        ExitRunning,
+        ExitDone
+    }
+
+    private enum EnumCmdSendOperation
+    {
+        Send,
+        SendComplete
+    }
+
+    private struct S_CmdSend
+    {
+        public string IP;
+        public int Port;
+        public string Command;
+    }
+
+    private struct S_CmdAsync
+    {
+        public S_ReceiveCommand oCmd;
+        public Stopwatch swStart;
+        public long ElapsedMilliseconds;
+    }
+
+    private struct S_ConfigurationInternal
+    {
+        public S_CleanApp CleanApp;
+    }
+
+    private struct S_CleanApp
+    {
+        public bool bEnable, bRestart, bRestartImmediately;
+        public int Hour, Minute;
+        public string Days;
+        public DateTime dExecute;
+        public string WhyRestart;
+    }
 }

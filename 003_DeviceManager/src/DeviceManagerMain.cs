@@ -97,9 +97,10 @@ namespace DeviceManager {
             
             string tmp = modString._ExtractArg(ref arg, "/CONFIG", ":");
             if (string.IsNullOrWhiteSpace(tmp)) {
-                // With no /CONFIG argument the path is resolved against the current drive root,
+                // With no /CONFIG argument the file is the one the configuration service read (the
+                // start gives the same default), else resolved against the current drive root,
                 // e.g. C:\weldarix\Common_Configuration.xml on Windows.
-                stPrivate.FileCommonConfiguration = Path.GetFullPath("/weldarix/Common_Configuration.xml");
+                stPrivate.FileCommonConfiguration = Path.GetFullPath(configSvc?.FileName ?? "/weldarix/Common_Configuration.xml");
             } else {
                 stPrivate.FileCommonConfiguration = tmp;
             }

@@ -1,4 +1,6 @@
 using System;
+using System.Runtime.InteropServices;
+using System.Threading;
 
 namespace DeviceManager
 {
@@ -20,6 +22,17 @@ namespace DeviceManager
             }
             var configSvc = new AppConfigurationService(file);
             Console.WriteLine("Device Manager " + AppVersion + (configSvc.Configuration.Master ? "" : " (slave)"));
+
+            // Runs until Ctrl+C or SIGTERM, or until the program ends itself (scheduled restart).
+            using var stop = new ManualResetEventSlim();
+            Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
+            using var sigterm = PosixSignalRegistration.Create(PosixSignal.SIGTERM, c => { c.Cancel = true; stop.Set(); });
+            using (var main = new DeviceManagerMain(configSvc))
+            {
+                while (!stop.Wait(200) && !main.ExitDone)
+                {
+                }
+            }
             return 0;
         }
     }

@@ -12,6 +12,7 @@ using System.Threading;
 using SystemLive = WelsaLio.FileSystem;
 
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 
 using WelsaLio._String;
 

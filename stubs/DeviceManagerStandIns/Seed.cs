@@ -1,0 +1,63 @@
+// STAND-IN start: the seed of a Device Manager instance whose devices are the stand-ins on
+// 127.0.0.1. It creates the schema through the database library, replaces the instance named
+// instanceName and gives it one device of each kind the stand-ins play.
+using System.Collections.Generic;
+using System.Linq;
+using DeviceManagerDB;
+
+namespace DeviceManagerStandIns
+{
+    public static class Seed
+    {
+        /// <summary>The ports: the program's UDP command port and the stand-ins'.</summary>
+        public sealed class Ports
+        {
+            public int Program = 29002, AudioProcessor = 29102, Projector = 29103, Tcp = 29104, Udp = 29105;
+        }
+
+        /// <summary>Seeds the instance; gives the device ids by kind (the m_device_settings "Type" numbers).</summary>
+        public static Dictionary<int, long> Run(string connectionString, string instanceName, Ports ports)
+        {
+            var ids = new Dictionary<int, long>();
+            using var ctx = new DeviceManagerContext(connectionString);
+            Util.CheckAndCreateDBAsync(ctx);
+            foreach (var old in ctx.Instances.Where(x => x.NAME == instanceName).ToList())
+            {
+                var devices = ctx.Devices.Where(x => x.ID_INSTANCE == old.ID).ToList();
+                var deviceIds = devices.Select(d => d.ID).ToList();
+                ctx.DeviceSettings.RemoveRange(ctx.DeviceSettings.Where(x => deviceIds.Contains(x.ID_DEVICE)));
+                ctx.Devices.RemoveRange(devices);
+                ctx.InstanceSettings.RemoveRange(ctx.InstanceSettings.Where(x => x.ID_INSTANCE == old.ID));
+                ctx.Instances.Remove(old);
+            }
+            ctx.SaveChanges();
+
+            var instance = new Instance { NAME = instanceName, DESCRIPTION = "Stand-ins on 127.0.0.1" };
+            ctx.Instances.Add(instance);
+            ctx.SaveChanges();
+            ctx.InstanceSettings.Add(new InstanceSetting { ID_INSTANCE = instance.ID, KEY1 = "BroadcastAddress", VALUESTRING = "127.0.0.1" });
+            ctx.InstanceSettings.Add(new InstanceSetting { ID_INSTANCE = instance.ID, KEY1 = "Port", VALUESTRING = ports.Program.ToString() });
+
+            // Type numbers: 1 Gpi, 3 Tcp_Ip, 4 Udp, 6 AudioProcessor, 7 Projector.
+            Add(ctx, ids, instance.ID, 1, "GPI", ("Gpi_Type", "0"), ("Gpi_Device", "127.0.0.1"), ("Gpi_MaxInput", "16"), ("Gpi_MaxOutput", "16"), ("Gpi_TimeoutReadStatus", "50"));
+            Add(ctx, ids, instance.ID, 3, "TCP listener", ("TcpIp_Address", "127.0.0.1"), ("TcpIp_Port", ports.Tcp.ToString()));
+            Add(ctx, ids, instance.ID, 4, "UDP listener", ("Udp_Address", "127.0.0.1"), ("Udp_Port", ports.Udp.ToString()));
+            return ids;
+        }
+
+        private static void Add(DeviceManagerContext ctx, Dictionary<int, long> ids, long instanceId, int type, string description, params (string Key, string Value)[] settings)
+        {
+            var device = new Device { ID_INSTANCE = instanceId, DESCRIPTION = description };
+            ctx.Devices.Add(device);
+            ctx.SaveChanges();
+            ids[type] = device.ID;
+            var all = new List<(string Key, string Value)> { ("Enabled", "1"), ("Type", type.ToString()), ("Description", description) };
+            all.AddRange(settings);
+            foreach (var (key, value) in all)
+            {
+                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>(key, value, device.ID));
+            }
+            ctx.SaveChanges();
+        }
+    }
+}

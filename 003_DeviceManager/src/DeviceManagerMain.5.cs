@@ -690,13 +690,12 @@ namespace DeviceManager
 					textStatus += "Unable to write data to video router";
 					break;
 
-				case AlriRia.VideoRouter.EnumError.TimeoutReadStatus:
+				case AlriRia.VideoRouter.EnumError.StatusNotReceived:
 					stLog.Value += modGeneral.GetMSG("Status not received") + " ";
 					textStatus += "Status not received";
 
-					// A status timeout is logged only for router types AP16, DataEng and Pigtek;
-					// for other types the status text still changes but nothing is logged. With
-					// index -1 the lookup throws and is caught, so the timeout is not logged.
+					// A status timeout is logged for every router type. With index -1 the lookup
+					// throws and is caught, so the timeout is not logged.
 					foundHasError = false;
 					try
 					{
@@ -705,9 +704,7 @@ namespace DeviceManager
 							case DeviceType.VideoRouter:
 								switch (G_Device[index].oVideoRouter._Type)
 								{
-									case AlriRia.VideoRouter.EnumType.AP16:
-									case AlriRia.VideoRouter.EnumType.DataEng:
-									case AlriRia.VideoRouter.EnumType.Pigtek:
+									default:
 										foundHasError = true;
 										break;
 								}

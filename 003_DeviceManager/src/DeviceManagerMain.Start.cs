@@ -95,6 +95,10 @@ public sealed partial class DeviceManagerMain
 
     private void WriteLog(string value) => _WriteLog(value);
 
+    /// <summary>
+    /// Ends the program through its own exit path (devices and listeners closed, END logged, log
+    /// closed), then stops the timer.
+    /// </summary>
     public void Dispose()
     {
         if (disposedValue)
@@ -102,24 +106,19 @@ public sealed partial class DeviceManagerMain
             return;
         }
         disposedValue = true;
-        using (var stopped = new ManualResetEvent(false))
+        stPrivate.bExit = true;
+        var sw = System.Diagnostics.Stopwatch.StartNew();
+        while (!ExitDone && sw.ElapsedMilliseconds < 5000)
         {
-            // Waits for a tick that is running.
-            if (_runningTimer.Dispose(stopped))
-            {
-                stopped.WaitOne(5000);
-            }
+            Thread.Sleep(50);
         }
+        _runningTimer.Dispose();
         if (stPrivate.Operation != EnumOperation.ExitRunning && stPrivate.Operation != EnumOperation.ExitDone)
         {
+            // The tick stopped before it reached the exit path.
             _Execute_Exit();
-            oLogToFile._Write("==================  END  ==================");
-        }
-        _tcpMessageChannel.Writer.TryComplete();
-        if (!stPrivate.bLogEnd)
-        {
-            stPrivate.bLogEnd = true;
             oLogToFile.Dispose();
         }
+        _tcpMessageChannel.Writer.TryComplete();
     }
 }

@@ -9,10 +9,13 @@ namespace DeviceManagerStandIns
 {
     public static class Seed
     {
-        /// <summary>The ports: the program's UDP command port and the stand-ins'.</summary>
+        /// <summary>
+        /// The ports: the program's UDP command port and the stand-ins'. The audio processor's is the
+        /// one its driver connects to (0: no audio processor).
+        /// </summary>
         public sealed class Ports
         {
-            public int Program = 29002, AudioProcessor = 29102, Projector = 29103, Tcp = 29104, Udp = 29105;
+            public int Program = 29002, AudioProcessor = 8988, Projector = 29103, Tcp = 29104, Udp = 29105;
         }
 
         /// <summary>Seeds the instance; gives the device ids by kind (the m_device_settings "Type" numbers).</summary>
@@ -39,6 +42,11 @@ namespace DeviceManagerStandIns
             ctx.InstanceSettings.Add(new InstanceSetting { ID_INSTANCE = instance.ID, KEY1 = "Port", VALUESTRING = ports.Program.ToString() });
 
             // Type numbers: 1 Gpi, 3 Tcp_Ip, 4 Udp, 6 AudioProcessor, 7 Projector.
+            if (ports.AudioProcessor > 0)
+            {
+                // AudioProcessor_Type 3: DolbyCP950; its address is the device's port setting.
+                Add(ctx, ids, instance.ID, 6, "Audio processor", ("SerialPort", "127.0.0.1"), ("AudioProcessor_Type", "3"));
+            }
             Add(ctx, ids, instance.ID, 1, "GPI", ("Gpi_Type", "0"), ("Gpi_Device", "127.0.0.1"), ("Gpi_MaxInput", "16"), ("Gpi_MaxOutput", "16"), ("Gpi_TimeoutReadStatus", "50"));
             Add(ctx, ids, instance.ID, 3, "TCP listener", ("TcpIp_Address", "127.0.0.1"), ("TcpIp_Port", ports.Tcp.ToString()));
             Add(ctx, ids, instance.ID, 4, "UDP listener", ("Udp_Address", "127.0.0.1"), ("Udp_Port", ports.Udp.ToString()));

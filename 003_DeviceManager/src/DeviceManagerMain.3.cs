@@ -6,7 +6,6 @@ using DeviceManagerDB;
 using WelsaLio._Udp;
 using Microsoft.EntityFrameworkCore;
 using WelsaLio._String;
-using WelsaLio;
 using AlriRia;
 
 namespace DeviceManager

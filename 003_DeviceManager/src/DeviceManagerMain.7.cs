@@ -11,7 +11,6 @@ using System.Text;
 using System.Threading.Channels;
 using System.Web;
 using DeviceManagerDB;
-using WelsaLio;
 using WelsaLio._Config;
 using WelsaLio._Date;
 using WelsaLio._File;
@@ -685,14 +684,13 @@ namespace DeviceManager
                 }
 
                 // A connecting failure is only logged. Other errors disconnect the device only
-                // when it is open, connecting or reconnected.
+                // when it is connected or connecting.
                 if (Type != WelsaLio._TcpIp.CSend.EnumSendError.CONNECTING_FAILURE)
                 {
                     switch (G_Device[iIndex].oTcpIp._Status)
                     {
-                        case WelsaLio._TcpIp.CSend.EnumIpStatus.OPEN:
-                        case WelsaLio._TcpIp.CSend.EnumIpStatus.CONNECTING:
-                        case WelsaLio._TcpIp.CSend.EnumIpStatus.RECONNECTED:
+                        case WelsaLio._TcpIp.CSend.EnumIpStatus.Connected:
+                        case WelsaLio._TcpIp.CSend.EnumIpStatus.Connecting:
                             {
                                 try
                                 {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using DeviceManagerDB;
+using WelsaLio;
 using WelsaLio.Key._HwKey;
 
 namespace DeviceManager;

@@ -10,7 +10,6 @@ using System.Threading;
 using System.Threading.Channels;
 using System.Threading.Tasks;
 using System.Xml;
-using WelsaLio;
 using WelsaLio._Config;
 using WelsaLio._Log;
 using WelsaLio._String;

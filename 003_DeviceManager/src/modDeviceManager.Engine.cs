@@ -22,7 +22,6 @@ using static DeviceManager.modGeneral;
 using WelsaLio._TcpIp;
 using WelsaLio._File;
 using WelsaLio;
-using WelsaLio._Extensions;
 
 namespace DeviceManager
 {
@@ -372,10 +371,10 @@ namespace DeviceManager
                                                         // On the first attempt a connect is started and the
                                                         // whole received command is requeued after 10 ms, so
                                                         // all of its tags run again once the link state
-                                                        // changes. A second pass that still sees None resets
+                                                        // changes. A second pass that still sees Unknown resets
                                                         // the retry counter and gives up, logging only "Port
                                                         // disconnected (B)".
-                                                        case WelsaLio._TcpIp.CSend.EnumIpStatus.None:
+                                                        case WelsaLio._TcpIp.CSend.EnumIpStatus.Unknown:
                                                             {
                                                                 // wait one cycle under sender timer routines
                                                                 if (device.CountRetry == 0)
@@ -428,7 +427,7 @@ namespace DeviceManager
                                                         // While a connect is in progress the detail is
                                                         // dropped without requeueing, and the log for this
                                                         // command is suppressed.
-                                                        case WelsaLio._TcpIp.CSend.EnumIpStatus.Trying:
+                                                        case WelsaLio._TcpIp.CSend.EnumIpStatus.Connecting:
                                                             {
                                                                 bWriteLog = false;
                                                                 break;
@@ -454,7 +453,7 @@ namespace DeviceManager
                                                         // The whole command is requeued after 10 ms and
                                                         // re-evaluated, in the hope that the link has come
                                                         // up by then.
-                                                        case WelsaLio._TcpIp.CSend.EnumIpStatus.Waiting:
+                                                        case WelsaLio._TcpIp.CSend.EnumIpStatus.Error:
                                                             {
                                                                 // wait.. maybe will connected
                                                                 try

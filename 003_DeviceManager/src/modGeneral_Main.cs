@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using WelsaLio;
 using WelsaLio.FileSystem;
 
 namespace DeviceManager;

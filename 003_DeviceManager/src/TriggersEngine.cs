@@ -38,13 +38,13 @@ internal sealed class TriggersEngine
         {
             using DeviceManagerContext ctx = main.GetDatabaseContext();
             long instanceId = Util.GetInstanceId(main.GetInstanceName(), ctx);
-            var rows = from t in ctx.Triggers
-                       join g in ctx.DeviceTags on (long)t.TagToExecute equals g.ID
-                       where t.ID_INSTANCE == instanceId && !string.IsNullOrEmpty(t.EventValue)
-                       select new { t.EventType, t.EventValue, t.EventDevice, g.ID_UNIVERSAL };
-            foreach (var r in rows.ToList())
+            var tags = ctx.DeviceTags.Where(g => g.ID_INSTANCE == instanceId).ToDictionary(g => g.ID, g => g.ID_UNIVERSAL);
+            foreach (var t in ctx.Triggers.Where(t => t.ID_INSTANCE == instanceId).ToList())
             {
-                _triggers.Add(new Trigger { EventType = (EnumEventType)r.EventType, EventValue = r.EventValue, EventDevice = r.EventDevice, Tag = r.ID_UNIVERSAL });
+                if (!string.IsNullOrEmpty(t.EventValue) && tags.TryGetValue(t.TagToExecute, out string tag))
+                {
+                    _triggers.Add(new Trigger { EventType = (EnumEventType)t.EventType, EventValue = t.EventValue, EventDevice = t.EventDevice, Tag = tag });
+                }
             }
         }
         catch (Exception ex)

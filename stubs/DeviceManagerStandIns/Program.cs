@@ -16,6 +16,7 @@ namespace DeviceManagerStandIns
             using var listeners = new Listeners(ports.Tcp, ports.Udp);
             using var audio = new AudioProcessorStandIn.ProcessorStandIn(ports.AudioProcessor);
             audio.Start();
+            using var projector = new Stubs.ProjectorStandIn(ports.Projector);
             using var stop = new ManualResetEventSlim();
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
             Console.WriteLine("Stand-ins on 127.0.0.1; the program's command port is " + ports.Program + ". Ctrl+C ends.");

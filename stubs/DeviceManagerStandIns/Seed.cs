@@ -11,7 +11,7 @@ namespace DeviceManagerStandIns
     {
         /// <summary>
         /// The ports: the program's UDP command port and the stand-ins'. The audio processor's is the
-        /// one its driver connects to (0: no audio processor).
+        /// one its driver connects to. 0: no audio processor, no projector.
         /// </summary>
         public sealed class Ports
         {
@@ -46,6 +46,11 @@ namespace DeviceManagerStandIns
             {
                 // AudioProcessor_Type 3: DolbyCP950; its address is the device's port setting.
                 Add(ctx, ids, instance.ID, 6, "Audio processor", ("SerialPort", "127.0.0.1"), ("AudioProcessor_Type", "3"));
+            }
+            if (ports.Projector > 0)
+            {
+                // Projector_Type 0: Hitachi, reached on "host:port".
+                Add(ctx, ids, instance.ID, 7, "Projector", ("SerialPort", "127.0.0.1:" + ports.Projector), ("Projector_Type", "0"));
             }
             Add(ctx, ids, instance.ID, 1, "GPI", ("Gpi_Type", "0"), ("Gpi_Device", "127.0.0.1"), ("Gpi_MaxInput", "16"), ("Gpi_MaxOutput", "16"), ("Gpi_TimeoutReadStatus", "50"));
             Add(ctx, ids, instance.ID, 3, "TCP listener", ("TcpIp_Address", "127.0.0.1"), ("TcpIp_Port", ports.Tcp.ToString()));

@@ -23,7 +23,7 @@ namespace DeviceManager.Tests
         {
             public readonly TestDatabase Db = new TestDatabase();
             public readonly string Shared = Directory.CreateTempSubdirectory("dmshared").FullName;
-            public readonly Seed.Ports Ports = new Seed.Ports { Program = FreeUdpPort(), AudioProcessor = 0, Tcp = FreeTcpPort(), Udp = FreeUdpPort() };
+            public readonly Seed.Ports Ports = new Seed.Ports { Program = FreeUdpPort(), AudioProcessor = 0, Projector = 0, Tcp = FreeTcpPort(), Udp = FreeUdpPort() };
             public readonly System.Collections.Generic.Dictionary<int, long> Ids;
             public readonly Listeners Listeners;
             public readonly DeviceManagerMain Main;

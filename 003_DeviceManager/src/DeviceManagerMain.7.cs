@@ -11,17 +11,11 @@ using System.Text;
 using System.Threading.Channels;
 using System.Web;
 using DeviceManagerDB;
-using WelsaLio;
 using WelsaLio._Config;
 using WelsaLio._Date;
 using WelsaLio._File;
-using WelsaLio._FileSystem;
-using WelsaLio._Image;
 using WelsaLio._Misc;
-using WelsaLio._Registry;
 using WelsaLio._String;
-using WelsaLio._StringSorted;
-using WelsaLio._Tag;
 using WelsaLio._TcpIp;
 using WelsaLio._Time;
 using WelsaLio._Udp;
@@ -690,14 +684,13 @@ namespace DeviceManager
                 }
 
                 // A connecting failure is only logged. Other errors disconnect the device only
-                // when it is open, connecting or reconnected.
+                // when it is connected or connecting.
                 if (Type != WelsaLio._TcpIp.CSend.EnumSendError.CONNECTING_FAILURE)
                 {
                     switch (G_Device[iIndex].oTcpIp._Status)
                     {
-                        case WelsaLio._TcpIp.CSend.EnumIpStatus.OPEN:
-                        case WelsaLio._TcpIp.CSend.EnumIpStatus.CONNECTING:
-                        case WelsaLio._TcpIp.CSend.EnumIpStatus.RECONNECTED:
+                        case WelsaLio._TcpIp.CSend.EnumIpStatus.Connected:
+                        case WelsaLio._TcpIp.CSend.EnumIpStatus.Connecting:
                             {
                                 try
                                 {

@@ -1,26 +1,8 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.IO.Ports;
-using System.Net.Sockets;
-using WelsaLio;
-using WelsaLio._Date;
-using WelsaLio._Message;
-using WelsaLio._Sync;
-using WelsaLio.FileSystem;
 using WelsaLio.Key._HwKey;
-using AlriRia;
-using DeviceManager.DB;
-using static WelsaLio._File.modFile;
-using static WelsaLio._Message.modMessage;
-using static WelsaLio._Xml.modXml;
-using static WelsaLio.FileSystem.Files;
-using static WelsaLio.FileSystem.Folders;
-using static WelsaLio.NotUsed;
-using static WelsaLio.StringExt;
 using static DeviceManager.modGeneral;
-using TimeExt = global::WelsaLio.TimeExt;
 
 namespace DeviceManager;
 
@@ -104,5 +86,47 @@ public sealed partial class DeviceManagerMain : IDisposable
         public string Tags, Device, Command;
         public string Parameters;
         public string FromApplication;
+    }
+
+    private enum EnumOperation
+    {
+        Initialize,
+        Refresh,
+        ExitRunning,
+        ExitDone
+    }
+
+    private enum EnumCmdSendOperation
+    {
+        Send,
+        SendComplete
+    }
+
+    private struct S_CmdSend
+    {
+        public string IP;
+        public int Port;
+        public string Command;
+    }
+
+    private struct S_CmdAsync
+    {
+        public S_ReceiveCommand oCmd;
+        public Stopwatch swStart;
+        public long ElapsedMilliseconds;
+    }
+
+    private struct S_ConfigurationInternal
+    {
+        public S_CleanApp CleanApp;
+    }
+
+    private struct S_CleanApp
+    {
+        public bool bEnable, bRestart, bRestartImmediately;
+        public int Hour, Minute;
+        public string Days;
+        public DateTime dExecute;
+        public string WhyRestart;
     }
 }

@@ -10,18 +10,9 @@ using System.Threading;
 using System.Threading.Channels;
 using System.Threading.Tasks;
 using System.Xml;
-using WelsaLio;
 using WelsaLio._Config;
-using WelsaLio._Convert;
-using WelsaLio._Device._Introscan;
-using WelsaLio._Device._LS;
-using WelsaLio._Device._NSIO;
-using WelsaLio._Device._Rfid;
-using WelsaLio._Device._S2R;
-using WelsaLio._File;
 using WelsaLio._Log;
 using WelsaLio._String;
-using WelsaLio._TimeDate;
 using WelsaLio._Udp;
 using DeviceManagerDB;
 using DeviceManager.Triggers;
@@ -105,9 +96,10 @@ namespace DeviceManager {
             
             string tmp = modString._ExtractArg(ref arg, "/CONFIG", ":");
             if (string.IsNullOrWhiteSpace(tmp)) {
-                // With no /CONFIG argument the path is resolved against the current drive root,
+                // With no /CONFIG argument the file is the one the configuration service read (the
+                // start gives the same default), else resolved against the current drive root,
                 // e.g. C:\weldarix\Common_Configuration.xml on Windows.
-                stPrivate.FileCommonConfiguration = Path.GetFullPath("/weldarix/Common_Configuration.xml");
+                stPrivate.FileCommonConfiguration = Path.GetFullPath(configSvc?.FileName ?? "/weldarix/Common_Configuration.xml");
             } else {
                 stPrivate.FileCommonConfiguration = tmp;
             }

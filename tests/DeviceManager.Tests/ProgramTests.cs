@@ -1,97 +1,11 @@
 using System;
-using System.Diagnostics;
-using System.IO;
-using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
-using System.Text;
-using System.Threading;
-using DeviceManagerStandIns;
 using WelsaLio.Key._HwKey;
 using Xunit;
 
 namespace DeviceManager.Tests
 {
-    /// <summary>
-    /// The program, created as Program creates it, against a database of its own seeded with the
-    /// stand-ins, a temporary shared folder and free ports.
-    /// </summary>
     public sealed class ProgramTests
     {
-        private sealed class StartedProgram : IDisposable
-        {
-            public readonly TestDatabase Db = new TestDatabase();
-            public readonly string Shared = Directory.CreateTempSubdirectory("dmshared").FullName;
-            public readonly Seed.Ports Ports = new Seed.Ports { Program = FreeUdpPort(), AudioProcessor = 0, Projector = 0, Tcp = FreeTcpPort(), Udp = FreeUdpPort() };
-            public readonly System.Collections.Generic.Dictionary<int, long> Ids;
-            public readonly Listeners Listeners;
-            public readonly DeviceManagerMain Main;
-
-            public StartedProgram()
-            {
-                Ids = Seed.Run(Db.ConnectionString, Environment.MachineName, Ports);
-                Listeners = new Listeners(Ports.Tcp, Ports.Udp);
-                var b = new MySqlConnector.MySqlConnectionStringBuilder(Db.ConnectionString);
-                string config = Path.Combine(Shared, "Common_Configuration.xml");
-                File.WriteAllText(config, "<Settings><SharedFolder><Folder>" + Shared + "</Folder></SharedFolder><root><db_server>" + b.Server
-                    + "</db_server><db_username>" + b.UserID + "</db_username><db_password>" + b.Password + "</db_password><db_schema>" + b.Database + "</db_schema></root></Settings>");
-                Main = new DeviceManagerMain(new AppConfigurationService(config));
-            }
-
-            public void Send(string command)
-            {
-                using var udp = new UdpClient();
-                byte[] data = Encoding.UTF8.GetBytes(command);
-                udp.Send(data, data.Length, new IPEndPoint(IPAddress.Loopback, Ports.Program));
-            }
-
-            /// <summary>Waits until the log holds every text; gives the log.</summary>
-            public string WaitLog(params string[] texts)
-            {
-                string folder = Path.Combine(Shared, "Log", "Application", "DeviceManager");
-                var sw = Stopwatch.StartNew();
-                string log = "";
-                while (sw.ElapsedMilliseconds < 10000)
-                {
-                    log = Directory.Exists(folder) ? string.Concat(Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Select(Read)) : "";
-                    if (texts.All(log.Contains))
-                        break;
-                    Thread.Sleep(100);
-                }
-                return log;
-            }
-
-            private static string Read(string file)
-            {
-                using var s = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete);
-                return new StreamReader(s).ReadToEnd();
-            }
-
-            public void Dispose()
-            {
-                Main.Dispose();
-                Listeners.Dispose();
-                Db.Dispose();
-                Directory.Delete(Shared, true);
-            }
-        }
-
-        private static int FreeUdpPort()
-        {
-            using var u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
-            return ((IPEndPoint)u.Client.LocalEndPoint).Port;
-        }
-
-        private static int FreeTcpPort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
         [Fact]
         public void Starts_opens_its_devices_and_without_key_executes_no_command()
         {
@@ -112,9 +26,7 @@ namespace DeviceManager.Tests
         {
             using var p = new StartedProgram();
             p.WaitLog("GPI : Open", "Listening on Port");
-            // The key checker never finds a key: the test sets the state its event would.
-            typeof(DeviceManagerMain).GetMethod("oKey__evChanged", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(p.Main, new object[] { new CCheckKey.S_Key { Mode = CCheckKey.EnumMessage.Ok, ProductType = "" } });
+            p.SetKey(CCheckKey.EnumMessage.Ok);
 
             p.Send("\"/DEVICE:" + p.Ids[1] + "\" /COMMAND:WRITE \"/PARAM:BIT 3 1\"");
             string log = p.WaitLog("Output (0010000000000000)");

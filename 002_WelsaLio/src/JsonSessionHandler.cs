@@ -7,6 +7,7 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using WelsaLio.Extensions;
 using Microsoft.VisualStudio.Threading;
+using static AlriRia.CProjector;
 
 /// <summary>
 /// 运行时对象

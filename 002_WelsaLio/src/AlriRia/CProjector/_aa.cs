@@ -2,16 +2,18 @@ using System;
 using System.IO;
 using System.IO.Pipelines;
 using System.Text.Json;
+using WelsaLio.Core.Abstractions;
+using WelsaLio.Device.Com;
 
 namespace AlriRia
 { public partial class CProjector {
-    internal partial struct cr
+    internal partial struct ReplyResult
     {
         /// <summary>
         /// Reads one JSON reply in stages: id, then success code and result, or, for a notification
         /// id, the notification text.
         /// </summary>
-        private af<cs> parser;
+        private ComMessage<cs> parser;
         private readonly string expectedId;
         private bool isNotification;
         private string notification;
@@ -19,73 +21,77 @@ namespace AlriRia
         private bool isSuccess;
         private int result;
 
-        public cr(string expected, PipeReader pipeReader, Stream stream) : this()
+        public ReplyResult(string expected, PipeReader pipeReader) : this(expected, pipeReader, Stream.Null)
         {
-            expectedId = expected;
-            parser = new af<cs>(pipeReader, stream);
         }
 
-        public void zn(ReadResult readResult)
+        public ReplyResult(string expected, PipeReader pipeReader, Stream stream) : this()
+        {
+            expectedId = expected;
+            parser = new ComMessage<cs>(pipeReader, stream);
+        }
+
+        public void Feed(ReadResult readResult)
         {
             // The reader state from the parser is passed in so a reply split across several reads
             // resumes where the last buffer stopped.
-            var reader = new Utf8JsonReader(readResult.Buffer, false, parser.nt());
+            var reader = new Utf8JsonReader(readResult.Buffer, false, parser.GetReaderState());
             // Each stage is checked in sequence in the same call, so one buffer holding the whole
             // reply can advance through every stage at once.
-            if (parser.ns() == cs._0)
+            if (parser.GetReference() == cs._0)
             {
-                parser.no(ref reader, d.je(-139262219), readResult, cs._1);
+                parser.Assign(ref reader, d.je(-139262219), readResult, cs._1);
             }
-            if (parser.ns() == cs._1 && parser.np(ref reader, readResult, cs._2))
+            if (parser.GetReference() == cs._1 && parser.Assign(ref reader, readResult, cs._2))
             {
                 SetId(reader.GetString());
                 // Two id values mark an unsolicited notification; these skip the success and
                 // result fields and go to the notification branch.
-                if (StringComparer.OrdinalIgnoreCase.Equals(zt(), d.je(-139262332))
-                    || StringComparer.OrdinalIgnoreCase.Equals(zt(), d.je(-139262316)))
+                if (StringComparer.OrdinalIgnoreCase.Equals(GetId(), d.je(-139262332))
+                    || StringComparer.OrdinalIgnoreCase.Equals(GetId(), d.je(-139262316)))
                 {
                     SetIsNotification(true);
-                    parser.nm(cs._6);
+                    parser.Assign(cs._6);
                 }
-                else if (!StringComparer.OrdinalIgnoreCase.Equals(zt(), expectedId))
+                else if (!StringComparer.OrdinalIgnoreCase.Equals(GetId(), expectedId))
                 {
-                    parser.nm(cs._8);
+                    parser.Assign(cs._8);
                 }
             }
-            if (parser.ns() == cs._2)
+            if (parser.GetReference() == cs._2)
             {
-                parser.no(ref reader, d.je(-139262304), readResult, cs._3);
+                parser.Assign(ref reader, d.je(-139262304), readResult, cs._3);
             }
-            if (parser.ns() == cs._3 && parser.np(ref reader, readResult, cs._4))
+            if (parser.GetReference() == cs._3 && parser.Assign(ref reader, readResult, cs._4))
             {
                 // A code of 0 counts as success; any other number is a failure.
                 SetIsSuccess(reader.GetInt32() == 0);
             }
-            if (parser.ns() == cs._4)
+            if (parser.GetReference() == cs._4)
             {
-                parser.no(ref reader, d.je(-139260640), readResult, cs._5);
+                parser.Assign(ref reader, d.je(-139260640), readResult, cs._5);
             }
             // After the result the parser goes to the final stage; a notification reaches it
             // through the branch below.
-            if (parser.ns() == cs._5 && parser.np(ref reader, readResult, cs._8))
+            if (parser.GetReference() == cs._5 && parser.Assign(ref reader, readResult, cs._8))
             {
                 SetResult(reader.GetInt32());
             }
-            if (parser.ns() == cs._6)
+            if (parser.GetReference() == cs._6)
             {
-                parser.no(ref reader, d.je(-139262294), readResult, cs._7);
+                parser.Assign(ref reader, d.je(-139262294), readResult, cs._7);
             }
-            if (parser.ns() == cs._7 && parser.np(ref reader, readResult, cs._8))
+            if (parser.GetReference() == cs._7 && parser.Assign(ref reader, readResult, cs._8))
             {
                 SetNotification(reader.GetString());
             }
-            if (parser.ns() == cs._8)
+            if (parser.GetReference() == cs._8)
             {
-                parser.nn(ref reader, readResult);
+                parser.Load(ref reader, readResult);
             }
         }
 
-        public readonly bool zo()
+        public readonly bool HasMessage()
         {
             // The readonly ref reads the field without copying the struct.
             ref readonly var self = ref this;
@@ -97,7 +103,7 @@ namespace AlriRia
             isNotification = value;
         }
 
-        public readonly string zq()
+        public readonly string GetMessage()
         {
             ref readonly var self = ref this;
             return self.notification;
@@ -111,13 +117,13 @@ namespace AlriRia
         /// <summary>
         /// Not readonly because asking the parser may change its state.
         /// </summary>
-        public bool zs()
+        public bool IsComplete()
         {
             ref var self = ref this;
-            return self.parser.nq();
+            return self.parser.GetCompletedStatus();
         }
 
-        public readonly string zt()
+        public readonly string GetId()
         {
             ref readonly var self = ref this;
             return self.id;
@@ -128,7 +134,7 @@ namespace AlriRia
             id = value;
         }
 
-        public readonly bool zv()
+        public readonly bool IsSucceeded()
         {
             ref readonly var self = ref this;
             return self.isSuccess;
@@ -139,7 +145,7 @@ namespace AlriRia
             isSuccess = value;
         }
 
-        public readonly int zx()
+        public readonly int ErrorCode()
         {
             ref readonly var self = ref this;
             return self.result;
@@ -151,14 +157,14 @@ namespace AlriRia
         }
     }
 
-    internal sealed class ct : bc
+    internal sealed class ct : ALogBase
     {
         /// <summary>
         /// Two line feeds; returned as the keep-alive bytes for this protocol.
         /// </summary>
         private readonly byte[] terminator = new byte[] {10, 10};
 
-        protected override string __n936716d7ab03ee2c7533ea45(string command)
+        protected override string _CommentToLogType(string command)
         {
             // Upper-cases the command before matching; unknown commands map to an empty string.
             return command.ToUpper() switch
@@ -170,7 +176,7 @@ namespace AlriRia
             };
         }
 
-        protected override string __nf0a58e3e3bfed70389cdbccd(string reply, ref string value)
+        protected override string _ExtractCommentAndName(string reply, ref string value)
         {
             // Reverse map of replies to commands, matched lower-case; unknown replies give an
             // empty string.
@@ -183,7 +189,7 @@ namespace AlriRia
             };
         }
 
-        protected override bool __n75d78f486aeb58b1066baeba(byte[] data)
+        protected override bool _CanMergeNowBytes(byte[] data)
         {
             // Four bytes or fewer cannot carry a payload between the delimiters.
             if (data.Length <= 4)
@@ -194,12 +200,12 @@ namespace AlriRia
             return true;
         }
 
-        protected override byte[] __n74f760943b45e710989024fb()
+        protected override byte[] _NowBytes()
         {
             return terminator;
         }
 
-        protected override bool __n03a018402c0cbe6d1c3a9a76(StreamReader streamReader)
+        protected override bool _CanIgnoreLog(StreamReader streamReader)
         {
             // A frame is complete only when the stream ends in CR LF (13, 10); shorter streams
             // cannot hold it.

@@ -2,78 +2,84 @@ using System;
 using System.IO;
 using System.IO.Pipelines;
 using System.Text.Json;
+using WelsaLio.Device.Com;
 
 namespace AlriRia
 { public partial class CProjector {
-    internal partial struct cy<T>
+    internal partial struct ValueResult<T>
     {
         /// <summary>
         /// Generic form of the reply reader: matches the id, then reads one named property with the
         /// supplied delegate.
         /// </summary>
-        private af<cz> parser;
+        private ComMessage<cz> parser;
         private readonly string expectedId;
         private readonly string propertyName;
-        private readonly da readValue;
+        private readonly ValueParser readValue;
         private string id;
         private T value;
 
-        public cy(string expected, string property, da valueReader, PipeReader pipeReader, Stream stream) : this()
+        public ValueResult(string expected, string property, ValueParser valueReader, PipeReader pipeReader)
+            : this(expected, property, valueReader, pipeReader, Stream.Null)
+        {
+        }
+
+        public ValueResult(string expected, string property, ValueParser valueReader, PipeReader pipeReader, Stream stream) : this()
         {
             expectedId = expected;
             propertyName = property;
             readValue = valueReader;
-            parser = new af<cz>(pipeReader, stream);
+            parser = new ComMessage<cz>(pipeReader, stream);
         }
 
-        public void aaq(ReadResult readResult)
+        public void Feed(ReadResult readResult)
         {
             // Reader state from the parser lets a reply cut across buffers continue in the next
             // call.
-            var reader = new Utf8JsonReader(readResult.Buffer, false, parser.nt());
-            if (parser.ns() == cz._0)
+            var reader = new Utf8JsonReader(readResult.Buffer, false, parser.GetReaderState());
+            if (parser.GetReference() == cz._0)
             {
-                parser.no(ref reader, d.je(-139262219), readResult, cz._1);
+                parser.Assign(ref reader, d.je(-139262219), readResult, cz._1);
             }
-            if (parser.ns() == cz._1
-                && parser.np(ref reader, readResult, cz._2))
+            if (parser.GetReference() == cz._1
+                && parser.Assign(ref reader, readResult, cz._2))
             {
                 SetId(reader.GetString());
-                // A reply for another id skips the value, so aau keeps default(T).
-                if (!StringComparer.OrdinalIgnoreCase.Equals(aas(), expectedId))
+                // A reply for another id skips the value, so GetValue keeps default(T).
+                if (!StringComparer.OrdinalIgnoreCase.Equals(GetId(), expectedId))
                 {
-                    parser.nm(cz._4);
+                    parser.Assign(cz._4);
                 }
             }
-            if (parser.ns() == cz._2)
+            if (parser.GetReference() == cz._2)
             {
                 // The property name is given per request, so one parser type serves any
                 // single-field reply.
-                parser.no(ref reader, propertyName, readResult, cz._3);
+                parser.Assign(ref reader, propertyName, readResult, cz._3);
             }
-            if (parser.ns() == cz._3
-                && parser.np(ref reader, readResult, cz._4))
+            if (parser.GetReference() == cz._3
+                && parser.Assign(ref reader, readResult, cz._4))
             {
                 // The delegate reads the value from the token the parser moved to; it takes the
                 // reader by ref so its position carries on.
                 SetValue(readValue(ref reader));
             }
-            if (parser.ns() == cz._4)
+            if (parser.GetReference() == cz._4)
             {
-                parser.nn(ref reader, readResult);
+                parser.Load(ref reader, readResult);
             }
         }
 
         /// <summary>
         /// Not readonly because it asks the parser, which may change its state.
         /// </summary>
-        public bool aar()
+        public bool IsComplete()
         {
             ref var self = ref this;
-            return self.parser.nq();
+            return self.parser.GetCompletedStatus();
         }
 
-        public readonly string aas()
+        public readonly string GetId()
         {
             ref readonly var self = ref this;
             return self.id;
@@ -84,7 +90,7 @@ namespace AlriRia
             id = newId;
         }
 
-        public readonly T aau()
+        public readonly T GetValue()
         {
             ref readonly var self = ref this;
             return self.value;
@@ -98,6 +104,6 @@ namespace AlriRia
         /// <summary>
         /// By-ref delegate because Utf8JsonReader is a ref struct that has to advance in place.
         /// </summary>
-        public delegate T da(ref Utf8JsonReader reader);
+        public delegate T ValueParser(ref Utf8JsonReader reader);
     }
 } }

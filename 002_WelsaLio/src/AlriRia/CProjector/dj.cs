@@ -1,15 +1,16 @@
 using System.IO;
+using WelsaLio.Core.Abstractions;
 
 namespace AlriRia
 { public partial class CProjector {
-    internal class dj : bc
+    internal class dj : ALogBase
     {
         /// <summary>
         /// Cycles 0, 1, 2 so each keep-alive call sends the next of three queries in turn.
         /// </summary>
         private int step;
 
-        protected override string __n936716d7ab03ee2c7533ea45(string command)
+        protected override string _CommentToLogType(string command)
         {
             return command.ToUpper() switch
             {
@@ -20,7 +21,7 @@ namespace AlriRia
             };
         }
 
-        protected override string __nf0a58e3e3bfed70389cdbccd(string reply, ref string value)
+        protected override string _ExtractCommentAndName(string reply, ref string value)
         {
             return reply.ToLower() switch
             {
@@ -31,13 +32,13 @@ namespace AlriRia
             };
         }
 
-        protected override bool __n75d78f486aeb58b1066baeba(byte[] data)
+        protected override bool _CanMergeNowBytes(byte[] data)
         {
             // Every data block is accepted as is; this protocol has no delimiter check.
             return true;
         }
 
-        protected override byte[] __n74f760943b45e710989024fb()
+        protected override byte[] _NowBytes()
         {
             var query = step switch
             {
@@ -54,7 +55,7 @@ namespace AlriRia
             return sj.GetBytes(query);
         }
 
-        protected override bool __n03a018402c0cbe6d1c3a9a76(StreamReader streamReader)
+        protected override bool _CanIgnoreLog(StreamReader streamReader)
         {
             // A reply is complete only when the stream ends in CR LF (13, 10).
             if (streamReader.BaseStream.Length < 2)

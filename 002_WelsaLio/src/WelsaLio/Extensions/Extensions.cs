@@ -41,6 +41,17 @@ namespace WelsaLio.Extensions
         }
     }
 
+    internal static class TimeSpanExtensions
+    {
+        /// <summary>
+        /// The span in seconds, as a number.
+        /// </summary>
+        public static string ToTimeSecString(this TimeSpan time)
+        {
+            return time.TotalSeconds.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+    }
+
     internal static class Utf8JsonReaderExtensions
     {
         /// <summary>

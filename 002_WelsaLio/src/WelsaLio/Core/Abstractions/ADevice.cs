@@ -2,7 +2,8 @@ namespace WelsaLio.Core.Abstractions
 {
     /// <summary>
     /// Names and values of a device's status entries. The four names are the keys the program
-    /// reads from a projector's status (DeviceManagerMain.4.cs, GetProjectorStatusXml).
+    /// reads from a projector's status (DeviceManagerMain.4.cs, GetProjectorStatusXml). The
+    /// comments of a log line (ALogBase) and the actions a log names follow.
     /// </summary>
     internal static class ADevice
     {
@@ -12,5 +13,14 @@ namespace WelsaLio.Core.Abstractions
         public const string CMD_RESET_STRATEGY = "MACROLIST";
         public const string CMD_ENABLE = "1";
         public const string CMD_DISABLE = "0";
+        public const string CMD_HEAD = "HEAD";
+        public const string CMD_MIDDLE = "MIDDLE";
+        public const string CMD_TAIL = "TAIL";
+        public const string CMD_GLIDE_START = "GLIDE_START";
+        public const string CMD_GLIDE_FINISH = "GLIDE_FINISH";
+        public const string CMD_LIE_DOWN = "LIE_DOWN";
+        public const string CMD_BEAN_SEVEN = "BEAN_SEVEN";
+        public const string CMD_BEAN_THREE = "BEAN_THREE";
+        public const string CMD_BEAN_ONE = "BEAN_ONE";
     }
 }

@@ -30,7 +30,7 @@ namespace WelsaLio.Device.Com
         /// <summary>
         /// 将已读取的数据写入输出流并推进读取流。
         /// </summary>
-        private void AssertAndAdvanceStreamReader(ref Utf8JsonReader reader, ReadResult result)
+        private void AssertAndAdvanceStreamReader(ref Utf8JsonReader reader, ReadResult result, SequencePosition examined)
         {
             // Bytes up to the reader position are copied to the output before AdvanceTo releases
             // them, since the pipe may reuse that memory afterwards.
@@ -40,7 +40,9 @@ namespace WelsaLio.Device.Com
                 _writeStream.Write(memory.Span);
             }
 
-            _readerStream.AdvanceTo(reader.Position);
+            // Examined up to the end when the reader ran out of data, so the next read waits for
+            // more bytes instead of returning the same partial token again.
+            _readerStream.AdvanceTo(reader.Position, examined);
 
             // Saved so a new Utf8JsonReader can resume mid-document on the next buffer.
             _readerState = reader.CurrentState;
@@ -60,12 +62,12 @@ namespace WelsaLio.Device.Com
         /// </summary>
         internal void Load(ref Utf8JsonReader reader, ReadResult result)
         {
-            // Loops until Read succeeds; on a final incomplete buffer Read keeps returning false
-            // and this does not end.
-            do
+            // One token a call; when the buffer ends before the next token, the rest is awaited.
+            if (!reader.Read())
             {
-                // ignored
-            } while (!reader.Read());
+                AssertAndAdvanceStreamReader(ref reader, result, result.Buffer.End);
+                return;
+            }
 
             // EndObject at depth 0 closes the top-level object, so the whole document has been
             // read.
@@ -74,7 +76,7 @@ namespace WelsaLio.Device.Com
                 SetCompletedStatus(true);
             }
 
-            AssertAndAdvanceStreamReader(ref reader, result);
+            AssertAndAdvanceStreamReader(ref reader, result, reader.Position);
         }
 
         /// <summary>
@@ -85,7 +87,7 @@ namespace WelsaLio.Device.Com
             var isReceivedResult = reader.ReadToProperty(propertyName);
             if (!isReceivedResult)
             {
-                AssertAndAdvanceStreamReader(ref reader, result);
+                AssertAndAdvanceStreamReader(ref reader, result, result.Buffer.End);
                 return;
             }
 
@@ -100,7 +102,7 @@ namespace WelsaLio.Device.Com
             var isReceivedResult = reader.Read();
             if (!isReceivedResult)
             {
-                AssertAndAdvanceStreamReader(ref reader, result);
+                AssertAndAdvanceStreamReader(ref reader, result, result.Buffer.End);
                 return false;
             }
 

@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.IO.Pipelines;
+using System.Text;
+using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
+using WelsaLio.Device.Com;
+using Xunit;
+
+namespace DeviceManager.Tests
+{
+    /// <summary>
+    /// ComMessage, the incremental JSON reading under ReplyResult and ValueResult (whose property
+    /// names are hidden strings): the stages are driven here as ValueResult drives them.
+    /// </summary>
+    public class ComMessageTests
+    {
+        enum Stage { Find, Read, Skip }
+
+        /// <summary>Gives at most one byte per read, as a slow connection may.</summary>
+        sealed class OneByteStream : MemoryStream
+        {
+            public OneByteStream(string text) : base(Encoding.UTF8.GetBytes(text)) { }
+            public override int Read(byte[] buffer, int offset, int count) => base.Read(buffer, offset, Math.Min(count, 1));
+            public override ValueTask<int> ReadAsync(Memory<byte> buffer, CancellationToken token = default) =>
+                base.ReadAsync(buffer.Slice(0, Math.Min(buffer.Length, 1)), token);
+        }
+
+        static void Feed(ref ComMessage<Stage> message, ReadResult read, ref string value)
+        {
+            var reader = new Utf8JsonReader(read.Buffer, false, message.GetReaderState());
+            if (message.GetReference() == Stage.Find)
+                message.Assign(ref reader, "name", read, Stage.Read);
+            if (message.GetReference() == Stage.Read && message.Assign(ref reader, read, Stage.Skip))
+                value = reader.GetString();
+            if (message.GetReference() == Stage.Skip)
+                message.Load(ref reader, read);
+        }
+
+        static Task<string> ReadNameAsync(PipeReader pipe) => Task.Run(async () =>
+        {
+            var message = new ComMessage<Stage>(pipe, Stream.Null);
+            string value = null;
+            do
+                Feed(ref message, await pipe.ReadAsync(), ref value);
+            while (!message.GetCompletedStatus());
+            return value;
+        }).WaitAsync(TimeSpan.FromSeconds(5));
+
+        [Fact]
+        public async Task A_reply_split_across_reads_is_read_whole()
+        {
+            var pipe = PipeReader.Create(new OneByteStream("{\"id\":\"x\",\"name\":\"Scope\",\"code\":12}"));
+            Assert.Equal("Scope", await ReadNameAsync(pipe));
+        }
+
+        [Fact]
+        public async Task Replies_that_arrive_in_one_read_are_read_one_after_the_other()
+        {
+            var pipe = new Pipe();
+            await pipe.Writer.WriteAsync(Encoding.UTF8.GetBytes("{\"name\":\"a\",\"code\":1}{\"code\":2,\"name\":\"b\"}"));
+            Assert.Equal("a", await ReadNameAsync(pipe.Reader));
+            Assert.Equal("b", await ReadNameAsync(pipe.Reader));
+        }
+    }
+}

@@ -217,6 +217,8 @@ internal sealed class JsonSessionHandler : SessionBase
         do
         {
             var readResult = await reader.ReadAsync().ConfigureAwait(false);
+            // A closed connection or a cancelled read ends the loop instead of feeding nothing forever.
+            PipeReaderExtensions.CheckIfReaderIsStillValid(readResult);
             result.Feed(readResult);
         }
         while (!result.IsComplete());
@@ -237,6 +239,8 @@ internal sealed class JsonSessionHandler : SessionBase
         do
         {
             var readResult = await reader.ReadAsync().ConfigureAwait(false);
+            // A closed connection or a cancelled read ends the loop instead of feeding nothing forever.
+            PipeReaderExtensions.CheckIfReaderIsStillValid(readResult);
             data.Feed(readResult);
         }
         while (!data.IsComplete());

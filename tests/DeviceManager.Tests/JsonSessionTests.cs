@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.IO.Pipelines;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Threading;
@@ -11,10 +13,11 @@ using Xunit;
 namespace DeviceManager.Tests
 {
     /// <summary>
-    /// ComMessage, the incremental JSON reading under ReplyResult and ValueResult (whose property
-    /// names are hidden strings): the stages are driven here as ValueResult drives them.
+    /// The JSON session's rules that rest on no hidden string: ComMessage, the incremental JSON
+    /// reading under ReplyResult and ValueResult (driven here in stages as ValueResult drives it),
+    /// and the end of a session.
     /// </summary>
-    public class ComMessageTests
+    public class JsonSessionTests
     {
         enum Stage { Find, Read, Skip }
 
@@ -62,6 +65,28 @@ namespace DeviceManager.Tests
             await pipe.Writer.WriteAsync(Encoding.UTF8.GetBytes("{\"name\":\"a\",\"code\":1}{\"code\":2,\"name\":\"b\"}"));
             Assert.Equal("a", await ReadNameAsync(pipe.Reader));
             Assert.Equal("b", await ReadNameAsync(pipe.Reader));
+        }
+
+        [Fact]
+        public async Task A_session_ends_when_the_device_closes_the_connection()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            using var client = new TcpClient();
+            var accept = listener.AcceptTcpClientAsync();
+            await client.ConnectAsync(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+            using (var device = await accept)
+            {
+                listener.Stop();
+                var context = new ServerContext();
+                using var session = new JsonSessionHandler(client, context);
+                Assert.True(context.InApp);
+                await device.GetStream().ReadAsync(new byte[256]);
+                device.Close();
+                for (var i = 0; i < 100 && context.InApp; i++)
+                    await Task.Delay(50);
+                Assert.False(context.InApp);
+            }
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using WelsaLio.Extensions;
 using Microsoft.VisualStudio.Threading;
+using static AlriRia.CProjector;
 
 /// <summary>
 /// 运行时对象
@@ -216,6 +217,8 @@ internal sealed class JsonSessionHandler : SessionBase
         do
         {
             var readResult = await reader.ReadAsync().ConfigureAwait(false);
+            // A closed connection or a cancelled read ends the loop instead of feeding nothing forever.
+            PipeReaderExtensions.CheckIfReaderIsStillValid(readResult);
             result.Feed(readResult);
         }
         while (!result.IsComplete());
@@ -236,6 +239,8 @@ internal sealed class JsonSessionHandler : SessionBase
         do
         {
             var readResult = await reader.ReadAsync().ConfigureAwait(false);
+            // A closed connection or a cancelled read ends the loop instead of feeding nothing forever.
+            PipeReaderExtensions.CheckIfReaderIsStillValid(readResult);
             data.Feed(readResult);
         }
         while (!data.IsComplete());

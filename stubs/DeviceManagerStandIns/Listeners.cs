@@ -1,6 +1,7 @@
 // STAND-IN for the machines a TCP or UDP device of the Device Manager sends to: a TCP listener
-// and a UDP receiver on 127.0.0.1 that take what they are sent and print it.
+// and a UDP receiver on 127.0.0.1 that take what they are sent, print it and keep it (Received).
 using System;
+using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -12,6 +13,9 @@ namespace DeviceManagerStandIns
     {
         private readonly TcpListener _tcp;
         private readonly UdpClient _udp;
+
+        /// <summary>What arrived, in order: "TCP: text" or "UDP: text".</summary>
+        public readonly ConcurrentQueue<string> Received = new ConcurrentQueue<string>();
 
         public Listeners(int tcpPort, int udpPort)
         {
@@ -35,14 +39,14 @@ namespace DeviceManagerStandIns
             catch (Exception) { }
         }
 
-        private static async Task ReadAsync(TcpClient client)
+        private async Task ReadAsync(TcpClient client)
         {
             using (client)
             {
                 var buffer = new byte[4096];
                 int n;
                 while ((n = await client.GetStream().ReadAsync(buffer)) > 0)
-                    Console.WriteLine("TCP: " + Encoding.UTF8.GetString(buffer, 0, n));
+                    Keep("TCP: " + Encoding.UTF8.GetString(buffer, 0, n));
             }
         }
 
@@ -51,9 +55,15 @@ namespace DeviceManagerStandIns
             try
             {
                 while (true)
-                    Console.WriteLine("UDP: " + Encoding.UTF8.GetString((await _udp.ReceiveAsync()).Buffer));
+                    Keep("UDP: " + Encoding.UTF8.GetString((await _udp.ReceiveAsync()).Buffer));
             }
             catch (Exception) { }
+        }
+
+        private void Keep(string text)
+        {
+            Console.WriteLine(text);
+            Received.Enqueue(text);
         }
 
         public void Dispose()

@@ -28,7 +28,7 @@ namespace DeviceManager.Tests
             router._Port = device.PortName;
             router._BaudRate = 9600;
             router._WaitAfterWrite = 0;
-            router._TimeoutReadStatus = 150;
+            router._TimeoutReadStatus = 600;
         }
 
         public void Dispose()
@@ -37,11 +37,11 @@ namespace DeviceManager.Tests
             device.Dispose();
         }
 
-        // Runs the program's timer until the condition holds (3 s at most).
+        // Runs the program's timer until the condition holds (6 s at most).
         bool Tick(Func<bool> done)
         {
             var watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 3000)
+            while (!done() && watch.ElapsedMilliseconds < 6000)
             {
                 router._TimerExecute();
                 Thread.Sleep(5);

@@ -113,18 +113,8 @@ namespace WelsaLio._Udp
 
         public void _Disconnect()
         {
-            UdpClient closed;
-            lock (sync)
-            {
-                closed = client;
-                client = null;
-                session?.Cancel();
-                session = null;
-            }
-            if (closed == null)
-                return;
-            closed.Dispose();
-            _evDisconnect?.Invoke(_Key);
+            if (UdpLink.Close(sync, ref client, ref session))
+                _evDisconnect?.Invoke(_Key);
         }
 
         public void Dispose()

@@ -17,6 +17,21 @@ namespace WelsaLio._Udp
             return client;
         }
 
+        /// <summary>Stops the receive loop and closes the socket; false if none was open.</summary>
+        internal static bool Close(object sync, ref UdpClient client, ref CancellationTokenSource session)
+        {
+            UdpClient closed;
+            lock (sync)
+            {
+                closed = client;
+                client = null;
+                session?.Cancel();
+                session = null;
+            }
+            closed?.Dispose();
+            return closed != null;
+        }
+
         /// <summary>
         /// Receives datagrams as UTF-8 text until the token is cancelled or the socket closed; a
         /// socket error is reported and the loop goes on.

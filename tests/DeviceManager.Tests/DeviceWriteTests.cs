@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+using AudioProcessorStandIn;
+using DeviceManagerDB;
+using Stubs;
+using VideoRouterStandIn;
+using WelsaLio.Key._HwKey;
+using Xunit;
+
+namespace DeviceManager.Tests
+{
+    /// <summary>
+    /// The program started once with the seeded devices plus a video router, a serial device on a
+    /// pty, an application, the audio processor and the projector, all played by stand-ins; the key
+    /// is set. Needs the pty shim (stubs/VideoRouterStandIn/ptyshim.sh).
+    /// </summary>
+    public sealed class DeviceWriteProgram : IDisposable
+    {
+        public readonly RouterStandIn Router = new RouterStandIn(8, 8);
+        public readonly Pty Serial = new Pty();
+        public readonly ProcessorStandIn Audio = new ProcessorStandIn(StartedProgram.FreeTcpPort());
+        public readonly ProjectorStandIn Projector = new ProjectorStandIn { Power = 0 };
+        public readonly Dictionary<string, long> Ids = new Dictionary<string, long>();
+        public readonly string Folder = Directory.CreateTempSubdirectory("dmapp").FullName;
+        public readonly StartedProgram P;
+
+        public DeviceWriteProgram()
+        {
+            Audio.Start();
+            P = new StartedProgram((ctx, instance) =>
+            {
+                Add(ctx, instance, 0, "Router", ("SerialPort", Router.PortName), ("VideoRouter_Type", ((int)AlriRia.VideoRouter.EnumType.GBXPOINT_MSX8).ToString()), ("VideoRouter_BaudRate", "9600"));
+                Add(ctx, instance, 2, "Serial", ("SerialPort", Serial.Name), ("SerialPort_BaudRate", "9600"), ("SerialPort_DataBits", "8"), ("SerialPort_StopBits", "1"));
+                Add(ctx, instance, 8, "App", ("Application", "/usr/bin/touch"), ("Application_Arguments", Path.Combine(Folder, "arg")));
+                Add(ctx, instance, 6, "Audio", ("SerialPort", "127.0.0.1:" + Audio.Port + ProcessorStandIn.Path + "?"), ("AudioProcessor_Type", "3"));
+                Add(ctx, instance, 7, "Projector", ("SerialPort", Projector.Address), ("Projector_Type", "0"));
+                Add(ctx, instance, 4, "UDP nowhere");
+            });
+            P.WaitLog("Router : Open", "Audio : Open", "Projector : Open", "Listening on Port");
+            P.SetKey(CCheckKey.EnumMessage.Ok);
+        }
+
+        private void Add(DeviceManagerContext ctx, long instance, int type, string description, params (string Key, string Value)[] settings)
+        {
+            var device = new Device { ID_INSTANCE = instance, DESCRIPTION = description };
+            ctx.Devices.Add(device);
+            ctx.SaveChanges();
+            Ids[description] = device.ID;
+            foreach (var (key, value) in settings.Append(("Enabled", "1")).Append(("Type", type.ToString())).Append(("Description", description)))
+                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>(key, value, device.ID));
+        }
+
+        public void Write(string device, string param) => P.Send("\"/DEVICE:" + Ids[device] + "\" /COMMAND:WRITE \"/PARAM:" + param + "\"");
+
+        public void Dispose()
+        {
+            P.Dispose();
+            Router.Dispose();
+            Serial.Dispose();
+            Audio.Dispose();
+            Projector.Dispose();
+            Directory.Delete(Folder, true);
+        }
+    }
+
+    /// <summary>A pseudo-terminal: the slave path stands for a serial port, the test plays the device on the master.</summary>
+    public sealed class Pty : IDisposable
+    {
+        private readonly int master, slave;
+        public readonly string Name;
+
+        public Pty()
+        {
+            master = posix_openpt(O_RDWR | O_NOCTTY | O_NONBLOCK);
+            var name = new byte[128];
+            if (master < 0 || grantpt(master) != 0 || unlockpt(master) != 0 || ptsname_r(master, name, (nuint)name.Length) != 0)
+                throw new InvalidOperationException("no pseudo-terminal");
+            Name = Encoding.ASCII.GetString(name, 0, Array.IndexOf(name, (byte)0));
+            slave = open(Name, O_RDWR | O_NOCTTY);
+        }
+
+        /// <summary>Reads what the port was sent until `count` bytes came (3 s at most).</summary>
+        public byte[] Read(int count)
+        {
+            var got = new List<byte>();
+            var buffer = new byte[256];
+            var watch = Stopwatch.StartNew();
+            while (got.Count < count && watch.ElapsedMilliseconds < 3000)
+            {
+                nint n = read(master, buffer, buffer.Length);
+                if (n > 0) got.AddRange(buffer.Take((int)n));
+                else Thread.Sleep(20);
+            }
+            return got.ToArray();
+        }
+
+        public void Write(string text) => write(master, Encoding.ASCII.GetBytes(text), text.Length);
+
+        public void Dispose()
+        {
+            close(slave);
+            close(master);
+        }
+
+        private const int O_RDWR = 2, O_NOCTTY = 0x100, O_NONBLOCK = 0x800;
+        [DllImport("libc")] private static extern int posix_openpt(int flags);
+        [DllImport("libc")] private static extern int grantpt(int fd);
+        [DllImport("libc")] private static extern int unlockpt(int fd);
+        [DllImport("libc")] private static extern int ptsname_r(int fd, byte[] buf, nuint len);
+        [DllImport("libc")] private static extern int open(string path, int flags);
+        [DllImport("libc")] private static extern int close(int fd);
+        [DllImport("libc")] private static extern nint read(int fd, byte[] buf, nint count);
+        [DllImport("libc")] private static extern nint write(int fd, byte[] buf, nint count);
+    }
+
+    public sealed class DeviceWriteTests : IClassFixture<DeviceWriteProgram>
+    {
+        private readonly DeviceWriteProgram d;
+        public DeviceWriteTests(DeviceWriteProgram program) => d = program;
+
+        private static bool Until(Func<bool> done, Action retry = null)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 5000)
+            {
+                retry?.Invoke();
+                Thread.Sleep(50);
+            }
+            return done();
+        }
+
+        [Fact]
+        public void Router_writes_reach_the_router()
+        {
+            foreach (var param in new[] { "V 3 2", "A 5 4", "AFV 7 6", "P 2", "PVW 3" })
+                d.Write("Router", param);
+            string[] sent() => d.Router.Frames.Select(f => BitConverter.ToString(f)).Where(f => f != "AA-55-08").ToArray();
+            Assert.True(Until(() => sent().Length >= 5), string.Join(" ", sent()));
+            Assert.Equal(new[] { "AA-55-01-02-01", "AA-55-02-04-03", "AA-55-03-06-05", "AA-55-71", "AA-55-03-02-0F" }, sent());
+        }
+    }
+}

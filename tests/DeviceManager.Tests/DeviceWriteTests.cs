@@ -146,5 +146,69 @@ namespace DeviceManager.Tests
             Assert.True(Until(() => sent().Length >= 5), string.Join(" ", sent()));
             Assert.Equal(new[] { "AA-55-01-02-01", "AA-55-02-04-03", "AA-55-03-06-05", "AA-55-71", "AA-55-03-02-0F" }, sent());
         }
+
+        [Fact]
+        public void Gpi_bit_with_hold_is_released_after_the_hold_and_byte_sets_a_port()
+        {
+            string gpi = "\"/DEVICE:" + d.P.Ids[1] + "\"";
+            d.P.Send(gpi + " /COMMAND:WRITE \"/PARAM:BIT 2 1 300\"");
+            string log = d.P.WaitLog("Output (0100000000000000)", gpi + " /COMMAND:WRITE \"/PARAM:BIT 2 0\"");
+            int on = log.IndexOf("Output (0100000000000000)");
+            Assert.True(on >= 0, log);
+            Assert.True(Until(() => d.P.WaitLog().IndexOf("Output (0000000000000000)", on) > on), log);
+            d.P.Send(gpi + " /COMMAND:WRITE \"/PARAM:BYTE 2 129\"");
+            Assert.Contains("Output (0000000010000001)", d.P.WaitLog("Output (0000000010000001)"));
+        }
+
+        [Fact]
+        public void Serial_write_sends_the_bytes_and_read_answers_what_the_device_sent()
+        {
+            d.Write("Serial", "HEX 02 41 zz");
+            d.Write("Serial", "BYTE 3 66 300");
+            d.Write("Serial", "ASC Hi");
+            Assert.Equal(new byte[] { 2, 0x41, 3, 66, (byte)'H', (byte)'i' }, d.Serial.Read(6));
+
+            using var answer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            int port = ((IPEndPoint)answer.Client.LocalEndPoint).Port;
+            d.Serial.Write("OK 7");
+            Thread.Sleep(100);
+            d.P.Send("\"/DEVICE:" + d.Ids["Serial"] + "\" /COMMAND:READ /MACHINEFROM:PC2 /SEND_TO_IP:127.0.0.1 /SEND_TO_PORT:" + port);
+            answer.Client.ReceiveTimeout = 5000;
+            var from = new IPEndPoint(IPAddress.Any, 0);
+            string text;
+            do text = Encoding.UTF8.GetString(answer.Receive(ref from));
+            while (!text.StartsWith("/COMMAND:READ"));
+            Assert.Equal("/COMMAND:READ \"/MACHINETO:PC2\" \"/DEVICE:" + d.Ids["Serial"] + "\" \"/VALUE:OK 7\"", text);
+        }
+
+        [Fact]
+        public void Tcp_write_connects_and_sends_and_udp_write_sends()
+        {
+            d.P.Send("\"/DEVICE:" + d.P.Ids[3] + "\" /COMMAND:WRITE \"/PARAM:PLAY 1\\r\"");
+            d.P.Send("\"/DEVICE:" + d.P.Ids[4] + "\" /COMMAND:WRITE \"/PARAM:STOP 2\"");
+            Assert.True(Until(() => d.P.Listeners.Received.Contains("TCP: PLAY 1\r") && d.P.Listeners.Received.Contains("UDP: STOP 2")), string.Join("|", d.P.Listeners.Received));
+            d.P.Send("\"/DEVICE:" + d.P.Ids[3] + "\" /COMMAND:WRITE \"/PARAM:NEXT\"");
+            Assert.True(Until(() => d.P.Listeners.Received.Any(r => r.EndsWith("NEXT"))), string.Join("|", d.P.Listeners.Received));
+        }
+
+        [Fact]
+        public void Application_write_starts_the_program_with_its_arguments_and_the_parameter()
+        {
+            d.Write("App", Path.Combine(d.Folder, "param"));
+            Assert.True(Until(() => File.Exists(Path.Combine(d.Folder, "arg")) && File.Exists(Path.Combine(d.Folder, "param"))));
+        }
+
+        [Fact]
+        public void Audio_processor_and_projector_writes_reach_them()
+        {
+            d.Write("Audio", "VOLUME 42");
+            d.Write("Audio", "MUTE 1");
+            // The macros load in the background after the open.
+            Assert.True(Until(() => d.Audio.CurrentMacro == 4, () => d.Write("Audio", "MACRO Intermission")));
+            Assert.True(Until(() => d.Audio.Gain == 42 && d.Audio.Muted));
+            // Its parameter names are hidden strings: d.je stands in for them.
+            d.Write("Projector", global::d.je(-139262771) + " " + global::d.je(-139261532));
+            Assert.True(Until(() => d.Projector.Power == 1));
+        }
     }
 }

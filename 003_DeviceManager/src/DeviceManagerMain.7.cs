@@ -583,7 +583,7 @@ namespace DeviceManager
                 var t = G_Device[i].Type;
                 if (t == DeviceType.Tcp_Ip || t == DeviceType.Udp)
                 {
-                    if ((G_Device[i].TcpIp.InternalKey ?? "") == (Key ?? ""))
+                    if (((t == DeviceType.Udp ? G_Device[i].Udp.InternalKey : G_Device[i].TcpIp.InternalKey) ?? "") == (Key ?? ""))
                     {
                         V = i;
                     }
@@ -764,9 +764,9 @@ namespace DeviceManager
             S_Log log;
             log = default;
             log.Value = "";
-            // This handler looks the key up with _KeyToIndex, not _InternalKeyToIndex. An unknown
-            // key is still logged, with no device prefix.
-            iIndex = _KeyToIndex(Key);
+            // The driver's key is the device's Udp.InternalKey. An unknown key is still logged,
+            // with no device prefix.
+            iIndex = _InternalKeyToIndex(Key);
             if (iIndex > -1)
             {
                 try

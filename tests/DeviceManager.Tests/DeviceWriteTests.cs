@@ -145,6 +145,8 @@ namespace DeviceManager.Tests
             string[] sent() => d.Router.Frames.Select(f => BitConverter.ToString(f)).Where(f => f != "AA-55-08").ToArray();
             Assert.True(Until(() => sent().Length >= 5), string.Join(" ", sent()));
             Assert.Equal(new[] { "AA-55-01-02-01", "AA-55-02-04-03", "AA-55-03-06-05", "AA-55-71", "AA-55-03-02-0F" }, sent());
+            // Without VideoRouter_TimeoutReadStatus the default of 4000 ms polls the router; its status is asked.
+            Assert.True(Until(() => d.Router.Frames.Any(f => BitConverter.ToString(f) == "AA-55-08")));
         }
 
         [Fact]
@@ -189,6 +191,9 @@ namespace DeviceManager.Tests
             Assert.True(Until(() => d.P.Listeners.Received.Contains("TCP: PLAY 1\r") && d.P.Listeners.Received.Contains("UDP: STOP 2")), string.Join("|", d.P.Listeners.Received));
             d.P.Send("\"/DEVICE:" + d.P.Ids[3] + "\" /COMMAND:WRITE \"/PARAM:NEXT\"");
             Assert.True(Until(() => d.P.Listeners.Received.Any(r => r.EndsWith("NEXT"))), string.Join("|", d.P.Listeners.Received));
+            // A UDP device without an address is not connected: the error is logged as the device's.
+            d.Write("UDP nowhere", "X");
+            Assert.Contains("(Type=Udp) ERROR Message=UDP nowhere : Writing (2) Not connected", d.P.WaitLog("UDP nowhere : Writing (2) Not connected"));
         }
 
         [Fact]
@@ -209,6 +214,8 @@ namespace DeviceManager.Tests
             // Its parameter names are hidden strings: d.je stands in for them.
             d.Write("Projector", global::d.je(-139262771) + " " + global::d.je(-139261532));
             Assert.True(Until(() => d.Projector.Power == 1));
+            // Without Projector_TimeoutReadStatus the default of 30 ms polls the projector: its status follows.
+            Assert.True(Until(() => d.P.WaitLog().Split('\n').Any(l => l.Contains("Projector : Status changed") && l.Contains("LAMP=1"))), d.P.WaitLog());
         }
     }
 }

@@ -1,0 +1,142 @@
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using WelsaLio.Key._HwKey;
+using Xunit;
+
+namespace DeviceManager.Tests
+{
+    /// <summary>Jobs from the program's start: status replies, senders, /DBSTATUS, the machine filter, the licence gates, the log.</summary>
+    public sealed class ProgramStatusTests
+    {
+        /// <summary>A UDP port on 127.0.0.1 that keeps every datagram it receives.</summary>
+        private sealed class Inbox : IDisposable
+        {
+            public readonly UdpClient Udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            public readonly ConcurrentQueue<string> Received = new ConcurrentQueue<string>();
+            public int Port => ((IPEndPoint)Udp.Client.LocalEndPoint).Port;
+            public string ReplyTo => " /SEND_TO_IP:127.0.0.1 /SEND_TO_PORT:" + Port;
+
+            public Inbox()
+            {
+                Task.Run(async () =>
+                {
+                    try { while (true) Received.Enqueue(Encoding.UTF8.GetString((await Udp.ReceiveAsync()).Buffer)); }
+                    catch (Exception) { }
+                });
+            }
+
+            /// <summary>Waits for a datagram that holds every text; gives it.</summary>
+            public string WaitFor(params string[] texts)
+            {
+                var sw = Stopwatch.StartNew();
+                while (sw.ElapsedMilliseconds < 10000)
+                {
+                    string found = Received.FirstOrDefault(m => texts.All(m.Contains));
+                    if (found != null)
+                        return found;
+                    Thread.Sleep(50);
+                }
+                Assert.Fail("not received: " + string.Join(" ", texts) + "\n" + string.Join("\n", Received));
+                return null;
+            }
+
+            public void Dispose() => Udp.Dispose();
+        }
+
+        /// <summary>The program's sender list (stPrivate.oSender).</summary>
+        private static IList Senders(StartedProgram p)
+        {
+            object st = typeof(DeviceManagerMain).GetField("stPrivate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p.Main);
+            return (IList)st.GetType().GetField("oSender").GetValue(st);
+        }
+
+        /// <summary>
+        /// Moves the start of a running stopwatch of each sender back by the given seconds: the
+        /// 20 s and 60 s periods are measured with Stopwatch, which has no clock to set.
+        /// </summary>
+        private static void Age(StartedProgram p, string stopwatch, int seconds)
+        {
+            var start = typeof(Stopwatch).GetField("_startTimeStamp", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (object sender in Senders(p))
+            {
+                var sw = (Stopwatch)sender.GetType().GetField(stopwatch).GetValue(sender);
+                start.SetValue(sw, (long)start.GetValue(sw) - seconds * Stopwatch.Frequency);
+            }
+        }
+
+        private static void WriteGpi(StartedProgram p, string bits, string output)
+        {
+            p.Send("\"/DEVICE:" + p.Ids[1] + "\" /COMMAND:WRITE \"/PARAM:BIT " + bits + "\"");
+            Assert.Contains("Output (" + output + ")", p.WaitLog("Output (" + output + ")"));
+        }
+
+        [Fact]
+        public void Status_replies_and_status_lines_to_registered_senders()
+        {
+            using var p = new StartedProgram();
+            using var inbox = new Inbox();
+            p.WaitLog("Listening on Port", "Output (0000000000000000)");
+            p.SetKey(CCheckKey.EnumMessage.Ok);
+            string gpi = "\"/DEVICE:" + p.Ids[1] + "\"";
+
+            // STATUS answers the datagram's source with the status XML.
+            byte[] status = Encoding.UTF8.GetBytes("/COMMAND:STATUS");
+            inbox.Udp.Send(status, status.Length, new IPEndPoint(IPAddress.Loopback, p.Ports.Program));
+            Assert.StartsWith("<Settings>", inbox.WaitFor("<Gpi>", "<Output_16>0</Output_16>"));
+
+            p.Send("/COMMAND:REMOTE_IS_ACTIVE /MACHINEFROM:TEST" + inbox.ReplyTo);
+            Assert.StartsWith("/COMMAND:REMOTE_ACTIVE \"/MACHINETO:TEST\" \"/NAME_TO_SEND:" + Environment.MachineName + "\"",
+                inbox.WaitFor("REMOTE_ACTIVE", "/PORT_TO_SEND:" + p.Ports.Program));
+
+            // READSTATUS answers the device's line and registers the sender.
+            p.Send(gpi + " /COMMAND:READSTATUS /MACHINEFROM:TEST" + inbox.ReplyTo);
+            Assert.StartsWith("/TYPE:GPI /MAXINPUT:16 /MAXOUTPUT:16 \"/MACHINETO:TEST\" /COMMAND:STATUS", inbox.WaitFor("/TYPE:GPI", gpi));
+            Assert.Single(Senders(p));
+
+            // A new sender gets every device at the next change; then only the changed ones.
+            WriteGpi(p, "3 1", "0010000000000000");
+            inbox.WaitFor("/TYPE:UDP", "/MACHINETO:TEST");
+            inbox.WaitFor("/TYPE:TCPIP", "/MACHINETO:TEST");
+            inbox.WaitFor("/TYPE:GPI", "/OUTPUT:0010000000000000");
+            inbox.Received.Clear();
+            WriteGpi(p, "3 0", "0000000000000000");
+            inbox.WaitFor("/TYPE:GPI", "/OUTPUT:0000000000000000");
+            Assert.DoesNotContain(inbox.Received, m => m.Contains("/TYPE:UDP"));
+
+            // 20 s after its last full send a sender gets every device again.
+            Age(p, "swSend", 20);
+            WriteGpi(p, "4 1", "0001000000000000");
+            inbox.WaitFor("/TYPE:UDP", "/MACHINETO:TEST");
+
+            // EXIT removes the sender: the next change reaches nobody (the UDP device's line is
+            // the last of a full send).
+            p.Send("/COMMAND:EXIT" + inbox.ReplyTo);
+            inbox.Received.Clear();
+            WriteGpi(p, "6 1", "0001010000000000");
+            Thread.Sleep(1000);
+            Assert.Empty(inbox.Received);
+            Assert.Empty(Senders(p));
+
+            // A sender silent for 60 s is dropped before the next send.
+            p.Send("\"/COMMAND:CONNECTION ON\" /MACHINEFROM:TEST" + inbox.ReplyTo);
+            var sw = Stopwatch.StartNew();
+            while (Senders(p).Count == 0 && sw.ElapsedMilliseconds < 5000)
+                Thread.Sleep(50);
+            Age(p, "swArrival", 60);
+            inbox.Received.Clear();
+            WriteGpi(p, "7 1", "0001011000000000");
+            Thread.Sleep(1000);
+            Assert.Empty(inbox.Received);
+            Assert.Empty(Senders(p));
+        }
+    }
+}

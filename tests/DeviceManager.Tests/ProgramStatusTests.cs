@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -9,6 +10,8 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using DeviceManagerDB;
+using Stubs;
 using WelsaLio.Key._HwKey;
 using Xunit;
 
@@ -137,6 +140,62 @@ namespace DeviceManager.Tests
             Thread.Sleep(1000);
             Assert.Empty(inbox.Received);
             Assert.Empty(Senders(p));
+        }
+
+        [Fact]
+        public void With_dbstatus_m_status_holds_one_row_per_device_type_updated_on_change()
+        {
+            using var projector = new ProjectorStandIn { Power = 1 };
+            using var p = new StartedProgram((ctx, instance) =>
+            {
+                var device = new Device { ID_INSTANCE = instance, DESCRIPTION = "Projector" };
+                ctx.Devices.Add(device);
+                ctx.SaveChanges();
+                foreach (var (key, value) in new[] { ("Enabled", "1"), ("Type", "7"), ("Description", "Projector"), ("SerialPort", projector.Address), ("Projector_Type", "0"), ("Projector_TimeoutReadStatus", "20") })
+                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>(key, value, device.ID));
+            });
+            p.WaitLog("Listening on Port");
+            // The constructor reads the process's command line: the program runs as a process of
+            // its own against the same database and shared folder.
+            p.Main.Dispose();
+            var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true };
+            foreach (string a in new[] { typeof(DeviceManagerMain).Assembly.Location, "/CONFIG:" + Path.Combine(p.Shared, "Common_Configuration.xml"), "/DBSTATUS" })
+                start.ArgumentList.Add(a);
+            using var process = Process.Start(start);
+            process.OutputDataReceived += (s, e) => { };
+            process.ErrorDataReceived += (s, e) => { };
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
+            try
+            {
+                DeviceStatus[] rows = WaitRows(p, r => r.Any(x => x.Key2 == "Projector" && x.StringValue.Contains("<LAMP>1</LAMP>"))
+                    && r.Any(x => x.Key2 == "Gpi" && x.StringValue.Contains("<Output_16>0</Output_16>")));
+                Assert.Equal(new[] { "Gpi", "Projector" }, rows.Select(x => x.Key2).OrderBy(x => x));
+
+                projector.Power = 0;
+                rows = WaitRows(p, r => r.Any(x => x.Key2 == "Projector" && x.StringValue.Contains("<LAMP>0</LAMP>")));
+                Assert.Equal(2, rows.Length);
+            }
+            finally
+            {
+                process.Kill();
+                process.WaitForExit();
+            }
+        }
+
+        private static DeviceStatus[] WaitRows(StartedProgram p, Func<DeviceStatus[], bool> match)
+        {
+            var sw = Stopwatch.StartNew();
+            DeviceStatus[] rows;
+            do
+            {
+                Thread.Sleep(200);
+                using var ctx = new DeviceManagerContext(p.Db.ConnectionString);
+                rows = ctx.DevicesStatus.Where(x => x.Key1 == "DEVICE_STATUS" && x.Key3 == Environment.MachineName).ToArray();
+            }
+            while (!match(rows) && sw.ElapsedMilliseconds < 15000);
+            Assert.True(match(rows), string.Join("\n", rows.Select(x => x.Key2 + " " + x.StringValue)));
+            return rows;
         }
     }
 }

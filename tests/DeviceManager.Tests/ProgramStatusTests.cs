@@ -197,5 +197,42 @@ namespace DeviceManager.Tests
             Assert.True(match(rows), string.Join("\n", rows.Select(x => x.Key2 + " " + x.StringValue)));
             return rows;
         }
+
+        [Fact]
+        public void Machine_filter_licence_gates_and_the_log_under_the_shared_folder()
+        {
+            using var p = new StartedProgram((ctx, instance) =>
+            {
+                long tcp = ctx.Devices.Single(x => x.ID_INSTANCE == instance && x.DESCRIPTION == "TCP listener").ID;
+                ctx.DeviceSettings.Single(x => x.ID_DEVICE == tcp && x.KEY1 == "Enabled").VALUESTRING = "0";
+            });
+            using var inbox = new Inbox();
+            p.WaitLog("Listening on Port", "Output (0000000000000000)");
+
+            // Without a key every command that is for this machine is logged and not executed;
+            // /MACHINETO another machine is not taken at all.
+            string other = "/COMMAND:STATUS /MACHINETO:OTHER_MACHINE";
+            string name = "/COMMAND:STATUS /MACHINETO:" + Environment.MachineName.ToLowerInvariant();
+            string nameColon = "/COMMAND:REMOTE_IS_ACTIVE \"/MACHINETO:" + Environment.MachineName + ":\"" + inbox.ReplyTo;
+            foreach (string command in new[] { other, name, nameColon })
+                p.Send(command);
+            string log = p.WaitLog("DEMO MODE. Not executed : " + name, "DEMO MODE. Not executed : " + nameColon);
+            Assert.Contains("(Type=UDPServer) ERROR Message=DEMO MODE. Not executed : " + nameColon, log);
+            Assert.DoesNotContain(other, log);
+
+            // The log is written under the shared folder.
+            string folder = Path.Combine(p.Shared, "Log", "Application", "DeviceManager");
+            Assert.Contains(Directory.GetFiles(folder, "*", SearchOption.AllDirectories), f => File.ReadAllText(f).Contains("START"));
+
+            // With a key for 2 devices: the third is refused, as are a disabled and an unknown device.
+            p.SetKey(CCheckKey.EnumMessage.Ok, "B");
+            foreach (long device in new[] { p.Ids[4], p.Ids[3], 999999, p.Ids[1] })
+                p.Send("\"/DEVICE:" + device + "\" /COMMAND:WRITE \"/PARAM:" + (device == p.Ids[1] ? "BIT 2 1" : "HELLO") + "\"");
+            log = p.WaitLog("Output (0100000000000000)");
+            Assert.Contains("(Type=UDPServer) ERROR Message=Device selected UDP listener exceed max 3/2", log);
+            Assert.Contains("(Type=UDPServer) ERROR Message=Device not found", log);
+            Assert.Empty(p.Listeners.Received);
+            Assert.Empty(inbox.Received);
+        }
     }
 }

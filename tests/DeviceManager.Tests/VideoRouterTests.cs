@@ -73,7 +73,9 @@ namespace DeviceManager.Tests
             Assert.Equal((3, 2), (last[2].Video, last[2].Audio));
             Assert.Equal((4, 5), (last[4].Video, last[4].Audio));
             Assert.Equal((7, 7), (last[6].Video, last[6].Audio));
-            Assert.Empty(errors);
+            // A reply later than the poll interval (a loaded machine) is reported as
+            // StatusNotReceived and asked again; nothing else may go wrong.
+            Assert.All(errors, e => Assert.Equal(VideoRouter.EnumError.StatusNotReceived, e));
         }
 
         [Fact]

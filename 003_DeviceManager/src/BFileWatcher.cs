@@ -119,8 +119,9 @@ public class BFileWatcher : IDisposable
         oData.DateTime = "";
         oData.IsFolder = Conversions.ToBoolean(IsFolder);
         oData.Key = Key;
-        oData.File = FileOrFolder.ToUpper();
-        oData.File2 = FileOrFolder2.ToUpper();
+        // The paths keep their case: on a case-sensitive file system an upper-cased path is another file.
+        oData.File = FileOrFolder;
+        oData.File2 = FileOrFolder2;
         oData.TimerCheck = TimerCheck;
         oData.TimerChangeInterval = TimerChangeInterval;
         oData.dLastCheck = DateTime.UtcNow;
@@ -148,8 +149,8 @@ public class BFileWatcher : IDisposable
 
     public void _ItemModify(string Key, string FileOrFolder, string FileOrFolder2)
     {
-        var myFile = FileOrFolder.ToUpper();
-        var myFile2 = FileOrFolder2.ToUpper();
+        var myFile = FileOrFolder;
+        var myFile2 = FileOrFolder2;
         locSyncLock._Lock(CheckFileLockKey, "Modify");
         var i = _ItemIndex(string.IsNullOrEmpty(Key) ? myFile : Key);
         try

@@ -56,6 +56,7 @@ public static class HttpGET
                 cookieJar.Add(c);
 
             var responseString = new StreamReader(responseLogin.GetResponseStream(), Encoding.UTF8).ReadToEnd();
+            blogin = true;
         }
     }
 

@@ -27,7 +27,8 @@ namespace DeviceManager.Tests
         public readonly DeviceManagerMain Main;
 
         /// <param name="seed">What a test adds to the seeded instance (the context and the instance id) before the program starts.</param>
-        public StartedProgram(Action<DeviceManagerContext, long> seed = null)
+        /// <param name="files">What a test puts in the shared folder (given its path) before the program starts.</param>
+        public StartedProgram(Action<DeviceManagerContext, long> seed = null, Action<string> files = null)
         {
             Ids = Seed.Run(Db.ConnectionString, Environment.MachineName, Ports);
             if (seed != null)
@@ -41,6 +42,7 @@ namespace DeviceManager.Tests
             string config = Path.Combine(Shared, "Common_Configuration.xml");
             File.WriteAllText(config, "<Settings><SharedFolder><Folder>" + Shared + "</Folder></SharedFolder><root><db_server>" + b.Server
                 + "</db_server><db_username>" + b.UserID + "</db_username><db_password>" + b.Password + "</db_password><db_schema>" + b.Database + "</db_schema></root></Settings>");
+            files?.Invoke(Shared);
             Main = new DeviceManagerMain(new AppConfigurationService(config));
         }
 

@@ -56,7 +56,7 @@ namespace DeviceManager.Tests
         [Fact]
         public void A_due_schedule_runs_its_tag_once_on_its_days_and_dates_and_a_changed_file_is_read_again()
         {
-            DateTime today = DateTime.Today, due = DateTime.Now.AddSeconds(5);
+            DateTime today = DateTime.Today, due = default;
             int day = WelsaLio._Date.modDate._DayOfWeek(today);
             string notToday = new string('1', day - 1) + "0" + new string('1', 7 - day);
             string file = null;
@@ -66,6 +66,7 @@ namespace DeviceManager.Tests
                     AddUdpTag(ctx, id, "SCH_" + t, "SCHED-" + t);
             }, shared =>
             {
+                due = DateTime.Now.AddSeconds(3);
                 file = Path.Combine(shared, "Config", "DeviceManager", Environment.MachineName, "Schedule.xml");
                 Directory.CreateDirectory(Path.GetDirectoryName(file));
                 File.WriteAllText(file, "<Settings>" + Entry("A", "1111111", today.AddDays(-1), today.AddDays(1), due, "SCH_A")
@@ -79,7 +80,7 @@ namespace DeviceManager.Tests
 
             // The file changes: the watcher has the schedule read again (A keeps its last run).
             File.WriteAllText(file, "<Settings>" + Entry("A", "1111111", today, today, due, "SCH_A")
-                + Entry("D", "1111111", today, today, DateTime.Now.AddSeconds(4), "SCH_D") + "</Settings>");
+                + Entry("D", "1111111", today, today, DateTime.Now.AddSeconds(3), "SCH_D") + "</Settings>");
             WaitFor(() => Count(p, "SCHED-D") > 0);
             Assert.Equal(new[] { 1, 0, 0, 1 }, new[] { "A", "B", "C", "D" }.Select(t => Count(p, "SCHED-" + t)));
         }

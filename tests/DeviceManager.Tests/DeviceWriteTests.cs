@@ -121,6 +121,7 @@ namespace DeviceManager.Tests
         [DllImport("libc")] private static extern nint write(int fd, byte[] buf, nint count);
     }
 
+    [Collection("Program alone")]
     public sealed class DeviceWriteTests : IClassFixture<DeviceWriteProgram>
     {
         private readonly DeviceWriteProgram d;

@@ -14,6 +14,15 @@ using WelsaLio.Key._HwKey;
 namespace DeviceManager.Tests
 {
     /// <summary>
+    /// The tests that start the program run one at a time, after the others: the program's
+    /// shared-folder verifier and language are static.
+    /// </summary>
+    [Xunit.CollectionDefinition("Program alone", DisableParallelization = true)]
+    public sealed class ProgramAloneCollection
+    {
+    }
+
+    /// <summary>
     /// The program, created as Program creates it, against a database of its own seeded with the
     /// stand-ins, a temporary shared folder and free ports.
     /// </summary>

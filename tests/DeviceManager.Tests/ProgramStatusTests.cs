@@ -18,6 +18,7 @@ using Xunit;
 namespace DeviceManager.Tests
 {
     /// <summary>Jobs from the program's start: status replies, senders, /DBSTATUS, the machine filter, the licence gates, the log.</summary>
+    [Collection("Program alone")]
     public sealed class ProgramStatusTests
     {
         /// <summary>A UDP port on 127.0.0.1 that keeps every datagram it receives.</summary>

@@ -4,6 +4,7 @@ using Xunit;
 
 namespace DeviceManager.Tests
 {
+    [Collection("Program alone")]
     public sealed class ProgramTests
     {
         [Fact]

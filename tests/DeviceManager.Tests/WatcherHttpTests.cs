@@ -15,12 +15,6 @@ using Xunit;
 
 namespace DeviceManager.Tests
 {
-    /// <summary>Runs alone: the program's shared-folder verifier and language are static.</summary>
-    [CollectionDefinition("Program alone", DisableParallelization = true)]
-    public sealed class ProgramAloneCollection
-    {
-    }
-
     [Collection("Program alone")]
     public sealed class WatcherHttpTests
     {

@@ -58,6 +58,14 @@ namespace DeviceManagerStandIns
             return ids;
         }
 
+        /// <summary>Adds one more device to the instance (a test's seed); gives its id.</summary>
+        public static long AddDevice(DeviceManagerContext ctx, long instanceId, int type, string description, params (string Key, string Value)[] settings)
+        {
+            var ids = new Dictionary<int, long>();
+            Add(ctx, ids, instanceId, type, description, settings);
+            return ids[type];
+        }
+
         private static void Add(DeviceManagerContext ctx, Dictionary<int, long> ids, long instanceId, int type, string description, params (string Key, string Value)[] settings)
         {
             var device = new Device { ID_INSTANCE = instanceId, DESCRIPTION = description };

@@ -1,0 +1,106 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using AlriRia;
+using AudioProcessorStandIn;
+using DeviceManagerDB;
+using DeviceManagerStandIns;
+using VideoRouterStandIn;
+using WelsaLio.Key._HwKey;
+using Xunit;
+
+namespace DeviceManager.Tests
+{
+    // Tags (m_device_tags, m_device_tag_details) run from the program's start by /TAGS commands.
+    public sealed class TagTests
+    {
+        internal static void Tag(DeviceManagerContext ctx, long instance, string id, bool enabled, params (string Key, string Value)[][] details)
+        {
+            var tag = new DeviceTag { ID_UNIVERSAL = id, DESCRIPTION = "Tag " + id, ENABLED = enabled, ID_INSTANCE = instance };
+            ctx.DeviceTags.Add(tag);
+            ctx.SaveChanges();
+            for (int i = 0; i < details.Length; i++)
+                foreach (var (key, value) in details[i].Append(("Enabled", "1")))
+                    ctx.DeviceTagDetails.Add(new DeviceTagDetail { ID_TAG = tag.ID, ID_DETAIL = i + 1, KEY1 = key, VALUESTRING = value });
+        }
+
+        internal static void Wait(Func<bool> done, string what)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!done() && sw.ElapsedMilliseconds < 10000)
+                Thread.Sleep(20);
+            Assert.True(done(), what);
+        }
+
+        internal static StartedProgram Started(Action<DeviceManagerContext, long> seed)
+        {
+            var p = new StartedProgram(seed);
+            p.WaitLog("Device loaded", "Listening on Port");
+            p.SetKey(CCheckKey.EnumMessage.Ok);
+            // Tags are read when a command first names one, once the shared folder is seen.
+            Wait(() => WelsaLio.SharedFolderVerifier.LastExists, "shared folder seen");
+            return p;
+        }
+
+        static (string, string)[] Router(RouterStandIn router) => new[] { ("SerialPort", router.PortName), ("VideoRouter_Type", ((int)VideoRouter.EnumType.GBXPOINT_MSX8).ToString()),
+            ("VideoRouter_BaudRate", "9600"), ("VideoRouter_WaitAfterWrite", "0"), ("VideoRouter_TimeoutReadStatus", "150") };
+
+        [Fact]
+        public void Tags_run_their_details_on_each_device_type_as_their_source_enable_and_id_allow()
+        {
+            using var router = new RouterStandIn(8, 8);
+            using var audio = new ProcessorStandIn(StartedProgram.FreeTcpPort());
+            audio.Start();
+            string touched = Path.Combine(Path.GetTempPath(), "dmtag" + Guid.NewGuid().ToString("N"));
+            using var p = Started((ctx, instance) =>
+            {
+                long routerId = Seed.AddDevice(ctx, instance, 0, "Router", Router(router));
+                long audioId = Seed.AddDevice(ctx, instance, 6, "Audio", ("SerialPort", "127.0.0.1:" + audio.Port + ProcessorStandIn.Path + "?"), ("AudioProcessor_Type", "3"));
+                long appId = Seed.AddDevice(ctx, instance, 8, "Application", ("Application", "touch"));
+                var ids = ctx.Devices.Where(d => d.ID_INSTANCE == instance).ToDictionary(d => d.DESCRIPTION, d => d.ID.ToString());
+                Tag(ctx, instance, "T0", true, new[] { ("ID_DEVICE", ids["TCP listener"]), ("TcpIp_Command", "OPEN") });
+                Tag(ctx, instance, "T1", true,
+                    new[] { ("ID_DEVICE", ids["GPI"]), ("Gpi_Mode", "BIT"), ("Gpi_Port", "3"), ("Gpi_Value", "1") },
+                    new[] { ("Enabled", "0"), ("ID_DEVICE", ids["GPI"]), ("Gpi_Mode", "BIT"), ("Gpi_Port", "5"), ("Gpi_Value", "1") },
+                    new[] { ("ID_DEVICE", ids["TCP listener"]), ("TcpIp_Command", "HELLO") },
+                    new[] { ("ID_DEVICE", ids["UDP listener"]), ("Udp_Command", "PING") },
+                    new[] { ("ID_DEVICE", audioId.ToString()), ("AudioProcessor_Param", "VOLUME"), ("AudioProcessor_Value", "42") },
+                    new[] { ("ID_DEVICE", routerId.ToString()), ("VideoRouter_Mode", "V"), ("VideoRouter_Input", "3"), ("VideoRouter_Output", "2") },
+                    new[] { ("ID_DEVICE", appId.ToString()), ("Application_Arguments", touched) });
+                Tag(ctx, instance, "T2", true,
+                    new[] { ("ID_DEVICE", ids["UDP listener"]), ("Udp_Command", "PLAYOUT2"), ("Source_Mode", "PLAYOUT"), ("Source_Channel", "2") },
+                    new[] { ("ID_DEVICE", ids["UDP listener"]), ("Udp_Command", "EDIT1"), ("Source_Mode", "EDIT"), ("Source_Machine", "ED1") });
+                Tag(ctx, instance, "T3", false, new[] { ("ID_DEVICE", ids["UDP listener"]), ("Udp_Command", "DISABLED") });
+                // Without port, value, input or output the tag's defaults (1) apply.
+                Tag(ctx, instance, "T4", true, new[] { ("ID_DEVICE", ids["GPI"]), ("Gpi_Mode", "BIT") }, new[] { ("ID_DEVICE", ids["UDP listener"]), ("Udp_Command", "FOUR") });
+                Tag(ctx, instance, "T5", true, new[] { ("ID_DEVICE", routerId.ToString()), ("VideoRouter_Mode", "V"), ("VideoRouter_Input", "5") });
+            });
+            string[] Udp() => p.Listeners.Received.Where(r => r.StartsWith("UDP")).ToArray();
+
+            // The first command to a TCP device opens its link and runs again once; its text is
+            // dropped while the link is connecting.
+            p.Send("\"/TAGS:T0\"");
+            p.WaitLog("TCP listener : Open");
+            p.Send("\"/TAGS:T1\"");
+            Assert.Contains("Output (0010000000000000)", p.WaitLog("Output (0010000000000000)"));
+            Wait(() => string.Concat(p.Listeners.Received.Where(r => r.StartsWith("TCP"))).Contains("HELLO") && Udp().SequenceEqual(new[] { "UDP: PING" }), "tcp and udp details");
+            Wait(() => audio.Gain == 42 && router.Video(2) == 3 && File.Exists(touched), "audio, router and application details");
+            File.Delete(touched);
+
+            p.Send("/SOURCE:PLAYOUT:CH1 \"/TAGS:T2\"");
+            p.Send("/SOURCE:PLAYOUT:CH2 \"/TAGS:T2\"");
+            p.Send("/SOURCE:EDIT /MACHINEFROM:ED2 \"/TAGS:T2\"");
+            p.Send("/SOURCE:EDIT /MACHINEFROM:ED1 \"/TAGS:T2\"");
+            p.Send("\"/TAGS:T3\"");
+            p.Send("\"/TAGS:T4+T5\" \"/TAGS:AUDIO_VOL_70\"");
+            Wait(() => Udp().Length == 4 && audio.Gain == 70 && router.Video(1) == 5, "filtered, several and volume tags");
+            Assert.Equal(new[] { "UDP: PING", "UDP: PLAYOUT2", "UDP: EDIT1", "UDP: FOUR" }, Udp());
+            string log = p.WaitLog("Output (1010000000000000)", "Tag id : T3 not enabled");
+            Assert.Contains("Output (1010000000000000)", log);
+            Assert.Contains("Tag id : T3 not enabled", log);
+            Assert.DoesNotContain("Output (00101", log);
+        }
+    }
+}

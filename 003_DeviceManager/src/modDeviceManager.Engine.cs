@@ -716,7 +716,7 @@ namespace DeviceManager
             int C;
             string N = "";
             bool bRes_1 = true;
-            bool bRes_2 = true;
+            bool bRes_2 = false;
             var stw = new StringBuilder();
 
             if (!string.IsNullOrEmpty(Machine))
@@ -808,6 +808,7 @@ namespace DeviceManager
 
                                 // update Active_All.txt
                                 SystemLive.Files.AppendAllText(Path.Combine(FileName, "Active_All.txt"), Source);
+                                bRes_2 = true;
                             }
                             catch
                             {
@@ -827,8 +828,7 @@ namespace DeviceManager
                 }
             }
 
-            // The result reflects only the primary folder pass, so failing writes on either folder
-            // do not change it.
+            // The result reflects only the primary folder pass.
             bRes = bRes_1;
             return bRes;
         }

@@ -102,5 +102,49 @@ namespace DeviceManager.Tests
             Assert.Contains("Tag id : T3 not enabled", log);
             Assert.DoesNotContain("Output (00101", log);
         }
+            [Fact]
+        public void Custom_commands_of_a_detail_without_device_reach_loopback_listeners()
+        {
+            int tcp = StartedProgram.FreeTcpPort(), udp = StartedProgram.FreeUdpPort();
+            using var target = new Listeners(tcp, udp);
+            using var p = Started((ctx, instance) => Tag(ctx, instance, "C1", true,
+                new[] { ("CustomCmd", "UDP:127.0.0.1:" + udp + ":PLAY") },
+                new[] { ("CustomCmd", "TCP:127.0.0.1:" + tcp + ":START") },
+                new[] { ("CustomCmd", "UDP:127.0.0.1:START") }));
+
+            p.Send("\"/TAGS:C1\"");
+            Wait(() => target.Received.Count == 2, "udp and tcp custom commands");
+            Assert.Equal(new[] { "TCP: START", "UDP: PLAY" }, target.Received.OrderBy(r => r));
+            Assert.Contains("Cannot execute UDP 127.0.0.1:START. Invalid format", p.WaitLog("Invalid format"));
+        }
+
+        [Fact]
+        public void A_router_detail_with_playout_assignment_records_the_active_machine_in_the_shared_folder()
+        {
+            using var router = new RouterStandIn(8, 8);
+            string id = "";
+            using var p = Started((ctx, instance) =>
+            {
+                id = Seed.AddDevice(ctx, instance, 0, "Router", Router(router)).ToString();
+                foreach (var (tag, machine, channel) in new[] { ("A1", "PLAY1", "1"), ("A2", "PLAY2", "1"), ("A9", "PLAY1", "9") })
+                    Tag(ctx, instance, tag, true, new[] { ("ID_DEVICE", id), ("VideoRouter_Mode", "V"), ("VideoRouter_Input", "3"), ("VideoRouter_Output", "2"),
+                        ("VideoRouter_PlayoutAssignment", "1"), ("VideoRouter_PlayoutAssignment_Machine", machine), ("VideoRouter_PlayoutAssignment_Channel", channel) });
+            });
+            string Folder(string root, int channel) => Path.Combine(root, "Log", "Ch" + channel, "Playout");
+            string Entries(string root, string file) => string.Join(",", File.ReadAllLines(Path.Combine(Folder(root, 1), file)).Where(l => l.StartsWith("ComputerName=")));
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(p.Shared, "Log", "Ch9")).FullName, "Playout"), "not a folder");
+
+            foreach (string tag in new[] { "A1", "A1", "A2", "A9" })
+            {
+                p.Send("\"/TAGS:" + tag + "\"");
+                p.WaitLog("[Tag " + tag + "]");
+            }
+            string log = p.WaitLog("Channel=9 Machine=PLAY1");
+            Assert.Equal("ComputerName=PLAY2", Entries(p.Shared, "Active_Last.txt"));
+            foreach (string file in new[] { "Active.txt", "Active_Linker.txt", "Active_All.txt" })
+                Assert.Equal("ComputerName=PLAY1,ComputerName=PLAY2", Entries(p.Shared, file));
+            Assert.Contains("Playout assignment=Yes Channel=1 Machine=PLAY2 SaveToFile=Yes", log);
+            Assert.Contains("Playout assignment=Yes Channel=9 Machine=PLAY1 SaveToFile=No", log);
+        }
     }
 }

@@ -10,11 +10,7 @@ using Xunit;
 
 namespace DeviceManager.Tests
 {
-    // The shared folder's watcher is one for the process: these tests run alone.
-    [CollectionDefinition("Shared folder", DisableParallelization = true)]
-    public sealed class SharedFolderCollection { }
-
-    [Collection("Shared folder")]
+    [Collection("Program alone")]
     public sealed class ReloadTests
     {
         // The next tick checks table_last_update (else every 10 s); waits until it has.

@@ -14,6 +14,7 @@ using Xunit;
 namespace DeviceManager.Tests
 {
     // Tags (m_device_tags, m_device_tag_details) run from the program's start by /TAGS commands.
+    [Collection("Program alone")]
     public sealed class TagTests
     {
         internal static void Tag(DeviceManagerContext ctx, long instance, string id, bool enabled, params (string Key, string Value)[][] details)

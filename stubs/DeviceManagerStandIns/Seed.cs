@@ -45,33 +45,25 @@ namespace DeviceManagerStandIns
             if (ports.AudioProcessor > 0)
             {
                 // AudioProcessor_Type 3: DolbyCP950; its address is the device's port setting.
-                Add(ctx, ids, instance.ID, 6, "Audio processor", ("SerialPort", "127.0.0.1"), ("AudioProcessor_Type", "3"));
+                ids[6] = AddDevice(ctx, instance.ID, 6, "Audio processor", ("SerialPort", "127.0.0.1"), ("AudioProcessor_Type", "3"));
             }
             if (ports.Projector > 0)
             {
                 // Projector_Type 0: Hitachi, reached on "host:port".
-                Add(ctx, ids, instance.ID, 7, "Projector", ("SerialPort", "127.0.0.1:" + ports.Projector), ("Projector_Type", "0"));
+                ids[7] = AddDevice(ctx, instance.ID, 7, "Projector", ("SerialPort", "127.0.0.1:" + ports.Projector), ("Projector_Type", "0"));
             }
-            Add(ctx, ids, instance.ID, 1, "GPI", ("Gpi_Type", "0"), ("Gpi_Device", "127.0.0.1"), ("Gpi_MaxInput", "16"), ("Gpi_MaxOutput", "16"), ("Gpi_TimeoutReadStatus", "50"));
-            Add(ctx, ids, instance.ID, 3, "TCP listener", ("TcpIp_Address", "127.0.0.1"), ("TcpIp_Port", ports.Tcp.ToString()));
-            Add(ctx, ids, instance.ID, 4, "UDP listener", ("Udp_Address", "127.0.0.1"), ("Udp_Port", ports.Udp.ToString()));
+            ids[1] = AddDevice(ctx, instance.ID, 1, "GPI", ("Gpi_Type", "0"), ("Gpi_Device", "127.0.0.1"), ("Gpi_MaxInput", "16"), ("Gpi_MaxOutput", "16"), ("Gpi_TimeoutReadStatus", "50"));
+            ids[3] = AddDevice(ctx, instance.ID, 3, "TCP listener", ("TcpIp_Address", "127.0.0.1"), ("TcpIp_Port", ports.Tcp.ToString()));
+            ids[4] = AddDevice(ctx, instance.ID, 4, "UDP listener", ("Udp_Address", "127.0.0.1"), ("Udp_Port", ports.Udp.ToString()));
             return ids;
         }
 
-        /// <summary>Adds one more device to the instance (a test's seed); gives its id.</summary>
+        /// <summary>Adds an enabled device of the type to the instance (also a test's seed); gives its id.</summary>
         public static long AddDevice(DeviceManagerContext ctx, long instanceId, int type, string description, params (string Key, string Value)[] settings)
-        {
-            var ids = new Dictionary<int, long>();
-            Add(ctx, ids, instanceId, type, description, settings);
-            return ids[type];
-        }
-
-        private static void Add(DeviceManagerContext ctx, Dictionary<int, long> ids, long instanceId, int type, string description, params (string Key, string Value)[] settings)
         {
             var device = new Device { ID_INSTANCE = instanceId, DESCRIPTION = description };
             ctx.Devices.Add(device);
             ctx.SaveChanges();
-            ids[type] = device.ID;
             var all = new List<(string Key, string Value)> { ("Enabled", "1"), ("Type", type.ToString()), ("Description", description) };
             all.AddRange(settings);
             foreach (var (key, value) in all)
@@ -79,6 +71,7 @@ namespace DeviceManagerStandIns
                 ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>(key, value, device.ID));
             }
             ctx.SaveChanges();
+            return device.ID;
         }
     }
 }

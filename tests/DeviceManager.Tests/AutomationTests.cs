@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -43,15 +42,9 @@ namespace DeviceManager.Tests
         private static void Started(StartedProgram p, string key = "NoKey")
         {
             p.WaitLog("Key : " + key);
-            WaitFor(() => WelsaLio.SharedFolderVerifier.LastExists);
+            StartedProgram.Until(() => WelsaLio.SharedFolderVerifier.LastExists);
         }
 
-        private static void WaitFor(Func<bool> done, int ms = 10000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done() && sw.ElapsedMilliseconds < ms)
-                Thread.Sleep(50);
-        }
 
         [Fact]
         public void A_due_schedule_runs_its_tag_once_on_its_days_and_dates_and_a_changed_file_is_read_again()
@@ -75,13 +68,13 @@ namespace DeviceManager.Tests
             Started(p);
             p.SetKey(CCheckKey.EnumMessage.Active);
 
-            WaitFor(() => Count(p, "SCHED-A") > 0);
+            StartedProgram.Until(() => Count(p, "SCHED-A") > 0);
             Assert.Equal(1, Count(p, "SCHED-A"));
 
             // The file changes: the watcher has the schedule read again (A keeps its last run).
             File.WriteAllText(file, "<Settings>" + Entry("A", "1111111", today, today, due, "SCH_A")
                 + Entry("D", "1111111", today, today, DateTime.Now.AddSeconds(3), "SCH_D") + "</Settings>");
-            WaitFor(() => Count(p, "SCHED-D") > 0);
+            StartedProgram.Until(() => Count(p, "SCHED-D") > 0);
             Assert.Equal(new[] { 1, 0, 0, 1 }, new[] { "A", "B", "C", "D" }.Select(t => Count(p, "SCHED-" + t)));
         }
 
@@ -100,12 +93,12 @@ namespace DeviceManager.Tests
 
             p.Send("DOORBELL 2");
             p.Send("DOORBELL");
-            WaitFor(() => Count(p, "TRIG-UDP") > 0);
+            StartedProgram.Until(() => Count(p, "TRIG-UDP") > 0);
             Assert.Equal(1, Count(p, "TRIG-UDP"));
             Assert.Equal(0, Count(p, "TRIG-STATUS"));
 
             p.Send("\"/DEVICE:" + p.Ids[1] + "\" /COMMAND:WRITE \"/PARAM:BIT 3 1\"");
-            WaitFor(() => Count(p, "TRIG-STATUS") > 0);
+            StartedProgram.Until(() => Count(p, "TRIG-STATUS") > 0);
             Assert.Equal(1, Count(p, "TRIG-STATUS"));
         }
 
@@ -131,7 +124,7 @@ namespace DeviceManager.Tests
             cleanField.SetValue(config, clean);
             field.SetValue(p.Main, config);
 
-            WaitFor(() => Ended(p) && File.Exists(record));
+            StartedProgram.Until(() => Ended(p) && File.Exists(record));
             Assert.True(Ended(p));
             Assert.StartsWith("DEVMGR 10000", File.ReadAllText(record));
             Assert.Contains("Scheduled restart due to hour reached", p.WaitLog("Scheduled restart due to hour reached"));

@@ -10,6 +10,7 @@ using System.Text;
 using System.Threading;
 using AudioProcessorStandIn;
 using DeviceManagerDB;
+using DeviceManagerStandIns;
 using Stubs;
 using VideoRouterStandIn;
 using WelsaLio.Key._HwKey;
@@ -49,14 +50,7 @@ namespace DeviceManager.Tests
         }
 
         private void Add(DeviceManagerContext ctx, long instance, int type, string description, params (string Key, string Value)[] settings)
-        {
-            var device = new Device { ID_INSTANCE = instance, DESCRIPTION = description };
-            ctx.Devices.Add(device);
-            ctx.SaveChanges();
-            Ids[description] = device.ID;
-            foreach (var (key, value) in settings.Append(("Enabled", "1")).Append(("Type", type.ToString())).Append(("Description", description)))
-                ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>(key, value, device.ID));
-        }
+            => Ids[description] = Seed.AddDevice(ctx, instance, type, description, settings);
 
         public void Write(string device, string param) => P.Send("\"/DEVICE:" + Ids[device] + "\" /COMMAND:WRITE \"/PARAM:" + param + "\"");
 
@@ -127,16 +121,6 @@ namespace DeviceManager.Tests
         private readonly DeviceWriteProgram d;
         public DeviceWriteTests(DeviceWriteProgram program) => d = program;
 
-        private static bool Until(Func<bool> done, Action retry = null)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
-            {
-                retry?.Invoke();
-                Thread.Sleep(50);
-            }
-            return done();
-        }
 
         [Fact]
         public void Router_writes_reach_the_router()
@@ -144,10 +128,10 @@ namespace DeviceManager.Tests
             foreach (var param in new[] { "V 3 2", "A 5 4", "AFV 7 6", "P 2", "PVW 3" })
                 d.Write("Router", param);
             string[] sent() => d.Router.Frames.Select(f => BitConverter.ToString(f)).Where(f => f != "AA-55-08").ToArray();
-            Assert.True(Until(() => sent().Length >= 5), string.Join(" ", sent()));
+            Assert.True(StartedProgram.Until(() => sent().Length >= 5), string.Join(" ", sent()));
             Assert.Equal(new[] { "AA-55-01-02-01", "AA-55-02-04-03", "AA-55-03-06-05", "AA-55-71", "AA-55-03-02-0F" }, sent());
             // Without VideoRouter_TimeoutReadStatus the default of 4000 ms polls the router; its status is asked.
-            Assert.True(Until(() => d.Router.Frames.Any(f => BitConverter.ToString(f) == "AA-55-08")));
+            Assert.True(StartedProgram.Until(() => d.Router.Frames.Any(f => BitConverter.ToString(f) == "AA-55-08")));
         }
 
         [Fact]
@@ -158,7 +142,7 @@ namespace DeviceManager.Tests
             string log = d.P.WaitLog("Output (0100000000000000)", gpi + " /COMMAND:WRITE \"/PARAM:BIT 2 0\"");
             int on = log.IndexOf("Output (0100000000000000)");
             Assert.True(on >= 0, log);
-            Assert.True(Until(() => d.P.WaitLog().IndexOf("Output (0000000000000000)", on) > on), log);
+            Assert.True(StartedProgram.Until(() => d.P.WaitLog().IndexOf("Output (0000000000000000)", on) > on), log);
             d.P.Send(gpi + " /COMMAND:WRITE \"/PARAM:BYTE 2 129\"");
             Assert.Contains("Output (0000000010000001)", d.P.WaitLog("Output (0000000010000001)"));
         }
@@ -189,9 +173,9 @@ namespace DeviceManager.Tests
         {
             d.P.Send("\"/DEVICE:" + d.P.Ids[3] + "\" /COMMAND:WRITE \"/PARAM:PLAY 1\\r\"");
             d.P.Send("\"/DEVICE:" + d.P.Ids[4] + "\" /COMMAND:WRITE \"/PARAM:STOP 2\"");
-            Assert.True(Until(() => d.P.Listeners.Received.Contains("TCP: PLAY 1\r") && d.P.Listeners.Received.Contains("UDP: STOP 2")), string.Join("|", d.P.Listeners.Received));
+            Assert.True(StartedProgram.Until(() => d.P.Listeners.Received.Contains("TCP: PLAY 1\r") && d.P.Listeners.Received.Contains("UDP: STOP 2")), string.Join("|", d.P.Listeners.Received));
             d.P.Send("\"/DEVICE:" + d.P.Ids[3] + "\" /COMMAND:WRITE \"/PARAM:NEXT\"");
-            Assert.True(Until(() => d.P.Listeners.Received.Any(r => r.EndsWith("NEXT"))), string.Join("|", d.P.Listeners.Received));
+            Assert.True(StartedProgram.Until(() => d.P.Listeners.Received.Any(r => r.EndsWith("NEXT"))), string.Join("|", d.P.Listeners.Received));
             // A UDP device without an address is not connected: the error is logged as the device's.
             d.Write("UDP nowhere", "X");
             Assert.Contains("(Type=Udp) ERROR Message=UDP nowhere : Writing (2) Not connected", d.P.WaitLog("UDP nowhere : Writing (2) Not connected"));
@@ -201,7 +185,7 @@ namespace DeviceManager.Tests
         public void Application_write_starts_the_program_with_its_arguments_and_the_parameter()
         {
             d.Write("App", Path.Combine(d.Folder, "param"));
-            Assert.True(Until(() => File.Exists(Path.Combine(d.Folder, "arg")) && File.Exists(Path.Combine(d.Folder, "param"))));
+            Assert.True(StartedProgram.Until(() => File.Exists(Path.Combine(d.Folder, "arg")) && File.Exists(Path.Combine(d.Folder, "param"))));
         }
 
         [Fact]
@@ -210,13 +194,13 @@ namespace DeviceManager.Tests
             d.Write("Audio", "VOLUME 42");
             d.Write("Audio", "MUTE 1");
             // The macros load in the background after the open.
-            Assert.True(Until(() => d.Audio.CurrentMacro == 4, () => d.Write("Audio", "MACRO Intermission")));
-            Assert.True(Until(() => d.Audio.Gain == 42 && d.Audio.Muted));
+            Assert.True(StartedProgram.Until(() => d.Audio.CurrentMacro == 4, () => d.Write("Audio", "MACRO Intermission")));
+            Assert.True(StartedProgram.Until(() => d.Audio.Gain == 42 && d.Audio.Muted));
             // Its parameter names are hidden strings: d.je stands in for them.
             d.Write("Projector", global::d.je(-139262771) + " " + global::d.je(-139261532));
-            Assert.True(Until(() => d.Projector.Power == 1));
+            Assert.True(StartedProgram.Until(() => d.Projector.Power == 1));
             // Without Projector_TimeoutReadStatus the default of 30 ms polls the projector: its status follows.
-            Assert.True(Until(() => d.P.WaitLog().Split('\n').Any(l => l.Contains("Projector : Status changed") && l.Contains("LAMP=1"))), d.P.WaitLog());
+            Assert.True(StartedProgram.Until(() => d.P.WaitLog().Split('\n').Any(l => l.Contains("Projector : Status changed") && l.Contains("LAMP=1"))), d.P.WaitLog());
         }
     }
 }

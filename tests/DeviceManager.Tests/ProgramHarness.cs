@@ -99,19 +99,31 @@ namespace DeviceManager.Tests
             Directory.Delete(Shared, true);
         }
 
-    public static int FreeUdpPort()
-    {
-        using var u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
-        return ((IPEndPoint)u.Client.LocalEndPoint).Port;
-    }
+        /// <summary>Waits until the condition holds (10 s at most), running retry between tries; gives the condition.</summary>
+        public static bool Until(Func<bool> done, Action retry = null, int ms = 10000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < ms)
+            {
+                retry?.Invoke();
+                Thread.Sleep(50);
+            }
+            return done();
+        }
 
-    public static int FreeTcpPort()
-    {
-        var l = new TcpListener(IPAddress.Loopback, 0);
-        l.Start();
-        int port = ((IPEndPoint)l.LocalEndpoint).Port;
-        l.Stop();
-        return port;
-    }
+        public static int FreeUdpPort()
+        {
+            using var u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            return ((IPEndPoint)u.Client.LocalEndPoint).Port;
+        }
+
+        public static int FreeTcpPort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
     }
 }

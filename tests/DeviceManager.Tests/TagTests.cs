@@ -27,13 +27,7 @@ namespace DeviceManager.Tests
                     ctx.DeviceTagDetails.Add(new DeviceTagDetail { ID_TAG = tag.ID, ID_DETAIL = i + 1, KEY1 = key, VALUESTRING = value });
         }
 
-        internal static void Wait(Func<bool> done, string what)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done() && sw.ElapsedMilliseconds < 10000)
-                Thread.Sleep(20);
-            Assert.True(done(), what);
-        }
+        internal static void Wait(Func<bool> done, string what) => Assert.True(StartedProgram.Until(done), what);
 
         internal static StartedProgram Started(Action<DeviceManagerContext, long> seed)
         {

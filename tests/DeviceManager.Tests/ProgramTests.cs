@@ -11,9 +11,11 @@ namespace DeviceManager.Tests
         public void Starts_opens_its_devices_and_without_key_executes_no_command()
         {
             using var p = new StartedProgram();
-            string log = p.WaitLog("START", "Device loaded : 3", "GPI : Open", "Listening on Port");
+            string log = p.WaitLog("START", "Device loaded : 3", "GPI : Open", "UDP listener : Open", "Listening on Port");
             Assert.Contains("Device loaded : 3", log);
             Assert.Contains("GPI : Open", log);
+            // The UDP link's connect event finds the device once it is stored (its status OPEN).
+            Assert.Contains("UDP listener : Open", log);
 
             string command = "\"/DEVICE:" + p.Ids[1] + "\" /COMMAND:WRITE \"/PARAM:BIT 3 1\"";
             p.Send(command);

@@ -70,7 +70,9 @@ namespace WelsaLio._Udp
                 _evError?.Invoke(_Key, EnumSendError.OPENNING_FAILURE, ex.Message);
                 return false;
             }
-            _evConnect?.Invoke(_Key);
+            // Raised from the pool, as the link's other events are: the caller stores the link's
+            // key before it can be found by it.
+            System.Threading.Tasks.Task.Run(() => _evConnect?.Invoke(_Key));
             return true;
         }
 

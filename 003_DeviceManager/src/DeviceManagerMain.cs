@@ -235,7 +235,7 @@ namespace DeviceManager {
 
         private void Initialize()
         {
-            modGeneral.InitLanguage(this, "");
+            modGeneral.InitLanguage(this, G_Configuration.LanguageSelected);
 
             OpenAllDevices();
 

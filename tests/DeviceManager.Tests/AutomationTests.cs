@@ -132,15 +132,32 @@ namespace DeviceManager.Tests
         }
 
         [Fact]
-        public void With_a_language_file_the_program_logs_the_translated_text()
+        public void With_language_files_the_program_logs_the_translated_text()
         {
-            using var p = new StartedProgram(files: shared =>
+            // The instance's SelectedLanguage picks the language file; the user file beside it in
+            // the shared folder is read too.
+            string language = "dmtest" + Guid.NewGuid().ToString("N");
+            string local = Path.Combine(WelsaLio.FileSystem.Folders.WelsaLioCommonApplicationDataPath, "Language", "Device Manager", language + ".xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(local));
+            File.WriteAllText(local, "<Messages><Message Key=\"Status changed\">Stato cambiato</Message></Messages>");
+            try
             {
-                Directory.CreateDirectory(Path.Combine(shared, "Config", "Language"));
-                File.WriteAllText(Path.Combine(shared, "Config", "Language", "Device Manager.xml"),
-                    "<Messages><Message Key=\"Key\">Chiave</Message></Messages>");
-            });
-            Assert.Contains("Chiave : NoKey", p.WaitLog("Chiave : NoKey"));
+                using var p = new StartedProgram(
+                    (ctx, instance) => ctx.InstanceSettings.Add(new InstanceSetting { ID_INSTANCE = instance, KEY1 = "SelectedLanguage", VALUESTRING = language }),
+                    shared =>
+                    {
+                        Directory.CreateDirectory(Path.Combine(shared, "Config", "Language"));
+                        File.WriteAllText(Path.Combine(shared, "Config", "Language", "Device Manager.xml"),
+                            "<Messages><Message Key=\"Key\">Chiave</Message></Messages>");
+                    });
+                string log = p.WaitLog("Chiave : NoKey", "GPI : Stato cambiato");
+                Assert.Contains("Chiave : NoKey", log);
+                Assert.Contains("GPI : Stato cambiato", log);
+            }
+            finally
+            {
+                File.Delete(local);
+            }
         }
     }
 }

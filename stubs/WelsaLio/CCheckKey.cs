@@ -3,7 +3,6 @@
 // When started it reports the no-key mode through _evChanged, and nothing in it can report the
 // licensed mode. The three gates of the program (commands, device count, schedules) compare
 // t_Ok, Ok and Active: the one licensed value under the three names a valid key passes with.
-using System.Collections.Generic;
 
 namespace WelsaLio.Key._HwKey
 {
@@ -30,25 +29,23 @@ namespace WelsaLio.Key._HwKey
 
         public string _Application_Version;
 
-        private readonly List<string> _upgradeFolders = new List<string>();
-        private bool _started;
-
-        /// <summary>A folder where a key upgrade file would be looked for.</summary>
-        public void _UpgradeFromFolder_Add(string folder) => _upgradeFolders.Add(folder);
+        /// <summary>A folder where a key upgrade file would be looked for: no upgrade is read here.</summary>
+        public void _UpgradeFromFolder_Add(string folder)
+        {
+        }
 
         /// <summary>Starts checking: no key is ever found here.</summary>
         public void _Start()
         {
-            _started = true;
             _evChanged?.Invoke(new S_Key { Mode = EnumMessage.NoKey, ProductType = string.Empty });
         }
 
-        public void _Stop() => _started = false;
+        public void _Stop()
+        {
+        }
 
         public void _Dispose()
         {
-            _Stop();
-            _upgradeFolders.Clear();
         }
     }
 }

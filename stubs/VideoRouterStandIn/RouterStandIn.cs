@@ -7,22 +7,20 @@
 // DTR and RTS on, which a pty refuses: the driver's process must run under ptyshim.sh.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
-using System.Text;
 using System.Threading;
 
 namespace VideoRouterStandIn;
 
-public sealed unsafe class RouterStandIn : IDisposable
+public sealed class RouterStandIn : IDisposable
 {
-    private readonly int master, slave;
+    private readonly Pty pty = new Pty();
     private readonly int[] video, audio;
     private readonly List<byte[]> frames = new();
     private readonly Thread reader;
     private volatile bool stop;
 
     /// <summary>The pty slave path, the "serial port" the driver opens.</summary>
-    public string PortName { get; }
+    public string PortName => pty.Name;
 
     /// <summary>When set, a status reply carries one byte too many.</summary>
     public bool WrongLength { get; set; }
@@ -33,13 +31,6 @@ public sealed unsafe class RouterStandIn : IDisposable
         video = new int[outputs + 1];
         audio = new int[outputs + 1];
         for (int o = 1; o <= outputs; o++) video[o] = audio[o] = o <= inputs ? o : 1;
-        master = posix_openpt(O_RDWR | O_NOCTTY);
-        var name = new byte[128];
-        if (master < 0 || grantpt(master) != 0 || unlockpt(master) != 0 || ptsname_r(master, name, (nuint)name.Length) != 0)
-            throw new InvalidOperationException("no pseudo-terminal");
-        PortName = Encoding.ASCII.GetString(name, 0, Array.IndexOf(name, (byte)0));
-        // Held open so the master never sees a hang-up between the driver's opens.
-        slave = open(PortName, O_RDWR | O_NOCTTY);
         reader = new Thread(Run) { IsBackground = true, Name = "RouterStandIn" };
         reader.Start();
     }
@@ -57,11 +48,8 @@ public sealed unsafe class RouterStandIn : IDisposable
         var chunk = new byte[256];
         while (!stop)
         {
-            var fds = new PollFd { fd = master, events = POLLIN };
-            if (poll(&fds, 1, 50) <= 0) continue;
-            int n;
-            fixed (byte* p = chunk) n = (int)read(master, p, chunk.Length);
-            if (n <= 0) { Thread.Sleep(20); continue; }
+            int n = pty.Read(chunk, 50);
+            if (n <= 0) continue;
             buffer.AddRange(chunk.AsSpan(0, n).ToArray());
             while (Take(buffer)) { }
         }
@@ -101,27 +89,13 @@ public sealed unsafe class RouterStandIn : IDisposable
         for (int o = 1; o <= outputs; o++) reply.Add((byte)(audio[o] - 1));
         if (WrongLength) reply.Add(0);
         byte[] bytes = reply.ToArray();
-        fixed (byte* p = bytes) write(master, p, bytes.Length);
+        pty.Write(bytes);
     }
 
     public void Dispose()
     {
         stop = true;
         reader.Join();
-        close(slave);
-        close(master);
+        pty.Dispose();
     }
-
-    private const int O_RDWR = 2, O_NOCTTY = 0x100;
-    private const short POLLIN = 1;
-    [StructLayout(LayoutKind.Sequential)] private struct PollFd { public int fd; public short events, revents; }
-    [DllImport("libc", SetLastError = true)] private static extern int posix_openpt(int flags);
-    [DllImport("libc")] private static extern int grantpt(int fd);
-    [DllImport("libc")] private static extern int unlockpt(int fd);
-    [DllImport("libc")] private static extern int ptsname_r(int fd, byte[] buf, nuint len);
-    [DllImport("libc")] private static extern int open(string path, int flags);
-    [DllImport("libc")] private static extern int close(int fd);
-    [DllImport("libc")] private static extern int poll(PollFd* fds, nuint n, int timeout);
-    [DllImport("libc")] private static extern nint read(int fd, byte* buf, nint count);
-    [DllImport("libc")] private static extern nint write(int fd, byte* buf, nint count);
 }

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using AudioProcessorStandIn;
@@ -63,56 +61,6 @@ namespace DeviceManager.Tests
             Projector.Dispose();
             Directory.Delete(Folder, true);
         }
-    }
-
-    /// <summary>A pseudo-terminal: the slave path stands for a serial port, the test plays the device on the master.</summary>
-    public sealed class Pty : IDisposable
-    {
-        private readonly int master, slave;
-        public readonly string Name;
-
-        public Pty()
-        {
-            master = posix_openpt(O_RDWR | O_NOCTTY | O_NONBLOCK);
-            var name = new byte[128];
-            if (master < 0 || grantpt(master) != 0 || unlockpt(master) != 0 || ptsname_r(master, name, (nuint)name.Length) != 0)
-                throw new InvalidOperationException("no pseudo-terminal");
-            Name = Encoding.ASCII.GetString(name, 0, Array.IndexOf(name, (byte)0));
-            slave = open(Name, O_RDWR | O_NOCTTY);
-        }
-
-        /// <summary>Reads what the port was sent until `count` bytes came (3 s at most).</summary>
-        public byte[] Read(int count)
-        {
-            var got = new List<byte>();
-            var buffer = new byte[256];
-            var watch = Stopwatch.StartNew();
-            while (got.Count < count && watch.ElapsedMilliseconds < 3000)
-            {
-                nint n = read(master, buffer, buffer.Length);
-                if (n > 0) got.AddRange(buffer.Take((int)n));
-                else Thread.Sleep(20);
-            }
-            return got.ToArray();
-        }
-
-        public void Write(string text) => write(master, Encoding.ASCII.GetBytes(text), text.Length);
-
-        public void Dispose()
-        {
-            close(slave);
-            close(master);
-        }
-
-        private const int O_RDWR = 2, O_NOCTTY = 0x100, O_NONBLOCK = 0x800;
-        [DllImport("libc")] private static extern int posix_openpt(int flags);
-        [DllImport("libc")] private static extern int grantpt(int fd);
-        [DllImport("libc")] private static extern int unlockpt(int fd);
-        [DllImport("libc")] private static extern int ptsname_r(int fd, byte[] buf, nuint len);
-        [DllImport("libc")] private static extern int open(string path, int flags);
-        [DllImport("libc")] private static extern int close(int fd);
-        [DllImport("libc")] private static extern nint read(int fd, byte[] buf, nint count);
-        [DllImport("libc")] private static extern nint write(int fd, byte[] buf, nint count);
     }
 
     [Collection("Program alone")]

@@ -66,11 +66,12 @@ namespace DeviceManagerDB
                 result = dev.Where(u => u.KEY1 == key).Select(d => d.VALUESTRING).FirstOrDefault();
             }
 
-            // A missing key yields null, which Convert.ToInt64 turns into 0, so the caller gets 0
-            // and not null; text that is not a whole number throws.
+            // A missing key gives null, so the caller's default applies; text that is not a whole
+            // number throws.
             if (typeof(T) == typeof(long?))
             {
-                result = Convert.ToInt64(dev.Where(u => u.KEY1 == key).Select(d => d.VALUESTRING).FirstOrDefault());
+                string value = dev.Where(u => u.KEY1 == key).Select(d => d.VALUESTRING).FirstOrDefault();
+                result = value == null ? null : Convert.ToInt64(value);
             }
 
             // A missing key reads as 0; text is parsed with the current culture, so the decimal

@@ -140,8 +140,7 @@ namespace DeviceManager
                                     // to the default here. A stored 0 is kept. The timeout default
                                     // below is 30.
                                     oDev.Projector.WaitAfterWrite = (num3.HasValue ? num3.GetValueOrDefault() : 30L);
-                                    // The helper gives 0, not null, for a missing key: a missing key is told by its text.
-                                    long? num5 = Util.GetDeviceSettingsKeyValue<string>("Projector_TimeoutReadStatus", list2) == null ? null : Util.GetDeviceSettingsKeyValue<long?>("Projector_TimeoutReadStatus", list2);
+                                    long? num5 = Util.GetDeviceSettingsKeyValue<long?>("Projector_TimeoutReadStatus", list2);
                                     long num6;
                                     if (!num5.HasValue)
                                     {
@@ -207,8 +206,7 @@ namespace DeviceManager
                                     // Defaults are 20 and 4000. They are used only when the
                                     // setting is missing.
                                     oDev.VideoRouter.WaitAfterWrite = (num3.HasValue ? num3.GetValueOrDefault() : 20L);
-                                    // The helper gives 0, not null, for a missing key: a missing key is told by its text.
-                                    long? num9 = Util.GetDeviceSettingsKeyValue<string>("VideoRouter_TimeoutReadStatus", list2) == null ? null : Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_TimeoutReadStatus", list2);
+                                    long? num9 = Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_TimeoutReadStatus", list2);
                                     long num10;
                                     if (!num9.HasValue)
                                     {

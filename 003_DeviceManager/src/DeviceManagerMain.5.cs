@@ -918,8 +918,7 @@ namespace DeviceManager
 					stLog.Value += modGeneral.GetMSG("Status not received") + " ";
 					textStatus += "Status not received";
 
-					// As with the router, a timeout counts as an error only for the listed GPI
-					// types.
+					// A timeout counts as an error only for the listed GPI types.
 					foundHasError = false;
 					try
 					{

@@ -83,7 +83,7 @@ namespace DeviceManager.Tests
         }
 
         [Fact]
-        public void GetDeviceSettingsKeyValue_reads_strings_and_numbers_and_gives_null_or_0_for_a_missing_key()
+        public void GetDeviceSettingsKeyValue_reads_strings_and_numbers_and_gives_null_for_a_missing_key()
         {
             var settings = new List<DeviceSetting>
             {
@@ -93,7 +93,7 @@ namespace DeviceManager.Tests
             Assert.Equal("Router 1", Util.GetDeviceSettingsKeyValue<string>("Description", settings));
             Assert.Equal(3L, Util.GetDeviceSettingsKeyValue<long?>("Type", settings));
             Assert.Null(Util.GetDeviceSettingsKeyValue<string>("Missing", settings));
-            Assert.Equal(0L, Util.GetDeviceSettingsKeyValue<long?>("Missing", settings));
+            Assert.Null(Util.GetDeviceSettingsKeyValue<long?>("Missing", settings));
         }
     }
 }

@@ -129,8 +129,8 @@ namespace DeviceManagerDB
         /// <returns></returns>
         public static T GetDeviceTagDetailKeyValue<T>(string key, IGrouping<long, DeviceTagDetail> dev)
         {
-            // Same conversion rules as GetDeviceSettingsKeyValue, applied to the tag details of
-            // one group.
+            // The conversions of GetDeviceSettingsKeyValue, applied to the tag details of one
+            // group, but for long? a missing key gives 0 here (below).
             object result = new object();
             if (typeof(T) == typeof(string))
             {

@@ -129,18 +129,19 @@ namespace DeviceManagerDB
         /// <returns></returns>
         public static T GetDeviceTagDetailKeyValue<T>(string key, IGrouping<long, DeviceTagDetail> dev)
         {
-            // The conversions of GetDeviceSettingsKeyValue, applied to the tag details of one
-            // group, but for long? a missing key gives 0 here (below).
+            // Same conversion rules as GetDeviceSettingsKeyValue, applied to the tag details of
+            // one group.
             object result = new object();
             if (typeof(T) == typeof(string))
             {
                 result = dev.Where(u => u.KEY1 == key).Select(d => d.VALUESTRING).FirstOrDefault();
             }
 
-            // A missing key gives 0, not null, even though T is nullable.
+            // A missing key gives null, as T is nullable.
             if (typeof(T) == typeof(long?))
             {
-                result = Convert.ToInt64(dev.Where(u => u.KEY1 == key).Select(d => d.VALUESTRING).FirstOrDefault());
+                string value = dev.Where(u => u.KEY1 == key).Select(d => d.VALUESTRING).FirstOrDefault();
+                result = value == null ? null : Convert.ToInt64(value);
             }
 
             if (typeof(T) == typeof(float))

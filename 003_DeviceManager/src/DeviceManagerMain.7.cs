@@ -469,8 +469,8 @@ namespace DeviceManager
                     {
                         oTagDetails.Gpi_Mode = Util.GetDeviceTagDetailKeyValue<string>("Gpi_Mode", detailG);
                         // Port and value default to 1 when absent.
-                        oTagDetails.Gpi_Port = Convert.ToInt32(Util.GetDeviceTagDetailAsLong("Gpi_Port", detailG, 1L));
-                        oTagDetails.Gpi_Value = Convert.ToInt32(Util.GetDeviceTagDetailAsLong("Gpi_Value", detailG, 1L));
+                        oTagDetails.Gpi_Port = Convert.ToInt32((Util.GetDeviceTagDetailKeyValue<long?>("Gpi_Port", detailG) ?? 1L));
+                        oTagDetails.Gpi_Value = Convert.ToInt32((Util.GetDeviceTagDetailKeyValue<long?>("Gpi_Value", detailG) ?? 1L));
                         oTagDetails.Gpi_HoldFor = Util.GetDeviceTagDetailAsLong("Gpi_HoldFor", detailG);
                         oTag.vDetails.Add(oTagDetails);
                         break;
@@ -480,8 +480,8 @@ namespace DeviceManager
                     {
                         oTagDetails.VideoRouter_Mode = Util.GetDeviceTagDetailKeyValue<string>("VideoRouter_Mode", detailG);
                         // Input and output default to 1 when absent.
-                        oTagDetails.VideoRouter_Input = Convert.ToInt32(Util.GetDeviceTagDetailAsLong("VideoRouter_Input", detailG, 1L));
-                        oTagDetails.VideoRouter_Output = Convert.ToInt32(Util.GetDeviceTagDetailAsLong("VideoRouter_Output", detailG, 1L));
+                        oTagDetails.VideoRouter_Input = Convert.ToInt32((Util.GetDeviceTagDetailKeyValue<long?>("VideoRouter_Input", detailG) ?? 1L));
+                        oTagDetails.VideoRouter_Output = Convert.ToInt32((Util.GetDeviceTagDetailKeyValue<long?>("VideoRouter_Output", detailG) ?? 1L));
                         // Playout assignment is on only for a stored value of exactly 1. Its
                         // machine and channel are read only then and otherwise keep their
                         // defaults.
@@ -489,7 +489,7 @@ namespace DeviceManager
                         if (oTagDetails.VideoRouter_PlayoutAssignment)
                         {
                             oTagDetails.VideoRouter_PlayoutAssignment_Machine = Util.GetDeviceTagDetailKeyValue<string>("VideoRouter_PlayoutAssignment_Machine", detailG);
-                            oTagDetails.VideoRouter_PlayoutAssignment_Channel = Convert.ToInt32(Util.GetDeviceTagDetailAsLong("VideoRouter_PlayoutAssignment_Channel", detailG, 1L));
+                            oTagDetails.VideoRouter_PlayoutAssignment_Channel = Convert.ToInt32((Util.GetDeviceTagDetailKeyValue<long?>("VideoRouter_PlayoutAssignment_Channel", detailG) ?? 1L));
                         }
 
                         oTag.vDetails.Add(oTagDetails);

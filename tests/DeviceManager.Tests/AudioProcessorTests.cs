@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using AlriRia;
 using AudioProcessorStandIn;
 using Xunit;
@@ -12,7 +9,7 @@ namespace DeviceManager.Tests
 {
     public sealed class AudioProcessorTests : IDisposable
     {
-        readonly ProcessorStandIn standIn = new ProcessorStandIn(FreePort());
+        readonly ProcessorStandIn standIn = new ProcessorStandIn(StartedProgram.FreeTcpPort());
         readonly AudioProcessor processor;
         readonly ConcurrentQueue<(AudioProcessor.EnumError, string)> errors = new ConcurrentQueue<(AudioProcessor.EnumError, string)>();
         AudioProcessor.S_Status[] status = new AudioProcessor.S_Status[0];
@@ -24,15 +21,6 @@ namespace DeviceManager.Tests
         }
 
         public void Dispose() => standIn.Dispose();
-
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
 
         AudioProcessor NewProcessor(AudioProcessor.ProcessorType type, int port)
         {
@@ -50,15 +38,7 @@ namespace DeviceManager.Tests
 
         string Status() => string.Join(" ", status.Select(s => s.Param + "=" + s.Value));
 
-        static void WaitFor(Func<bool> condition, Action retry = null)
-        {
-            for (var i = 0; i < 250 && !condition(); i++)
-            {
-                retry?.Invoke();
-                Thread.Sleep(20);
-            }
-            Assert.True(condition());
-        }
+        static void WaitFor(Func<bool> condition, Action retry = null) => Assert.True(StartedProgram.Until(condition, retry, 5000));
 
         [Fact]
         public void Open_reports_gain_mute_and_current_macro()
@@ -106,7 +86,7 @@ namespace DeviceManager.Tests
         [Fact]
         public void An_unreachable_processor_reports_a_read_error()
         {
-            var audio = NewProcessor(AudioProcessor.ProcessorType.DolbyCP950, FreePort());
+            var audio = NewProcessor(AudioProcessor.ProcessorType.DolbyCP950, StartedProgram.FreeTcpPort());
             Assert.True(audio._Open());
             audio._TimerExecute();
             WaitFor(() => errors.Any(e => e.Item1 == AudioProcessor.EnumError.Read));

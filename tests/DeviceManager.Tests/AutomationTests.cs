@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using DeviceManagerDB;
 using WelsaLio.Key._HwKey;
 using Xunit;
@@ -13,19 +12,6 @@ namespace DeviceManager.Tests
     [Collection("Program alone")]
     public sealed class AutomationTests
     {
-        /// <summary>A tag whose one detail sends text from the UDP device (the Listeners stand-in); gives the tag's row id.</summary>
-        private static long AddUdpTag(DeviceManagerContext ctx, long instanceId, string tagId, string text)
-        {
-            long udp = ctx.Devices.Single(d => d.ID_INSTANCE == instanceId && d.DESCRIPTION == "UDP listener").ID;
-            var tag = new DeviceTag { ID_UNIVERSAL = tagId, DESCRIPTION = tagId, ENABLED = true, ID_INSTANCE = instanceId };
-            ctx.DeviceTags.Add(tag);
-            ctx.SaveChanges();
-            foreach (var (key, value) in new[] { ("Enabled", "1"), ("ID_DEVICE", udp.ToString()), ("Udp_Command", text) })
-                ctx.DeviceTagDetails.Add(new DeviceTagDetail { ID_TAG = tag.ID, ID_DETAIL = 1, KEY1 = key, VALUESTRING = value });
-            ctx.SaveChanges();
-            return tag.ID;
-        }
-
         private static string Entry(string id, string days, DateTime start, DateTime end, DateTime at, string tag)
         {
             return "<Schedule><Id>" + id + "</Id><Enabled>1</Enabled><Description>" + id + "</Description><Days>" + days + "</Days><DateStart>"
@@ -56,7 +42,7 @@ namespace DeviceManager.Tests
             using var p = new StartedProgram((ctx, id) =>
             {
                 foreach (var t in new[] { "A", "B", "C", "D" })
-                    AddUdpTag(ctx, id, "SCH_" + t, "SCHED-" + t);
+                    TagTests.AddUdpTag(ctx, id, "SCH_" + t, "SCHED-" + t);
             }, shared =>
             {
                 due = DateTime.Now.AddSeconds(3);
@@ -84,8 +70,8 @@ namespace DeviceManager.Tests
             using var p = new StartedProgram((ctx, id) =>
             {
                 uint gpi = (uint)ctx.Devices.Single(d => d.ID_INSTANCE == id && d.DESCRIPTION == "GPI").ID;
-                ctx.Triggers.Add(new DeviceTrigger { ID_INSTANCE = id, Name = "status", EventType = 0, EventDevice = gpi, EventValue = "/OUTPUT:001", TagToExecute = (uint)AddUdpTag(ctx, id, "TRG_S", "TRIG-STATUS") });
-                ctx.Triggers.Add(new DeviceTrigger { ID_INSTANCE = id, Name = "udp", EventType = 1, EventValue = "DOORBELL", TagToExecute = (uint)AddUdpTag(ctx, id, "TRG_U", "TRIG-UDP") });
+                ctx.Triggers.Add(new DeviceTrigger { ID_INSTANCE = id, Name = "status", EventType = 0, EventDevice = gpi, EventValue = "/OUTPUT:001", TagToExecute = (uint)TagTests.AddUdpTag(ctx, id, "TRG_S", "TRIG-STATUS") });
+                ctx.Triggers.Add(new DeviceTrigger { ID_INSTANCE = id, Name = "udp", EventType = 1, EventValue = "DOORBELL", TagToExecute = (uint)TagTests.AddUdpTag(ctx, id, "TRG_U", "TRIG-UDP") });
             });
             Started(p);
             p.SetKey(CCheckKey.EnumMessage.Ok);
@@ -97,7 +83,7 @@ namespace DeviceManager.Tests
             Assert.Equal(1, Count(p, "TRIG-UDP"));
             Assert.Equal(0, Count(p, "TRIG-STATUS"));
 
-            p.Send("\"/DEVICE:" + p.Ids[1] + "\" /COMMAND:WRITE \"/PARAM:BIT 3 1\"");
+            p.Write(p.Ids[1], "BIT 3 1");
             StartedProgram.Until(() => Count(p, "TRIG-STATUS") > 0);
             Assert.Equal(1, Count(p, "TRIG-STATUS"));
         }

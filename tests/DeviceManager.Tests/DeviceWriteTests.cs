@@ -50,7 +50,7 @@ namespace DeviceManager.Tests
         private void Add(DeviceManagerContext ctx, long instance, int type, string description, params (string Key, string Value)[] settings)
             => Ids[description] = Seed.AddDevice(ctx, instance, type, description, settings);
 
-        public void Write(string device, string param) => P.Send("\"/DEVICE:" + Ids[device] + "\" /COMMAND:WRITE \"/PARAM:" + param + "\"");
+        public void Write(string device, string param) => P.Write(Ids[device], param);
 
         public void Dispose()
         {
@@ -86,12 +86,12 @@ namespace DeviceManager.Tests
         public void Gpi_bit_with_hold_is_released_after_the_hold_and_byte_sets_a_port()
         {
             string gpi = "\"/DEVICE:" + d.P.Ids[1] + "\"";
-            d.P.Send(gpi + " /COMMAND:WRITE \"/PARAM:BIT 2 1 300\"");
+            d.P.Write(d.P.Ids[1], "BIT 2 1 300");
             string log = d.P.WaitLog("Output (0100000000000000)", gpi + " /COMMAND:WRITE \"/PARAM:BIT 2 0\"");
             int on = log.IndexOf("Output (0100000000000000)");
             Assert.True(on >= 0, log);
             Assert.True(StartedProgram.Until(() => d.P.WaitLog().IndexOf("Output (0000000000000000)", on) > on), log);
-            d.P.Send(gpi + " /COMMAND:WRITE \"/PARAM:BYTE 2 129\"");
+            d.P.Write(d.P.Ids[1], "BYTE 2 129");
             Assert.Contains("Output (0000000010000001)", d.P.WaitLog("Output (0000000010000001)"));
         }
 
@@ -119,10 +119,10 @@ namespace DeviceManager.Tests
         [Fact]
         public void Tcp_write_connects_and_sends_and_udp_write_sends()
         {
-            d.P.Send("\"/DEVICE:" + d.P.Ids[3] + "\" /COMMAND:WRITE \"/PARAM:PLAY 1\\r\"");
-            d.P.Send("\"/DEVICE:" + d.P.Ids[4] + "\" /COMMAND:WRITE \"/PARAM:STOP 2\"");
+            d.P.Write(d.P.Ids[3], "PLAY 1\\r");
+            d.P.Write(d.P.Ids[4], "STOP 2");
             Assert.True(StartedProgram.Until(() => d.P.Listeners.Received.Contains("TCP: PLAY 1\r") && d.P.Listeners.Received.Contains("UDP: STOP 2")), string.Join("|", d.P.Listeners.Received));
-            d.P.Send("\"/DEVICE:" + d.P.Ids[3] + "\" /COMMAND:WRITE \"/PARAM:NEXT\"");
+            d.P.Write(d.P.Ids[3], "NEXT");
             Assert.True(StartedProgram.Until(() => d.P.Listeners.Received.Any(r => r.EndsWith("NEXT"))), string.Join("|", d.P.Listeners.Received));
             // A UDP device without an address is not connected: the error is logged as the device's.
             d.Write("UDP nowhere", "X");

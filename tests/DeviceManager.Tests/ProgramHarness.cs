@@ -69,6 +69,8 @@ namespace DeviceManager.Tests
             udp.Send(data, data.Length, new IPEndPoint(IPAddress.Loopback, Ports.Program));
         }
 
+        public void Write(long device, string param) => Send("\"/DEVICE:" + device + "\" /COMMAND:WRITE \"/PARAM:" + param + "\"");
+
         /// <summary>Waits until the log holds every text; gives the log.</summary>
         public string WaitLog(params string[] texts)
         {

@@ -11,6 +11,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using DeviceManagerDB;
+using DeviceManagerStandIns;
 using Stubs;
 using WelsaLio.Key._HwKey;
 using Xunit;
@@ -41,14 +42,9 @@ namespace DeviceManager.Tests
             /// <summary>Waits for a datagram that holds every text; gives it.</summary>
             public string WaitFor(params string[] texts)
             {
-                var sw = Stopwatch.StartNew();
-                while (sw.ElapsedMilliseconds < 10000)
-                {
-                    string found = Received.FirstOrDefault(m => texts.All(m.Contains));
-                    if (found != null)
-                        return found;
-                    Thread.Sleep(50);
-                }
+                string found = null;
+                if (StartedProgram.Until(() => (found = Received.FirstOrDefault(m => texts.All(m.Contains))) != null))
+                    return found;
                 Assert.Fail("not received: " + string.Join(" ", texts) + "\n" + string.Join("\n", Received));
                 return null;
             }
@@ -79,7 +75,7 @@ namespace DeviceManager.Tests
 
         private static void WriteGpi(StartedProgram p, string bits, string output)
         {
-            p.Send("\"/DEVICE:" + p.Ids[1] + "\" /COMMAND:WRITE \"/PARAM:BIT " + bits + "\"");
+            p.Write(p.Ids[1], "BIT " + bits);
             Assert.Contains("Output (" + output + ")", p.WaitLog("Output (" + output + ")"));
         }
 
@@ -132,9 +128,7 @@ namespace DeviceManager.Tests
 
             // A sender silent for 60 s is dropped before the next send.
             p.Send("\"/COMMAND:CONNECTION ON\" /MACHINEFROM:TEST" + inbox.ReplyTo);
-            var sw = Stopwatch.StartNew();
-            while (Senders(p).Count == 0 && sw.ElapsedMilliseconds < 5000)
-                Thread.Sleep(50);
+            StartedProgram.Until(() => Senders(p).Count > 0, ms: 5000);
             Age(p, "swArrival", 60);
             inbox.Received.Clear();
             WriteGpi(p, "7 1", "0001011000000000");
@@ -149,11 +143,7 @@ namespace DeviceManager.Tests
             using var projector = new ProjectorStandIn { Power = 1 };
             using var p = new StartedProgram((ctx, instance) =>
             {
-                var device = new Device { ID_INSTANCE = instance, DESCRIPTION = "Projector" };
-                ctx.Devices.Add(device);
-                ctx.SaveChanges();
-                foreach (var (key, value) in new[] { ("Enabled", "1"), ("Type", "7"), ("Description", "Projector"), ("SerialPort", projector.Address), ("Projector_Type", "0"), ("Projector_TimeoutReadStatus", "20") })
-                    ctx.DeviceSettings.Add(Util.CreateDeviceSettings<string>(key, value, device.ID));
+                Seed.AddDevice(ctx, instance, 7, "Projector", ("SerialPort", projector.Address), ("Projector_Type", "0"), ("Projector_TimeoutReadStatus", "20"));
             });
             p.WaitLog("Listening on Port");
             // The constructor reads the process's command line: the program runs as a process of
@@ -222,13 +212,12 @@ namespace DeviceManager.Tests
             Assert.DoesNotContain(other, log);
 
             // The log is written under the shared folder.
-            string folder = Path.Combine(p.Shared, "Log", "Application", "DeviceManager");
-            Assert.Contains(Directory.GetFiles(folder, "*", SearchOption.AllDirectories), f => File.ReadAllText(f).Contains("START"));
+            Assert.Contains("START", log);
 
             // With a key for 2 devices: the third is refused, as are a disabled and an unknown device.
             p.SetKey(CCheckKey.EnumMessage.Ok, "B");
             foreach (long device in new[] { p.Ids[4], p.Ids[3], 999999, p.Ids[1] })
-                p.Send("\"/DEVICE:" + device + "\" /COMMAND:WRITE \"/PARAM:" + (device == p.Ids[1] ? "BIT 2 1" : "HELLO") + "\"");
+                p.Write(device, device == p.Ids[1] ? "BIT 2 1" : "HELLO");
             log = p.WaitLog("Output (0100000000000000)");
             Assert.Contains("(Type=UDPServer) ERROR Message=Device selected UDP listener exceed max 3/2", log);
             Assert.Contains("(Type=UDPServer) ERROR Message=Device not found", log);

@@ -25,7 +25,7 @@ namespace DeviceManager.Tests
         [Fact]
         public void A_newer_table_last_update_row_makes_the_next_tag_command_use_the_changed_tags()
         {
-            using var p = TagTests.Started((ctx, instance) => TagTests.Tag(ctx, instance, "R1", true, new[] { ("ID_DEVICE", ctx.Devices.Single(d => d.ID_INSTANCE == instance && d.DESCRIPTION == "UDP listener").ID.ToString()), ("Udp_Command", "OLD") }));
+            using var p = TagTests.Started((ctx, instance) => TagTests.AddUdpTag(ctx, instance, "R1", "OLD"));
             p.Send("\"/TAGS:R1\"");
             TagTests.Wait(() => p.Listeners.Received.Count == 1, "first tag command");
 

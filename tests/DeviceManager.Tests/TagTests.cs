@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using AlriRia;
 using AudioProcessorStandIn;
 using DeviceManagerDB;
@@ -17,7 +15,7 @@ namespace DeviceManager.Tests
     [Collection("Program alone")]
     public sealed class TagTests
     {
-        internal static void Tag(DeviceManagerContext ctx, long instance, string id, bool enabled, params (string Key, string Value)[][] details)
+        internal static long Tag(DeviceManagerContext ctx, long instance, string id, bool enabled, params (string Key, string Value)[][] details)
         {
             var tag = new DeviceTag { ID_UNIVERSAL = id, DESCRIPTION = "Tag " + id, ENABLED = enabled, ID_INSTANCE = instance };
             ctx.DeviceTags.Add(tag);
@@ -25,7 +23,12 @@ namespace DeviceManager.Tests
             for (int i = 0; i < details.Length; i++)
                 foreach (var (key, value) in details[i].Append(("Enabled", "1")))
                     ctx.DeviceTagDetails.Add(new DeviceTagDetail { ID_TAG = tag.ID, ID_DETAIL = i + 1, KEY1 = key, VALUESTRING = value });
+            return tag.ID;
         }
+
+        /// <summary>A tag whose one detail sends text from the UDP device (the Listeners stand-in); gives the tag's row id.</summary>
+        internal static long AddUdpTag(DeviceManagerContext ctx, long instance, string id, string text)
+            => Tag(ctx, instance, id, true, new[] { ("ID_DEVICE", ctx.Devices.Single(d => d.ID_INSTANCE == instance && d.DESCRIPTION == "UDP listener").ID.ToString()), ("Udp_Command", text) });
 
         internal static void Wait(Func<bool> done, string what) => Assert.True(StartedProgram.Until(done), what);
 

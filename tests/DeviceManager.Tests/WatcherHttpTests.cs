@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Security;
@@ -8,7 +7,6 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
-using System.Threading;
 using System.Threading.Tasks;
 using WelsaLio;
 using Xunit;
@@ -28,9 +26,7 @@ namespace DeviceManager.Tests
             // As the program: the watched paths are under the shared folder, whose check runs.
             SharedFolderVerifier.SharedFolder = dir;
             SharedFolderVerifier.VerifyShaderFolder();
-            var sw = Stopwatch.StartNew();
-            while (!SharedFolderVerifier.LastExists && sw.ElapsedMilliseconds < 3000)
-                Thread.Sleep(50);
+            StartedProgram.Until(() => SharedFolderVerifier.LastExists, ms: 3000);
 
             var seen = new ConcurrentQueue<string>();
             using (var watcher = new BFileWatcher())

@@ -21,13 +21,6 @@ namespace DeviceManager.Tests
     {
         static bool Until(Func<bool> condition) => SpinWait.SpinUntil(condition, 5000);
 
-        static string TempFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "welsalio-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         [Fact]
         public void ExtractArg_takes_bare_quoted_and_repeated_values_once_each()
         {
@@ -120,7 +113,7 @@ namespace DeviceManager.Tests
         [Fact]
         public void Config_writes_a_section_into_the_file_and_reads_a_list_of_entries()
         {
-            string folder = TempFolder();
+            string folder = Directory.CreateTempSubdirectory("welsalio-").FullName;
             string file = Path.Combine(folder, "Common_Configuration.xml");
             File.WriteAllText(file, "<Settings><root><db_server>127.0.0.1</db_server></root></Settings>");
             var config = new CConfig { _FileName = file, _WhenWrite = EnumWhenWriteMode.Immediately };
@@ -150,7 +143,7 @@ namespace DeviceManager.Tests
         [Fact]
         public void Log_writes_into_the_day_file_and_removes_files_older_than_MaxDay()
         {
-            string folder = TempFolder();
+            string folder = Directory.CreateTempSubdirectory("welsalio-").FullName;
             string Day(int daysAgo, string suffix) =>
                 Path.Combine(folder, DateTime.Now.AddDays(-daysAgo).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + suffix + ".log");
             File.WriteAllText(Day(40, "-A"), "old");

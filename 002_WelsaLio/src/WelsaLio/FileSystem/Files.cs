@@ -45,7 +45,7 @@ namespace WelsaLio.FileSystem
             return ok;
         }
 
-        private static void CreateFolderOf(string path)
+        internal static void CreateFolderOf(string path)
         {
             string folder = Path.GetDirectoryName(path);
             if (!string.IsNullOrEmpty(folder))

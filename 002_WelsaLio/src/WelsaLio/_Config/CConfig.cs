@@ -90,8 +90,7 @@ namespace WelsaLio._Config
         {
             if (!changed || string.IsNullOrEmpty(fileName))
                 return;
-            string folder = Path.GetDirectoryName(Path.GetFullPath(fileName));
-            Directory.CreateDirectory(folder);
+            WelsaLio.FileSystem.Files.CreateFolderOf(fileName);
             document.Save(fileName);
             changed = false;
         }

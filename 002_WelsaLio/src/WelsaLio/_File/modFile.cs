@@ -18,9 +18,7 @@ namespace WelsaLio._File
         {
             try
             {
-                string folder = _GetFolder(destination);
-                if (folder.Length > 0)
-                    Directory.CreateDirectory(folder);
+                WelsaLio.FileSystem.Files.CreateFolderOf(destination);
                 File.Copy(source, destination, true);
                 return true;
             }

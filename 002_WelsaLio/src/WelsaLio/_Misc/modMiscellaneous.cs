@@ -18,7 +18,7 @@ namespace WelsaLio._Misc
             if (string.IsNullOrEmpty(pattern) || !pattern.ToLowerInvariant().Contains('x'))
                 return pattern;
             if (string.IsNullOrEmpty(localAddress))
-                localAddress = _LocalAddresses().FirstOrDefault() ?? IPAddress.Loopback.ToString();
+                localAddress = _LocalIPv4().Select(a => a.Address.ToString()).FirstOrDefault() ?? IPAddress.Loopback.ToString();
             string[] parts = pattern.Split('.');
             string[] local = localAddress.Split('.');
             for (int i = 0; i < parts.Length; i++)
@@ -30,14 +30,13 @@ namespace WelsaLio._Misc
         }
 
         /// <summary>This machine's IPv4 addresses of the interfaces that are up, loopback last.</summary>
-        internal static string[] _LocalAddresses()
+        internal static UnicastIPAddressInformation[] _LocalIPv4()
         {
             return NetworkInterface.GetAllNetworkInterfaces()
                 .Where(n => n.OperationalStatus == OperationalStatus.Up)
                 .OrderBy(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback)
                 .SelectMany(n => n.GetIPProperties().UnicastAddresses)
                 .Where(a => a.Address.AddressFamily == AddressFamily.InterNetwork)
-                .Select(a => a.Address.ToString())
                 .ToArray();
         }
     }

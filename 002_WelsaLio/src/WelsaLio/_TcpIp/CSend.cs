@@ -175,11 +175,6 @@ namespace WelsaLio._TcpIp
             return Send(TextEncoding().GetBytes(text ?? ""), text);
         }
 
-        public bool _Send(byte[] data)
-        {
-            return Send(data, TextEncoding().GetString(data));
-        }
-
         /// <summary>Writes to the link; false (and _evError SEND_FAILURE) unless it is Connected.</summary>
         private bool Send(byte[] data, string text)
         {

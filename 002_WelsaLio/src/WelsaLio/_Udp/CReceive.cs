@@ -116,11 +116,7 @@ namespace WelsaLio._Udp
         private static IPAddress ListenAddress(string address, out string local)
         {
             IPAddress.TryParse(address ?? "", out IPAddress wanted);
-            var unicast = NetworkInterface.GetAllNetworkInterfaces()
-                .Where(n => n.OperationalStatus == OperationalStatus.Up)
-                .SelectMany(n => n.GetIPProperties().UnicastAddresses)
-                .Where(a => a.Address.AddressFamily == AddressFamily.InterNetwork)
-                .ToArray();
+            var unicast = _Misc.modMiscellaneous._LocalIPv4();
             if (wanted != null && (IPAddress.IsLoopback(wanted) || unicast.Any(a => a.Address.Equals(wanted))))
             {
                 local = wanted.ToString();

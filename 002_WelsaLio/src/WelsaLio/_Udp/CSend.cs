@@ -82,11 +82,6 @@ namespace WelsaLio._Udp
             return Send(Encoding.UTF8.GetBytes(text ?? ""), text);
         }
 
-        public bool _Send(byte[] data)
-        {
-            return Send(data, Encoding.UTF8.GetString(data));
-        }
-
         private bool Send(byte[] data, string text)
         {
             UdpClient target;

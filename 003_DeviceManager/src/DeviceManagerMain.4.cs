@@ -485,13 +485,7 @@ namespace DeviceManager
 
 		void StoreStatusOnDb()
 		{
-			string machineName = System.Environment.MachineName;
-			// The suffix keeps rows separate when several instances run on the same machine, e.g.
-			// "HOST:2".
-			if ( !string.IsNullOrEmpty( this.G_Configuration.Suffix ) )
-			{
-				machineName += ":" + this.G_Configuration.Suffix;
-			}
+			string machineName = GetInstanceName();
 			using ( var context = GetDatabaseContext() )
 			{ 
 				// This query is deferred, so each FirstOrDefault below runs it again. There is one

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;
+using WelsaLio._String;
 
 namespace DeviceManager
 {
@@ -13,13 +14,11 @@ namespace DeviceManager
 
         public static int Main(string[] args)
         {
-            // The configuration file named by /CONFIG: (the same argument DeviceManagerMain reads).
-            string file = "/weldarix/Common_Configuration.xml";
-            foreach (string a in args)
-            {
-                if (a.StartsWith("/CONFIG:", StringComparison.OrdinalIgnoreCase))
-                    file = a.Substring("/CONFIG:".Length);
-            }
+            // The configuration file named by /CONFIG:, read as DeviceManagerMain reads it.
+            string arg = string.Join(" ", args);
+            string file = modString._ExtractArg(ref arg, "/CONFIG", ":");
+            if (string.IsNullOrWhiteSpace(file))
+                file = "/weldarix/Common_Configuration.xml";
             var configSvc = new AppConfigurationService(file);
             Console.WriteLine("Device Manager " + AppVersion + (configSvc.Configuration.Master ? "" : " (slave)"));
 

@@ -23,16 +23,11 @@ internal sealed class TagsEngine
     }
 
     /// <summary>
-    /// Runs on the device at deviceIndex, or with -1 on every enabled audio processor within the
-    /// licence's device count.
+    /// Runs on every enabled audio processor within the licence's device count (the caller's
+    /// deviceIndex is -1).
     /// </summary>
     public void ExecuteAudioTag(int deviceIndex, string tag, string param, string value, List<string> oLogCmdExecuted, List<DeviceType> oLogCmdType)
     {
-        if (deviceIndex >= 0)
-        {
-            ExecuteAudioTag(_main.G_Device[deviceIndex], tag, param, value, oLogCmdExecuted, oLogCmdType);
-            return;
-        }
         int max = _main._MaxDevices();
         for (int i = 0; i < _main.G_Device.Count && i < max; i++)
         {

@@ -15,7 +15,6 @@ using AlriRia;
 internal abstract class AudioProcessorBase : IAudioProcessorDevice
 {
     private readonly Stopwatch poll = new Stopwatch();
-    private readonly Dictionary<string, string> reported = new Dictionary<string, string>();
     private AudioStatusHandler statusHandler;
     private AudioErrorHandler errorHandler;
     private AudioLogHandler logHandler;
@@ -175,14 +174,14 @@ internal abstract class AudioProcessorBase : IAudioProcessorDevice
                     AudioProcessor.S_Status[] changed = null;
                     lock (Statuses)
                     {
+                        var known = Statuses.TryGetValue(name, out var before);
                         onResponse(response, name);
                         if (Statuses.TryGetValue(name, out var status))
                         {
                             status.Param = name;
                             Statuses[name] = status;
-                            if (!reported.TryGetValue(name, out var last) || last != status.Value)
+                            if (!known || before.Value != status.Value)
                             {
-                                reported[name] = status.Value;
                                 changed = Statuses.Values.ToArray();
                             }
                         }

@@ -83,10 +83,10 @@ namespace AlriRia
                     var created = new TcpProjectorLink();
                     created.StatusAction += OnStatus;
                     created.SendMessageAction += OnMessage;
+                    created.__nff4b5715434f4457fea90401(timeoutReadStatus);
                     link = created;
                 }
 
-                link.__nff4b5715434f4457fea90401(timeoutReadStatus);
                 return link.__n14e064ba813589dc40acfd1c(_Port, _BaudRate, _WaitAfterWrite);
             }
             catch (Exception ex)

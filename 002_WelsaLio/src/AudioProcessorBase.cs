@@ -171,7 +171,7 @@ internal abstract class AudioProcessorBase : IAudioProcessorDevice
                 try
                 {
                     var response = end(result);
-                    AudioProcessor.S_Status[] changed = null;
+                    // The handler runs inside the lock, so the arrays reach it in the order they were made.
                     lock (Statuses)
                     {
                         var known = Statuses.TryGetValue(name, out var before);
@@ -182,13 +182,9 @@ internal abstract class AudioProcessorBase : IAudioProcessorDevice
                             Statuses[name] = status;
                             if (!known || before.Value != status.Value)
                             {
-                                changed = Statuses.Values.ToArray();
+                                statusHandler?.Invoke(Statuses.Values.ToArray(), true);
                             }
                         }
-                    }
-                    if (changed != null)
-                    {
-                        statusHandler?.Invoke(changed, true);
                     }
                 }
                 catch (Exception ex)

@@ -485,7 +485,13 @@ namespace DeviceManager
 
 		void StoreStatusOnDb()
 		{
-			string machineName = GetInstanceName();
+			string machineName = System.Environment.MachineName;
+			// The suffix keeps rows separate when several instances run on the same machine, e.g.
+			// "HOST:2".
+			if ( !string.IsNullOrEmpty( this.G_Configuration.Suffix ) )
+			{
+				machineName += ":" + this.G_Configuration.Suffix;
+			}
 			using ( var context = GetDatabaseContext() )
 			{ 
 				// This query is deferred, so each FirstOrDefault below runs it again. There is one

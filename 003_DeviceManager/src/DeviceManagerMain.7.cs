@@ -981,7 +981,7 @@ namespace DeviceManager
             string[] vList = new string[0];
             var vScheduleTmp = new List<S_Schedule>();
             var vScheduleOld = new List<S_Schedule>();
-            sFile = ScheduleFile();
+            sFile = Path.Combine(Path.Combine(G_Configuration.SharedFolder, "Config", "DeviceManager", Environment.MachineName), "Schedule" + G_Configuration.Suffix + ".xml");
             if (vSchedule.Count > 0)
             {
                 // A copy of the old entries is kept so that LastExecution can be matched by Id

@@ -17,19 +17,10 @@ public sealed partial class DeviceManagerMain
     /// <summary>True once the program's own exit path (bExit) has run to its end.</summary>
     internal bool ExitDone => stPrivate.Operation == EnumOperation.ExitDone;
 
-    /// <summary>
-    /// The m_instances NAME of this program: the machine name, with ":suffix" when one is set. The
-    /// suffix keeps rows separate when several instances run on the same machine, e.g. "HOST:2".
-    /// </summary>
+    /// <summary>The m_instances NAME of this program: the machine name, with ":suffix" when one is set.</summary>
     internal string GetInstanceName()
     {
         return string.IsNullOrEmpty(G_Configuration.Suffix) ? Environment.MachineName : Environment.MachineName + ":" + G_Configuration.Suffix;
-    }
-
-    /// <summary>This machine's schedule file under the shared folder.</summary>
-    private string ScheduleFile()
-    {
-        return Path.Combine(G_Configuration.SharedFolder, "Config", "DeviceManager", Environment.MachineName, "Schedule" + G_Configuration.Suffix + ".xml");
     }
 
     /// <summary>
@@ -50,7 +41,7 @@ public sealed partial class DeviceManagerMain
         fileWatcher = new BFileWatcher();
         fileWatcher._evFileChanged += fileWatcher__evFileChanged;
         fileWatcher._ItemAdd("Common", stPrivate.FileCommonConfiguration, "");
-        fileWatcher._ItemAdd("Schedule", ScheduleFile(), "");
+        fileWatcher._ItemAdd("Schedule", Path.Combine(G_Configuration.SharedFolder, "Config", "DeviceManager", Environment.MachineName, "Schedule" + G_Configuration.Suffix + ".xml"), "");
 
         LoadMaintenanceSettings();
         _Schedule_Read();

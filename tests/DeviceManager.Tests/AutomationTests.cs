@@ -24,11 +24,10 @@ namespace DeviceManager.Tests
         /// <summary>The program's own end (what Program waits for).</summary>
         private static bool Ended(StartedProgram p) => (bool)typeof(DeviceManagerMain).GetProperty("ExitDone", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p.Main);
 
-        /// <summary>Waits for the program's first ticks (the key reported) and its shared folder found.</summary>
+        /// <summary>Waits for the program's first ticks (the key reported).</summary>
         private static void Started(StartedProgram p, string key = "NoKey")
         {
             p.WaitLog("Key : " + key);
-            StartedProgram.Until(() => WelsaLio.SharedFolderVerifier.LastExists);
         }
 
 

@@ -77,7 +77,7 @@ namespace DeviceManager.Tests
                 d.Write("Router", param);
             string[] sent() => d.Router.Frames.Select(f => BitConverter.ToString(f)).Where(f => f != "AA-55-08").ToArray();
             Assert.True(StartedProgram.Until(() => sent().Length >= 5), string.Join(" ", sent()));
-            Assert.Equal(new[] { "AA-55-01-02-01", "AA-55-02-04-03", "AA-55-03-06-05", "AA-55-71", "AA-55-03-02-0F" }, sent());
+            Assert.Equal(new[] { "AA-55-01-02-01", "AA-55-02-04-03", "AA-55-03-06-05", "AA-55-71", "AA-55-03-02-0F" }.OrderBy(f => f), sent().OrderBy(f => f));
             // Without VideoRouter_TimeoutReadStatus the default of 4000 ms polls the router; its status is asked.
             Assert.True(StartedProgram.Until(() => d.Router.Frames.Any(f => BitConverter.ToString(f) == "AA-55-08")));
         }

@@ -52,6 +52,12 @@ namespace DeviceManager.Tests
             File.WriteAllText(config, "<Settings><SharedFolder><Folder>" + Shared + "</Folder></SharedFolder><root><db_server>" + b.Server
                 + "</db_server><db_username>" + b.UserID + "</db_username><db_password>" + b.Password + "</db_password><db_schema>" + b.Database + "</db_schema></root></Settings>");
             files?.Invoke(Shared);
+            // The verifier outlives the previous start in this process: as in a new process, its answer
+            // must be this start's folder before the program starts (a late one reloads mid-test).
+            WelsaLio.SharedFolderVerifier.SharedFolder = Shared;
+            WelsaLio.SharedFolderVerifier.LastExists = false;
+            WelsaLio.SharedFolderVerifier.VerifyShaderFolder();
+            Until(() => WelsaLio.SharedFolderVerifier.LastExists);
             Main = new DeviceManagerMain(new AppConfigurationService(config));
         }
 

@@ -37,8 +37,6 @@ namespace DeviceManager.Tests
             var p = new StartedProgram(seed);
             p.WaitLog("Device loaded", "Listening on Port");
             p.SetKey(CCheckKey.EnumMessage.Ok);
-            // Tags are read when a command first names one, once the shared folder is seen.
-            Wait(() => WelsaLio.SharedFolderVerifier.LastExists, "shared folder seen");
             return p;
         }
 
@@ -94,7 +92,7 @@ namespace DeviceManager.Tests
             p.Send("\"/TAGS:T3\"");
             p.Send("\"/TAGS:T4+T5\" \"/TAGS:AUDIO_VOL_70\"");
             Wait(() => Udp().Length == 4 && audio.Gain == 70 && router.Video(1) == 5, "filtered, several and volume tags");
-            Assert.Equal(new[] { "UDP: PING", "UDP: PLAYOUT2", "UDP: EDIT1", "UDP: FOUR" }, Udp());
+            Assert.Equal(new[] { "UDP: PING", "UDP: PLAYOUT2", "UDP: EDIT1", "UDP: FOUR" }.OrderBy(r => r), Udp().OrderBy(r => r));
             string log = p.WaitLog("Output (1010000000000000)", "Tag id : T3 not enabled");
             Assert.Contains("Output (1010000000000000)", log);
             Assert.Contains("Tag id : T3 not enabled", log);

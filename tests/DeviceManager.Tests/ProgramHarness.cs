@@ -52,12 +52,9 @@ namespace DeviceManager.Tests
             File.WriteAllText(config, "<Settings><SharedFolder><Folder>" + Shared + "</Folder></SharedFolder><root><db_server>" + b.Server
                 + "</db_server><db_username>" + b.UserID + "</db_username><db_password>" + b.Password + "</db_password><db_schema>" + b.Database + "</db_schema></root></Settings>");
             files?.Invoke(Shared);
-            // The verifier outlives the previous start in this process: as in a new process, its answer
-            // must be this start's folder before the program starts (a late one reloads mid-test).
-            WelsaLio.SharedFolderVerifier.SharedFolder = Shared;
-            WelsaLio.SharedFolderVerifier.LastExists = false;
-            WelsaLio.SharedFolderVerifier.VerifyShaderFolder();
-            Until(() => WelsaLio.SharedFolderVerifier.LastExists);
+            // As in a new process, the verifier's answer is this start's folder before the program
+            // starts (a late one reloads mid-test).
+            SeeSharedFolder(Shared);
             Main = new DeviceManagerMain(new AppConfigurationService(config));
         }
 
@@ -117,6 +114,15 @@ namespace DeviceManager.Tests
                 Thread.Sleep(50);
             }
             return done();
+        }
+
+        /// <summary>Points the static verifier, which outlives earlier starts in this process, at the folder and waits for its answer on it.</summary>
+        public static void SeeSharedFolder(string folder)
+        {
+            WelsaLio.SharedFolderVerifier.SharedFolder = folder;
+            WelsaLio.SharedFolderVerifier.LastExists = false;
+            WelsaLio.SharedFolderVerifier.VerifyShaderFolder();
+            Until(() => WelsaLio.SharedFolderVerifier.LastExists);
         }
 
         public static int FreeUdpPort()

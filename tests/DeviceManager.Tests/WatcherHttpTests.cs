@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
-using WelsaLio;
 using Xunit;
 
 namespace DeviceManager.Tests
@@ -24,9 +23,7 @@ namespace DeviceManager.Tests
             File.WriteAllText(file, "a");
             Directory.CreateDirectory(folder);
             // As the program: the watched paths are under the shared folder, whose check runs.
-            SharedFolderVerifier.SharedFolder = dir;
-            SharedFolderVerifier.VerifyShaderFolder();
-            StartedProgram.Until(() => SharedFolderVerifier.LastExists, ms: 3000);
+            StartedProgram.SeeSharedFolder(dir);
 
             var seen = new ConcurrentQueue<string>();
             using (var watcher = new BFileWatcher())

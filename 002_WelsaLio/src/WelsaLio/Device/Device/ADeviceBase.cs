@@ -246,7 +246,15 @@ namespace WelsaLio.Device.Device
             {
                 // Cancelling cuts short any state-update delay so the new message is sent at once.
                 var token = Volatile.Read(ref _MUpdateStateTokenSource);
-                token.Cancel();
+                try
+                {
+                    token.Cancel();
+                }
+                catch (ObjectDisposedException)
+                {
+                    // The source was already replaced or the object disposed; the loop will still
+                    // find the queued message.
+                }
 
             }
             // Wakes the loop when it waits without periodic updates; the event stays set if nobody

@@ -149,9 +149,10 @@ namespace WelsaLio.Device
         protected override Task _RefreshState() {
             async Task core() {
                 // Bytes already waiting before the first query would be taken as its reply, so
-                // execution halts here when a debugger is attached.
+                // they are discarded, and execution halts here when a debugger is attached.
                 if(reader.TryRead(out var unread)) {
                     System.Diagnostics.Debugger.Break();
+                    reader.AdvanceTo(unread.Buffer.End);
                 }
                 // Queries run one after another, because each waits for its own reply on the
                 // shared reader.

@@ -406,12 +406,12 @@ public class BFileWatcher : IDisposable
                                 oData.DateTime = sFileDateTime;
                                 oData.Size2 = iFileSize2;
                                 oData.DateTime2 = sFileDateTime2;
-                                oData.bPrimaryFileChanged = bWasModified;
+                                oData.bPrimaryFileChanged = filesToCheck[withBlock.stPrivate.iIndex].Size != iFileSize1 || string.Compare(filesToCheck[withBlock.stPrivate.iIndex].DateTime, sFileDateTime) != 0;
                                 filesToCheck[withBlock.stPrivate.iIndex].Size = iFileSize1;
                                 filesToCheck[withBlock.stPrivate.iIndex].DateTime = sFileDateTime;
                                 filesToCheck[withBlock.stPrivate.iIndex].Size2 = iFileSize2;
                                 filesToCheck[withBlock.stPrivate.iIndex].DateTime2 = sFileDateTime2;
-                                filesToCheck[withBlock.stPrivate.iIndex].bPrimaryFileChanged = bWasModified;
+                                filesToCheck[withBlock.stPrivate.iIndex].bPrimaryFileChanged = oData.bPrimaryFileChanged;
                                 if (filesToCheck[withBlock.stPrivate.iIndex].TimerChangeInterval <= 0L)
                                 {
                                     filesToCheck[withBlock.stPrivate.iIndex].bChanged = false;

@@ -30,6 +30,7 @@ namespace DeviceManager
                 object locker = G_Device;
                 lock (locker)
                 {
+                    using (var transaction = ctx.Database.BeginTransaction())
                     try
                     {
                         //delete old settings
@@ -236,12 +237,14 @@ namespace DeviceManager
                             }
                         }
                         ctx.SaveChanges();
+                        transaction.Commit();
                     }
                     catch (Exception Ex)
                     {
-                        // A failure here is only logged. Settings already removed by the DELETE
-                        // above stay removed, and the queued rows are not written.
+                        // A failure here is logged and passed on. The transaction is rolled back,
+                        // so the DELETE above is undone and the queued rows are not written.
                         oLogToFile._Write(Ex.ToString());
+                        throw;
                     }
                 }
             }

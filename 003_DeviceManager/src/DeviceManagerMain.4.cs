@@ -509,7 +509,8 @@ namespace DeviceManager
 					{
 						case DeviceType.AudioProcessor:
 							{ 
-								var soundDevice = data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "AudioProcessor" ) == 0 );
+								var soundDevice = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "AudioProcessor" ) == 0 )
+									?? data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "AudioProcessor" ) == 0 );
 								if ( soundDevice == null )
 								{
 									soundDevice = new DeviceStatus
@@ -520,7 +521,7 @@ namespace DeviceManager
 									};
 									context.Add( soundDevice );
 								}
-								else
+								else if ( context.Entry( soundDevice ).State != EntityState.Added )
 								{
 									context.Update( soundDevice );
 								}
@@ -532,7 +533,8 @@ namespace DeviceManager
 							break;
 						case DeviceType.Projector:
 							{
-								var soundDevice = data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Projector" ) == 0 );
+								var soundDevice = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Projector" ) == 0 )
+									?? data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Projector" ) == 0 );
 								if ( soundDevice == null )
 								{
 									soundDevice = new DeviceStatus
@@ -543,7 +545,7 @@ namespace DeviceManager
 									};
 									context.Add( soundDevice );
 								}
-								else
+								else if ( context.Entry( soundDevice ).State != EntityState.Added )
 								{
 									context.Update( soundDevice );
 								}
@@ -554,7 +556,8 @@ namespace DeviceManager
 							break;
 						case DeviceType.Gpi:
 							{ 
-								var soundDevice = data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Gpi" ) == 0 );
+								var soundDevice = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Gpi" ) == 0 )
+									?? data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Gpi" ) == 0 );
 								if ( soundDevice == null )
 								{
 									soundDevice = new DeviceStatus
@@ -565,7 +568,7 @@ namespace DeviceManager
 									};
 									context.Add( soundDevice );
 								}
-								else
+								else if ( context.Entry( soundDevice ).State != EntityState.Added )
 								{
 									context.Update( soundDevice );
 								}
@@ -576,7 +579,8 @@ namespace DeviceManager
 							break;
 						case DeviceType.VideoRouter:
 							{ 
-								var soundDevice = data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "VideoRouter" ) == 0 );
+								var soundDevice = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "VideoRouter" ) == 0 )
+									?? data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "VideoRouter" ) == 0 );
 								if ( soundDevice == null )
 								{
 									soundDevice = new DeviceStatus
@@ -587,7 +591,7 @@ namespace DeviceManager
 									};
 									context.Add( soundDevice );
 								}
-								else
+								else if ( context.Entry( soundDevice ).State != EntityState.Added )
 								{
 									context.Update( soundDevice );
 								}

@@ -258,9 +258,8 @@ namespace DeviceManager
 						{
 							case CGpi.EnumType.AP16:
 							case CGpi.EnumType.Telnet32:
-								// This tick is overwritten a few lines below by
-								// Gpi_TimeoutReadStatus, so the 300/50 values do not survive into
-								// _Open.
+								// AP16 and Telnet32 poll with a slower tick than the other GPI
+								// types.
 								vDevice.oGpi._TimerTick = 300;
 								break;
 							default:
@@ -273,7 +272,7 @@ namespace DeviceManager
 						vDevice.oGpi._Key = vDevice.Key;
 						vDevice.oGpi._BaudRate = vDevice.Gpi.BaudRate;
 						vDevice.oGpi._WaitAfterWrite = vDevice.Gpi.WaitAfterWrite;
-						vDevice.oGpi._TimerTick = Conversions.ToInteger(vDevice.Gpi_TimeoutReadStatus);
+						vDevice.oGpi._TimeoutReadStatus = Conversions.ToInteger(vDevice.Gpi_TimeoutReadStatus);
 
 						if (vDevice.oGpi._Open(vDevice.Gpi.Device))
 						{

@@ -39,6 +39,7 @@ namespace AlriRia
         public int _BaudRate;
         public int _WaitAfterWrite;
         public int _TimerTick;
+        public int _TimeoutReadStatus;
 
         private readonly bool[] _input = new bool[16];
         private readonly bool[] _output = new bool[16];

@@ -376,8 +376,7 @@ namespace DeviceManager
                 oTag.Id = deviceTag.ID_UNIVERSAL.ToString();
                 oTag.Description = deviceTag.DESCRIPTION;
                 oTag.Enabled = deviceTag.ENABLED;
-                // A new list per tag. Every entry added to stPrivate.oTag for this tag shares this
-                // same vDetails list.
+                // A new list per tag, which each of its detail groups appends to.
                 oTag.vDetails = new List<S_TagDetails>();
 
                 var deviceTagId = deviceTag.ID;
@@ -419,10 +418,11 @@ namespace DeviceManager
 
                     try
                     {
-                        // The tag is added once for each detail group that loads, so a tag with
-                        // three valid groups appears three times.
+                        // The tag is added once, when its first detail loads. Later details are
+                        // appended to the same shared vDetails list.
                         LoadTagDetails(oTag, detailGroup, ref oTagDetails, oType);
-                        stPrivate.oTag.Add(oTag);
+                        if (oTag.vDetails.Count == 1)
+                            stPrivate.oTag.Add(oTag);
                     }
                     catch (Exception ex)
                     {

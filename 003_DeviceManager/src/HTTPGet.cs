@@ -55,7 +55,11 @@ public static class HttpGET
             foreach (Cookie c in responseLogin.Cookies)
                 cookieJar.Add(c);
 
-            var responseString = new StreamReader(responseLogin.GetResponseStream(), Encoding.UTF8).ReadToEnd();
+            using (var reader = new StreamReader(responseLogin.GetResponseStream(), Encoding.UTF8))
+            {
+                var responseString = reader.ReadToEnd();
+            }
+            responseLogin.Close();
             blogin = true;
         }
     }
@@ -69,7 +73,9 @@ public static class HttpGET
         var sRet = "";
         try
         {
-            sRet = new StreamReader(request.GetResponse().GetResponseStream(), Encoding.UTF8).ReadToEnd();
+            using (var response = request.GetResponse())
+            using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+                sRet = reader.ReadToEnd();
         }
         catch (Exception ex)
         {
@@ -111,7 +117,9 @@ public static class HttpGET
         var sRet = "";
         try
         {
-            sRet = new StreamReader(request.GetResponse().GetResponseStream(), Encoding.UTF8).ReadToEnd();
+            using (var response = request.GetResponse())
+            using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+                sRet = reader.ReadToEnd();
         }
         catch (Exception ex)
         {
@@ -147,7 +155,9 @@ public static class HttpGET
         var sRet = "";
         try
         {
-            sRet = new StreamReader(request.GetResponse().GetResponseStream(), Encoding.UTF8).ReadToEnd();
+            using (var response = request.GetResponse())
+            using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+                sRet = reader.ReadToEnd();
         }
         catch (Exception ex)
         {

@@ -380,6 +380,7 @@ namespace DeviceManager
                                                                 if (device.CountRetry == 0)
                                                                 {
                                                                     device.CountRetry = 1;
+                                                                    G_Device[iCounter] = device;
 
                                                                     device.oTcpIp._Connect(device.TcpIp.Address, device.TcpIp.Port, 2000, true);
 
@@ -409,6 +410,7 @@ namespace DeviceManager
                                                                 else
                                                                 {
                                                                     device.CountRetry = 0;
+                                                                    G_Device[iCounter] = device;
 
                                                                     try
                                                                     {
@@ -436,6 +438,7 @@ namespace DeviceManager
                                                         case WelsaLio._TcpIp.CSend.EnumIpStatus.Connected:
                                                             {
                                                                 device.CountRetry = 0;
+                                                                G_Device[iCounter] = device;
 
                                                                 device.oTcpIp._Send(_SendCommand_ParseString(oTagDetail.TcpIp_Command));
                                                                 // Each successful send restarts the idle stopwatch.

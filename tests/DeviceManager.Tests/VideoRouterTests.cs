@@ -20,7 +20,7 @@ namespace DeviceManager.Tests
 
         public VideoRouterTests()
         {
-            // As the program sets a router up (DeviceManagerMain.5.cs).
+            // As the program sets a router up (DeviceManagerMain.DevicesOpenEvents.cs).
             router._evError += (key, type, text) => errors.Enqueue(type);
             router._evStatus += (key, routes) => statuses.Enqueue((VideoRouter.S_OutputInput[])routes.Clone());
             router._Key = "R1";

@@ -2,8 +2,9 @@ namespace WelsaLio.Core.Abstractions
 {
     /// <summary>
     /// Names and values of a device's status entries. The four names are the keys the program
-    /// reads from a projector's status (DeviceManagerMain.4.cs, GetProjectorStatusXml). The
-    /// comments of a log line (ALogBase) and the actions a log names follow.
+    /// reads from a projector's status (DeviceManagerMain.TimerStatusScheduler.cs,
+    /// GetProjectorStatusXml). The comments of a log line (ALogBase) and the actions a log names
+    /// follow.
     /// </summary>
     internal static class ADevice
     {

@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 mkdir -p /tmp/devicemanager-shared
 dotnet build -v q stubs/DeviceManagerStandIns/DeviceManagerStandIns.csproj >/dev/null
-dotnet build -v q 003_DeviceManager/DeviceManager.csproj >/dev/null
+dotnet build -v q DeviceManager/DeviceManager.csproj >/dev/null
 log=/tmp/devicemanager-standins.log
 dotnet run --no-build --project stubs/DeviceManagerStandIns >"$log" 2>&1 &
 host=$!
@@ -15,4 +15,4 @@ until grep -q "Stand-ins on" "$log"; do
   kill -0 $host 2>/dev/null || { cat "$log"; exit 1; }
   sleep 0.5
 done
-dotnet run --no-build --project 003_DeviceManager -- /CONFIG:stubs/Common_Configuration.xml
+dotnet run --no-build --project DeviceManager -- /CONFIG:stubs/Common_Configuration.xml

@@ -1,5 +1,5 @@
 // Message, body, data and completed-event-args types of the system management service that neither
-// generated client kept, written from the interfaces' attributes and the clients' call sites (issue C).
+// generated client kept, written from the interfaces' attributes and the clients' call sites.
 // Body types carry only the members the processor driver uses.
 namespace WelsaLio.Device.AudioProcessors.API.DolbyCP950 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -496,7 +496,7 @@ namespace DeviceManager
 			{ 
 				// This query is deferred, so each FirstOrDefault below runs it again. There is one
 				// row per device type and machine, and Key2 is matched case-insensitively.
-				var data = context.DevicesStatus
+				var statusRows = context.DevicesStatus
 					.Where( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName );
 
 				// Devices of the same type share one row, so the last device of each type in
@@ -509,95 +509,95 @@ namespace DeviceManager
 					{
 						case DeviceType.AudioProcessor:
 							{ 
-								var soundDevice = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "AudioProcessor" ) == 0 )
-									?? data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "AudioProcessor" ) == 0 );
-								if ( soundDevice == null )
+								var statusRow = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "AudioProcessor" ) == 0 )
+									?? statusRows.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "AudioProcessor" ) == 0 );
+								if ( statusRow == null )
 								{
-									soundDevice = new DeviceStatus
+									statusRow = new DeviceStatus
 									{
 										Key1 = "DEVICE_STATUS",
 										Key2 = "AudioProcessor",
 										Key3 = machineName
 									};
-									context.Add( soundDevice );
+									context.Add( statusRow );
 								}
-								else if ( context.Entry( soundDevice ).State != EntityState.Added )
+								else if ( context.Entry( statusRow ).State != EntityState.Added )
 								{
-									context.Update( soundDevice );
+									context.Update( statusRow );
 								}
 
-								soundDevice.Timestamp = DateTime.Now;
-								soundDevice.StringValue = GetAudioProcessorStatusXml( device ).ToString( SaveOptions.DisableFormatting );
+								statusRow.Timestamp = DateTime.Now;
+								statusRow.StringValue = GetAudioProcessorStatusXml( device ).ToString( SaveOptions.DisableFormatting );
 
 							}
 							break;
 						case DeviceType.Projector:
 							{
-								var soundDevice = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Projector" ) == 0 )
-									?? data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Projector" ) == 0 );
-								if ( soundDevice == null )
+								var statusRow = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Projector" ) == 0 )
+									?? statusRows.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Projector" ) == 0 );
+								if ( statusRow == null )
 								{
-									soundDevice = new DeviceStatus
+									statusRow = new DeviceStatus
 									{
 										Key1 = "DEVICE_STATUS",
 										Key2 = "Projector",
 										Key3 = machineName
 									};
-									context.Add( soundDevice );
+									context.Add( statusRow );
 								}
-								else if ( context.Entry( soundDevice ).State != EntityState.Added )
+								else if ( context.Entry( statusRow ).State != EntityState.Added )
 								{
-									context.Update( soundDevice );
+									context.Update( statusRow );
 								}
 
-								soundDevice.Timestamp = DateTime.Now;
-								soundDevice.StringValue = GetProjectorStatusXml( device ).ToString( SaveOptions.DisableFormatting );
+								statusRow.Timestamp = DateTime.Now;
+								statusRow.StringValue = GetProjectorStatusXml( device ).ToString( SaveOptions.DisableFormatting );
 							}
 							break;
 						case DeviceType.Gpi:
 							{ 
-								var soundDevice = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Gpi" ) == 0 )
-									?? data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Gpi" ) == 0 );
-								if ( soundDevice == null )
+								var statusRow = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Gpi" ) == 0 )
+									?? statusRows.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "Gpi" ) == 0 );
+								if ( statusRow == null )
 								{
-									soundDevice = new DeviceStatus
+									statusRow = new DeviceStatus
 									{
 										Key1 = "DEVICE_STATUS",
 										Key2 = "Gpi",
 										Key3 = machineName
 									};
-									context.Add( soundDevice );
+									context.Add( statusRow );
 								}
-								else if ( context.Entry( soundDevice ).State != EntityState.Added )
+								else if ( context.Entry( statusRow ).State != EntityState.Added )
 								{
-									context.Update( soundDevice );
+									context.Update( statusRow );
 								}
 
-								soundDevice.Timestamp = DateTime.Now;
-								soundDevice.StringValue = GetGpiStatusXml( device ).ToString( SaveOptions.DisableFormatting );
+								statusRow.Timestamp = DateTime.Now;
+								statusRow.StringValue = GetGpiStatusXml( device ).ToString( SaveOptions.DisableFormatting );
 							}
 							break;
 						case DeviceType.VideoRouter:
 							{ 
-								var soundDevice = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "VideoRouter" ) == 0 )
-									?? data.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "VideoRouter" ) == 0 );
-								if ( soundDevice == null )
+								var statusRow = context.DevicesStatus.Local.FirstOrDefault( p => p.Key1 == "DEVICE_STATUS" && p.Key3 == machineName && StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "VideoRouter" ) == 0 )
+									?? statusRows.FirstOrDefault( p => StringComparer.OrdinalIgnoreCase.Compare( p.Key2, "VideoRouter" ) == 0 );
+								if ( statusRow == null )
 								{
-									soundDevice = new DeviceStatus
+									statusRow = new DeviceStatus
 									{
 										Key1 = "DEVICE_STATUS",
 										Key2 = "VideoRouter",
 										Key3 = machineName
 									};
-									context.Add( soundDevice );
+									context.Add( statusRow );
 								}
-								else if ( context.Entry( soundDevice ).State != EntityState.Added )
+								else if ( context.Entry( statusRow ).State != EntityState.Added )
 								{
-									context.Update( soundDevice );
+									context.Update( statusRow );
 								}
 
-								soundDevice.Timestamp = DateTime.Now;
-								soundDevice.StringValue = GetVideoStatusXml( device ).ToString( SaveOptions.DisableFormatting );
+								statusRow.Timestamp = DateTime.Now;
+								statusRow.StringValue = GetVideoStatusXml( device ).ToString( SaveOptions.DisableFormatting );
 							}
 							break;
 						default:

@@ -397,7 +397,7 @@ namespace DeviceManager
 			// and stops for good at ExitDone.
 			if ( !stPrivate.bExit || stPrivate.Operation == EnumOperation.ExitRunning )
 			{
-				this._runningTimer.Change( TimerDueTime, -1 );
+				this._runningTimer.Change( TimerDueTime, Timeout.Infinite );
 			}
 
 			command_queue.Clear();

@@ -844,8 +844,8 @@ namespace DeviceManager
         /// </summary>
         private void Execute_Device()
         {
-            int zRepeat;
-            int nCounter = 0;
+            int iDevice;
+            int nDeviceCount = 0;
             bool bExec;
             var stLog = default(S_Log);
 
@@ -854,7 +854,7 @@ namespace DeviceManager
             int nMax;
             try
             {
-                nCounter = G_Device.Count;
+                nDeviceCount = G_Device.Count;
             }
             catch
             {
@@ -864,13 +864,13 @@ namespace DeviceManager
 
             // The count is captured once, so devices added during the pass are handled on the next
             // cycle.
-            for (nMax = nCounter - 1, zRepeat = 0; zRepeat <= nMax; ++zRepeat)
+            for (nMax = nDeviceCount - 1, iDevice = 0; iDevice <= nMax; ++iDevice)
             {
                 try
                 {
-                    if (G_Device[zRepeat].Enabled)
+                    if (G_Device[iDevice].Enabled)
                     {
-                        switch (G_Device[zRepeat].Type)
+                        switch (G_Device[iDevice].Type)
                         {
                             case DeviceType.Tcp_Ip:
                                 {
@@ -882,19 +882,19 @@ namespace DeviceManager
                                         // connection idle for that long is closed, and the
                                         // stopwatch is reset so this does not fire again until the
                                         // next send.
-                                        if (G_Device[zRepeat].swTryOpen.IsRunning && G_Device[zRepeat].swTryOpen.ElapsedMilliseconds >= 10000)
+                                        if (G_Device[iDevice].swTryOpen.IsRunning && G_Device[iDevice].swTryOpen.ElapsedMilliseconds >= 10000)
                                         {
                                             bExec = true;
                                         }
 
                                         if (bExec)
                                         {
-                                            var oStatus = G_Device[zRepeat].oTcpIp._Status;
+                                            var oStatus = G_Device[iDevice].oTcpIp._Status;
                                             if (oStatus == CSend.EnumIpStatus.Connected)
                                             {
                                                 // this event must be happen after restore connection by overloading or on poor connection
-                                                G_Device[zRepeat].swTryOpen.Reset();
-                                                G_Device[zRepeat].oTcpIp._Disconnect();
+                                                G_Device[iDevice].swTryOpen.Reset();
+                                                G_Device[iDevice].oTcpIp._Disconnect();
                                             }
                                         }
                                     }
@@ -911,13 +911,13 @@ namespace DeviceManager
                                 {
                                     try
                                     {
-                                        if (G_Device[zRepeat].bStatusShow)
+                                        if (G_Device[iDevice].bStatusShow)
                                         {
                                             // S_Device is copied by value, so the flag change has
                                             // to be written back into G_Device to take effect.
-                                            stWork = G_Device[zRepeat];
+                                            stWork = G_Device[iDevice];
                                             stWork.bStatusShow = false;
-                                            G_Device[zRepeat] = stWork;
+                                            G_Device[iDevice] = stWork;
                                         }
                                     }
                                     catch
@@ -933,31 +933,31 @@ namespace DeviceManager
                                         // retries wait 2 s between attempts. When it is stopped,
                                         // an open is tried at once as soon as the device reports
                                         // closed.
-                                        if (G_Device[zRepeat].swTryOpen.IsRunning)
+                                        if (G_Device[iDevice].swTryOpen.IsRunning)
                                         {
-                                            if (G_Device[zRepeat].swTryOpen.ElapsedMilliseconds >= 2000)
+                                            if (G_Device[iDevice].swTryOpen.ElapsedMilliseconds >= 2000)
                                             {
                                                 bExec = true;
                                             }
                                         }
-                                        else if (!G_Device[zRepeat].oAudioProcessor._IsOpen())
+                                        else if (!G_Device[iDevice].oAudioProcessor._IsOpen())
                                         {
                                             bExec = true;
                                         }
 
                                         if (bExec)
                                         {
-                                            if (G_Device[zRepeat].oAudioProcessor._Open())
+                                            if (G_Device[iDevice].oAudioProcessor._Open())
                                             {
-                                                stLog.DeviceType = (EnumLogDevice)((int)G_Device[zRepeat].Type + 1);
+                                                stLog.DeviceType = (EnumLogDevice)((int)G_Device[iDevice].Type + 1);
                                                 stLog.Type = EnumLogType.None;
-                                                stLog.Value = G_Device[zRepeat].Description + " : " + GetMSG("Open");
+                                                stLog.Value = G_Device[iDevice].Description + " : " + GetMSG("Open");
                                                 _AddLog(stLog, true);
-                                                G_Device[zRepeat].swTryOpen.Reset();
+                                                G_Device[iDevice].swTryOpen.Reset();
                                             }
                                             else
                                             {
-                                                G_Device[zRepeat].swTryOpen.Restart();
+                                                G_Device[iDevice].swTryOpen.Restart();
                                             }
                                         }
                                     }
@@ -969,7 +969,7 @@ namespace DeviceManager
 
                                     try
                                     {
-                                        G_Device[zRepeat].oAudioProcessor._TimerExecute();
+                                        G_Device[iDevice].oAudioProcessor._TimerExecute();
                                     }
                                     catch
                                     {
@@ -984,11 +984,11 @@ namespace DeviceManager
                                 {
                                     try
                                     {
-                                        if (G_Device[zRepeat].bStatusShow)
+                                        if (G_Device[iDevice].bStatusShow)
                                         {
-                                            stWork = G_Device[zRepeat];
+                                            stWork = G_Device[iDevice];
                                             stWork.bStatusShow = false;
-                                            G_Device[zRepeat] = stWork;
+                                            G_Device[iDevice] = stWork;
                                         }
                                     }
                                     catch
@@ -1000,33 +1000,33 @@ namespace DeviceManager
                                     try
                                     {
                                         bExec = false;
-                                        if (G_Device[zRepeat].swTryOpen.IsRunning)
+                                        if (G_Device[iDevice].swTryOpen.IsRunning)
                                         {
-                                            if (G_Device[zRepeat].swTryOpen.ElapsedMilliseconds >= 2000)
+                                            if (G_Device[iDevice].swTryOpen.ElapsedMilliseconds >= 2000)
                                             {
                                                 bExec = true;
                                             }
                                         }
-                                        else if (!G_Device[zRepeat].oProjector._IsOpen())
+                                        else if (!G_Device[iDevice].oProjector._IsOpen())
                                         {
                                             bExec = true;
                                         }
 
                                         if (bExec)
                                         {
-                                            if (G_Device[zRepeat].oProjector._Open())
+                                            if (G_Device[iDevice].oProjector._Open())
                                             {
-                                                stLog.DeviceType = (EnumLogDevice)((int)G_Device[zRepeat].Type + 1);
+                                                stLog.DeviceType = (EnumLogDevice)((int)G_Device[iDevice].Type + 1);
                                                 stLog.Type = EnumLogType.None;
-                                                stLog.Value = G_Device[zRepeat].Description + " : " + GetMSG("Open");
+                                                stLog.Value = G_Device[iDevice].Description + " : " + GetMSG("Open");
                                                 // Unlike the other device types, a successful
                                                 // projector open fills stLog but does not pass it to
                                                 // _AddLog.
-                                                G_Device[zRepeat].swTryOpen.Reset();
+                                                G_Device[iDevice].swTryOpen.Reset();
                                             }
                                             else
                                             {
-                                                G_Device[zRepeat].swTryOpen.Restart();
+                                                G_Device[iDevice].swTryOpen.Restart();
                                             }
                                         }
                                     }
@@ -1038,7 +1038,7 @@ namespace DeviceManager
 
                                     try
                                     {
-                                        G_Device[zRepeat].oProjector._TimerExecute();
+                                        G_Device[iDevice].oProjector._TimerExecute();
                                     }
                                     catch
                                     {
@@ -1053,11 +1053,11 @@ namespace DeviceManager
                                 {
                                     try
                                     {
-                                        if (G_Device[zRepeat].bStatusShow)
+                                        if (G_Device[iDevice].bStatusShow)
                                         {
-                                            stWork = G_Device[zRepeat];
+                                            stWork = G_Device[iDevice];
                                             stWork.bStatusShow = false;
-                                            G_Device[zRepeat] = stWork;
+                                            G_Device[iDevice] = stWork;
                                         }
                                     }
                                     catch
@@ -1069,31 +1069,31 @@ namespace DeviceManager
                                     try
                                     {
                                         bExec = false;
-                                        if (G_Device[zRepeat].swTryOpen.IsRunning)
+                                        if (G_Device[iDevice].swTryOpen.IsRunning)
                                         {
-                                            if (G_Device[zRepeat].swTryOpen.ElapsedMilliseconds >= 2000)
+                                            if (G_Device[iDevice].swTryOpen.ElapsedMilliseconds >= 2000)
                                             {
                                                 bExec = true;
                                             }
                                         }
-                                        else if (!G_Device[zRepeat].oGpi._IsOpen())
+                                        else if (!G_Device[iDevice].oGpi._IsOpen())
                                         {
                                             bExec = true;
                                         }
 
                                         if (bExec)
                                         {
-                                            if (G_Device[zRepeat].oGpi._Open(G_Device[zRepeat].Gpi.Device))
+                                            if (G_Device[iDevice].oGpi._Open(G_Device[iDevice].Gpi.Device))
                                             {
-                                                stLog.DeviceType = (EnumLogDevice)((int)G_Device[zRepeat].Type + 1);
+                                                stLog.DeviceType = (EnumLogDevice)((int)G_Device[iDevice].Type + 1);
                                                 stLog.Type = EnumLogType.None;
-                                                stLog.Value = G_Device[zRepeat].Description + " : " + GetMSG("Open");
+                                                stLog.Value = G_Device[iDevice].Description + " : " + GetMSG("Open");
                                                 _AddLog(stLog, true);
-                                                G_Device[zRepeat].swTryOpen.Reset();
+                                                G_Device[iDevice].swTryOpen.Reset();
                                             }
                                             else
                                             {
-                                                G_Device[zRepeat].swTryOpen.Restart();
+                                                G_Device[iDevice].swTryOpen.Restart();
                                             }
                                         }
                                     }
@@ -1105,7 +1105,7 @@ namespace DeviceManager
 
                                     try
                                     {
-                                        G_Device[zRepeat].oGpi._TimerExecute();
+                                        G_Device[iDevice].oGpi._TimerExecute();
                                     }
                                     catch
                                     {
@@ -1120,11 +1120,11 @@ namespace DeviceManager
                                 {
                                     try
                                     {
-                                        if (G_Device[zRepeat].bStatusShow)
+                                        if (G_Device[iDevice].bStatusShow)
                                         {
-                                            stWork = G_Device[zRepeat];
+                                            stWork = G_Device[iDevice];
                                             stWork.bStatusShow = false;
-                                            G_Device[zRepeat] = stWork;
+                                            G_Device[iDevice] = stWork;
                                         }
                                     }
                                     catch
@@ -1134,37 +1134,37 @@ namespace DeviceManager
                                     }
 
                                     // This copies the struct out and writes it back unchanged.
-                                    stWork = G_Device[zRepeat];
-                                    G_Device[zRepeat] = stWork;
+                                    stWork = G_Device[iDevice];
+                                    G_Device[iDevice] = stWork;
 
                                     try
                                     {
                                         bExec = false;
-                                        if (G_Device[zRepeat].swTryOpen.IsRunning)
+                                        if (G_Device[iDevice].swTryOpen.IsRunning)
                                         {
-                                            if (G_Device[zRepeat].swTryOpen.ElapsedMilliseconds >= 2000)
+                                            if (G_Device[iDevice].swTryOpen.ElapsedMilliseconds >= 2000)
                                             {
                                                 bExec = true;
                                             }
                                         }
-                                        else if (!G_Device[zRepeat].oVideoRouter._IsOpen())
+                                        else if (!G_Device[iDevice].oVideoRouter._IsOpen())
                                         {
                                             bExec = true;
                                         }
 
                                         if (bExec)
                                         {
-                                            if (G_Device[zRepeat].oVideoRouter._Open())
+                                            if (G_Device[iDevice].oVideoRouter._Open())
                                             {
-                                                stLog.DeviceType = (EnumLogDevice)((int)G_Device[zRepeat].Type + 1);
+                                                stLog.DeviceType = (EnumLogDevice)((int)G_Device[iDevice].Type + 1);
                                                 stLog.Type = EnumLogType.None;
-                                                stLog.Value = G_Device[zRepeat].Description + " : " + GetMSG("Open");
+                                                stLog.Value = G_Device[iDevice].Description + " : " + GetMSG("Open");
                                                 _AddLog(stLog, true);
-                                                G_Device[zRepeat].swTryOpen.Reset();
+                                                G_Device[iDevice].swTryOpen.Reset();
                                             }
                                             else
                                             {
-                                                G_Device[zRepeat].swTryOpen.Restart();
+                                                G_Device[iDevice].swTryOpen.Restart();
                                             }
                                         }
                                     }
@@ -1176,7 +1176,7 @@ namespace DeviceManager
 
                                     try
                                     {
-                                        G_Device[zRepeat].oVideoRouter._TimerExecute();
+                                        G_Device[iDevice].oVideoRouter._TimerExecute();
                                     }
                                     catch
                                     {
@@ -1192,14 +1192,14 @@ namespace DeviceManager
                                     try
                                     {
                                         bExec = false;
-                                        if (G_Device[zRepeat].swTryOpen.IsRunning)
+                                        if (G_Device[iDevice].swTryOpen.IsRunning)
                                         {
-                                            if (G_Device[zRepeat].swTryOpen.ElapsedMilliseconds >= 2000)
+                                            if (G_Device[iDevice].swTryOpen.ElapsedMilliseconds >= 2000)
                                             {
                                                 bExec = true;
                                             }
                                         }
-                                        else if (!G_Device[zRepeat].oSerial.IsOpen)
+                                        else if (!G_Device[iDevice].oSerial.IsOpen)
                                         {
                                             bExec = true;
                                         }
@@ -1211,7 +1211,7 @@ namespace DeviceManager
                                             // stopwatch state persist. An exception from Open
                                             // skips the write-back, and the stopwatch then keeps
                                             // its earlier state.
-                                            stWork = G_Device[zRepeat];
+                                            stWork = G_Device[iDevice];
                                             {
                                                 ref var withBlock8 = ref stWork;
                                                 withBlock8.oSerial.Open();
@@ -1219,9 +1219,9 @@ namespace DeviceManager
                                                 {
                                                     withBlock8.Status = "OPEN";
                                                     withBlock8.bStatusUpdated = true;
-                                                    stLog.DeviceType = (EnumLogDevice)((int)G_Device[zRepeat].Type + 1);
+                                                    stLog.DeviceType = (EnumLogDevice)((int)G_Device[iDevice].Type + 1);
                                                     stLog.Type = EnumLogType.None;
-                                                    stLog.Value = G_Device[zRepeat].Description + " : " + GetMSG("Open");
+                                                    stLog.Value = G_Device[iDevice].Description + " : " + GetMSG("Open");
                                                     _AddLog(stLog, true);
                                                     withBlock8.swTryOpen.Reset();
                                                 }
@@ -1230,7 +1230,7 @@ namespace DeviceManager
                                                     withBlock8.swTryOpen.Restart();
                                                 }
 
-                                                G_Device[zRepeat] = stWork;
+                                                G_Device[iDevice] = stWork;
                                                 if (stWork.bStatusUpdated)
                                                 {
                                                     // A change in serial port status is flagged so that
@@ -1250,14 +1250,14 @@ namespace DeviceManager
                                 }
                         }
                     }
-                    else if (G_Device[zRepeat].swTryOpen.IsRunning)
+                    else if (G_Device[iDevice].swTryOpen.IsRunning)
                     {
                         // disabled but running, stop it
-                        stWork = G_Device[zRepeat];
+                        stWork = G_Device[iDevice];
                         // A disabled device keeps no retry timer running, so it restarts its open
                         // attempts from scratch once it is enabled again.
                         stWork.swTryOpen.Reset();
-                        G_Device[zRepeat] = stWork;
+                        G_Device[iDevice] = stWork;
                     }
                 }
                 catch

@@ -708,15 +708,15 @@ namespace DeviceManager
             // read active activity file parameters
             bool bRes = false;
 
-            int zRepeat;
+            int iPass;
             bool bExec;
-            string FileName = "";
+            string PlayoutFolder = "";
             string Source = "";
-            const string separator = "ComputerName";
-            string[] vSeparator;
+            const string computerNameKey = "ComputerName";
+            string[] vLines;
             var Now = DateTime.Now;
 
-            int C;
+            int iLine;
             string N = "";
             bool bRes_1 = true;
             bool bRes_2 = false;
@@ -726,13 +726,13 @@ namespace DeviceManager
             {
                 // Pass 1 is the primary folder and pass 2 is the optional secondary one. Only pass
                 // 1 sets the returned value.
-                for (zRepeat = 1; zRepeat <= 2; zRepeat++)
+                for (iPass = 1; iPass <= 2; iPass++)
                 {
                     bExec = false;
-                    switch (zRepeat)
+                    switch (iPass)
                     {
                         case 1:
-                            FileName = Path.Combine(G_Configuration.SharedFolder, "Log", "Ch" + Channel, "Playout");
+                            PlayoutFolder = Path.Combine(G_Configuration.SharedFolder, "Log", "Ch" + Channel, "Playout");
                             bExec = true;
                             break;
 
@@ -741,7 +741,7 @@ namespace DeviceManager
                                 if (!string.IsNullOrEmpty(G_Configuration.SharedFolder2))
                                 {
                                     bExec = true;
-                                    FileName = Path.Combine(G_Configuration.SharedFolder2, "Log", "Ch" + Channel, "Playout");
+                                    PlayoutFolder = Path.Combine(G_Configuration.SharedFolder2, "Log", "Ch" + Channel, "Playout");
                                 }
 
                                 break;
@@ -750,29 +750,29 @@ namespace DeviceManager
 
                     if (bExec)
                     {
-                        string FileOrigin = Path.Combine(FileName, "Active_Last.txt");
-                        if (modFile._Exist(FileOrigin))
+                        string ActiveLastFile = Path.Combine(PlayoutFolder, "Active_Last.txt");
+                        if (modFile._Exist(ActiveLastFile))
                         {
-                            if (modFile._ReadText(FileOrigin, ref Source))
+                            if (modFile._ReadText(ActiveLastFile, ref Source))
                             {
                                 try
                                 {
-                                    vSeparator = Source.Split(Environment.NewLine);
+                                    vLines = Source.Split(Environment.NewLine);
                                     Source = "";
                                     // The file is scanned from its end, so the newest entry wins.
                                     // Reaching a "[timestamp]" header before any ComputerName line
                                     // means the last block has no machine, and N keeps its
                                     // previous value.
-                                    for (C = vSeparator.Length - 1; C >= 0; C += -1)
+                                    for (iLine = vLines.Length - 1; iLine >= 0; iLine += -1)
                                     {
-                                        if (!string.IsNullOrEmpty(vSeparator[C]))
+                                        if (!string.IsNullOrEmpty(vLines[iLine]))
                                         {
-                                            if (vSeparator[C].StartsWith(separator + "="))
+                                            if (vLines[iLine].StartsWith(computerNameKey + "="))
                                             {
-                                                N = vSeparator[C].Substring(separator.Length + 1);
+                                                N = vLines[iLine].Substring(computerNameKey.Length + 1);
                                                 break;
                                             }
-                                            else if (vSeparator[C].StartsWith("[")) // find a header
+                                            else if (vLines[iLine].StartsWith("[")) // find a header
                                             {
                                                 break;
                                             }
@@ -799,18 +799,18 @@ namespace DeviceManager
                                 // ComputerName=<machine> and a blank line, for example
                                 // "[2024-01-02 10:11:12.345]" on one line and "ComputerName=PC1"
                                 // on the next.
-                                stw.AppendLine("[" + Now.ToString("yyyy-MM-dd") + " " + Now.ToString("HH:mm:ss.fff") + "]" + Environment.NewLine + separator + "=" + Machine + Environment.NewLine);
+                                stw.AppendLine("[" + Now.ToString("yyyy-MM-dd") + " " + Now.ToString("HH:mm:ss.fff") + "]" + Environment.NewLine + computerNameKey + "=" + Machine + Environment.NewLine);
                                 Source = stw.ToString();
-                                SystemLive.Files.WriteAllText(FileOrigin, Source);
+                                SystemLive.Files.WriteAllText(ActiveLastFile, Source);
 
                                 // update Active.txt
-                                SystemLive.Files.AppendAllText(Path.Combine(FileName, "Active.txt"), Source);
+                                SystemLive.Files.AppendAllText(Path.Combine(PlayoutFolder, "Active.txt"), Source);
 
                                 // update Active_Linker.txt
-                                SystemLive.Files.AppendAllText(Path.Combine(FileName, "Active_Linker.txt"), Source);
+                                SystemLive.Files.AppendAllText(Path.Combine(PlayoutFolder, "Active_Linker.txt"), Source);
 
                                 // update Active_All.txt
-                                SystemLive.Files.AppendAllText(Path.Combine(FileName, "Active_All.txt"), Source);
+                                SystemLive.Files.AppendAllText(Path.Combine(PlayoutFolder, "Active_All.txt"), Source);
                                 bRes_2 = true;
                             }
                             catch
@@ -826,7 +826,7 @@ namespace DeviceManager
                     }
 
                     // This is the main
-                    if (zRepeat == 1)
+                    if (iPass == 1)
                         bRes_1 = bRes_2;
                 }
             }

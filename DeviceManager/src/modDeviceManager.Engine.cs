@@ -9,8 +9,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 
-using SystemLive = WelsaLio.FileSystem;
-
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -801,16 +799,16 @@ namespace DeviceManager
                                 // on the next.
                                 stw.AppendLine("[" + Now.ToString("yyyy-MM-dd") + " " + Now.ToString("HH:mm:ss.fff") + "]" + Environment.NewLine + computerNameKey + "=" + Machine + Environment.NewLine);
                                 Source = stw.ToString();
-                                SystemLive.Files.WriteAllText(ActiveLastFile, Source);
+                                WelsaLio.FileSystem.Files.WriteAllText(ActiveLastFile, Source);
 
                                 // update Active.txt
-                                SystemLive.Files.AppendAllText(Path.Combine(PlayoutFolder, "Active.txt"), Source);
+                                WelsaLio.FileSystem.Files.AppendAllText(Path.Combine(PlayoutFolder, "Active.txt"), Source);
 
                                 // update Active_Linker.txt
-                                SystemLive.Files.AppendAllText(Path.Combine(PlayoutFolder, "Active_Linker.txt"), Source);
+                                WelsaLio.FileSystem.Files.AppendAllText(Path.Combine(PlayoutFolder, "Active_Linker.txt"), Source);
 
                                 // update Active_All.txt
-                                SystemLive.Files.AppendAllText(Path.Combine(PlayoutFolder, "Active_All.txt"), Source);
+                                WelsaLio.FileSystem.Files.AppendAllText(Path.Combine(PlayoutFolder, "Active_All.txt"), Source);
                                 bRes_2 = true;
                             }
                             catch

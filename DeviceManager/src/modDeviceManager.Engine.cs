@@ -398,7 +398,6 @@ namespace DeviceManager
                                                                     catch
                                                                     {
                                                                         // try-add async
-                                                                        _ = 0;
                                                                     }
 
                                                                     // No log is written for this command now; the
@@ -473,7 +472,6 @@ namespace DeviceManager
                                                                 catch
                                                                 {
                                                                     // try-add async
-                                                                    _ = 0;
                                                                 }
 
                                                                 bWriteLog = false;
@@ -581,7 +579,6 @@ namespace DeviceManager
                         catch
                         {
                             // no tag found
-                            _ = 0;
                         }
                     }
                 }
@@ -780,7 +777,6 @@ namespace DeviceManager
                                 catch
                                 {
                                     // no data
-                                    _ = 0;
                                 }
                             }
                         }
@@ -813,7 +809,6 @@ namespace DeviceManager
                             }
                             catch
                             {
-                                _ = 0;
                             }
                         }
                         else
@@ -857,7 +852,6 @@ namespace DeviceManager
             catch
             {
                 // nothing
-                _ = 0;
             }
 
             // The count is captured once, so devices added during the pass are handled on the next
@@ -899,7 +893,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // no initialize
-                                        _ = 0;
                                     }
 
                                     break;
@@ -921,7 +914,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // no initialize
-                                        _ = 0;
                                     }
 
                                     try
@@ -962,7 +954,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // error on open serial port
-                                        _ = 0;
                                     }
 
                                     try
@@ -972,7 +963,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // no initialize
-                                        _ = 0;
                                     }
 
                                     break;
@@ -992,7 +982,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // no initialize
-                                        _ = 0;
                                     }
 
                                     try
@@ -1031,7 +1020,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // error on open serial port
-                                        _ = 0;
                                     }
 
                                     try
@@ -1041,7 +1029,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // no initialize
-                                        _ = 0;
                                     }
 
                                     break;
@@ -1061,7 +1048,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // no initialize
-                                        _ = 0;
                                     }
 
                                     try
@@ -1098,7 +1084,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // error on open serial port
-                                        _ = 0;
                                     }
 
                                     try
@@ -1108,7 +1093,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // no initialize
-                                        _ = 0;
                                     }
 
                                     break;
@@ -1128,7 +1112,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // no initialize
-                                        _ = 0;
                                     }
 
                                     // This copies the struct out and writes it back unchanged.
@@ -1169,7 +1152,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // error on open serial port
-                                        _ = 0;
                                     }
 
                                     try
@@ -1179,7 +1161,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // no initialize
-                                        _ = 0;
                                     }
 
                                     break;
@@ -1241,7 +1222,6 @@ namespace DeviceManager
                                     catch
                                     {
                                         // error on open serial port
-                                        _ = 0;
                                     }
 
                                     break;

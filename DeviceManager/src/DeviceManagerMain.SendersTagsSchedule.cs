@@ -33,7 +33,7 @@ namespace DeviceManager
         /// </summary>
         private void Execute_Sender()
         {
-            int iMacchine = 0;
+            int iDeviceCount = 0;
             int iSenderCount = 0;
             bool bVerify;
             bool bDoSend;
@@ -89,7 +89,7 @@ namespace DeviceManager
                 // build send
                 try
                 {
-                    iMacchine = G_Device.Count;
+                    iDeviceCount = G_Device.Count;
                 }
                 catch (Exception ex)
                 {
@@ -97,7 +97,7 @@ namespace DeviceManager
 
                 // The flags were computed before this loop. Restarting swSend for the first device
                 // does not stop the remaining devices from reaching a due sender in the same pass.
-                for (int i = 0, loopTo1 = iMacchine - 1; i <= loopTo1; i++)
+                for (int i = 0, loopTo1 = iDeviceCount - 1; i <= loopTo1; i++)
                 {
                     bVerify = false;
 
@@ -909,7 +909,7 @@ namespace DeviceManager
                 if (bStartClean)
                 {
                     // The restart is armed only if the helper executable exists.
-                    if (bStartClean && WelsaLio.FileSystem.Files.Exists(_CleanApp_File()))
+                    if (bStartClean && WelsaLio.FileSystem.Files.Exists(_CleanApp_HelperPath()))
                     {
                         stConfigurationInternal.CleanApp.bRestart = true;
                         stPrivate.bExit = true;
@@ -927,7 +927,7 @@ namespace DeviceManager
             oScheduleTmp.Clear();
         }
 
-        private string _CleanApp_File()
+        private string _CleanApp_HelperPath()
         {
             string V;
             if (Debugger.IsAttached)
@@ -956,7 +956,7 @@ namespace DeviceManager
                     // TrimEnd drops the trailing space when stPrivate.Command is empty, so the
                     // arguments become "DEVMGR 10000".
                     sCommand = "DEVMGR 10000 " + stPrivate.Command;
-                    modFile._Run(_CleanApp_File(), sCommand.TrimEnd(), ProcessWindowStyle.Normal);
+                    modFile._Run(_CleanApp_HelperPath(), sCommand.TrimEnd(), ProcessWindowStyle.Normal);
                 }
                 catch (Exception ex)
                 {

@@ -424,7 +424,7 @@ namespace DeviceManager
                                                 oCmdAsync.oCmd.sData = modString._DoubleQuoteEnclose("/DEVICE:" + device.Key) + " /COMMAND:WRITE " + modString._DoubleQuoteEnclose("/PARAM:BIT " + Conversions.ToString(Conversion.Val(vCmd[1])) + " " + Conversions.ToString(Conversion.Val(vCmd[2]) == 1d ? 0 : 1));
                                                 oCmdAsync.swStart = new Stopwatch();
                                                 oCmdAsync.swStart.Restart();
-                                                oCmdAsync.ElapsedMilliseconds = Conversions.ToLong(Conversion.Val(vCmd[3]));
+                                                oCmdAsync.DelayMilliseconds = Conversions.ToLong(Conversion.Val(vCmd[3]));
                                                 try
                                                 {
                                                     this.oCmdAsync.Add(oCmdAsync);
@@ -617,7 +617,7 @@ namespace DeviceManager
                                             oCmdAsync.oCmd = sourceCommand;
                                             oCmdAsync.swStart = new Stopwatch();
                                             oCmdAsync.swStart.Restart();
-                                            oCmdAsync.ElapsedMilliseconds = 10L;
+                                            oCmdAsync.DelayMilliseconds = 10L;
                                             this.oCmdAsync.Add(oCmdAsync);
                                         }
                                         catch (Exception)
@@ -659,7 +659,7 @@ namespace DeviceManager
                                         oCmdAsync.oCmd = sourceCommand;
                                         oCmdAsync.swStart = new Stopwatch();
                                         oCmdAsync.swStart.Restart();
-                                        oCmdAsync.ElapsedMilliseconds = 10L;
+                                        oCmdAsync.DelayMilliseconds = 10L;
                                         this.oCmdAsync.Add(oCmdAsync);
                                     }
                                     catch (Exception)

@@ -72,9 +72,9 @@ namespace DeviceManager
 					break;
 				}
 
-				// A command is due once its stopwatch has run at least ElapsedMilliseconds; with a
+				// A command is due once its stopwatch has run at least DelayMilliseconds; with a
 				// delay of 0 it runs on the first pass.
-				if (commands.swStart.ElapsedMilliseconds >= commands.ElapsedMilliseconds)
+				if (commands.swStart.ElapsedMilliseconds >= commands.DelayMilliseconds)
 				{
 					//Dispose it
 					try

@@ -113,7 +113,7 @@ public sealed partial class DeviceManagerMain : IDisposable
     {
         public S_ReceiveCommand oCmd;
         public Stopwatch swStart;
-        public long ElapsedMilliseconds;
+        public long DelayMilliseconds;
     }
 
     private struct S_ConfigurationInternal

@@ -215,7 +215,7 @@ namespace DeviceManager
                                                                 device.oGpi._WriteBit(oTagDetail.Gpi_Port, oTagDetail.Gpi_Value == 1);
                                                                 // With a hold time, the opposite bit value is queued
                                                                 // as a deferred WRITE command. It fires once
-                                                                // ElapsedMilliseconds has passed on its stopwatch;
+                                                                // DelayMilliseconds has passed on its stopwatch;
                                                                 // for example Value=1 and HoldFor=500 drives the
                                                                 // port back to 0 after about 500 ms.
                                                                 if (oTagDetail.Gpi_HoldFor > 0L)
@@ -226,7 +226,7 @@ namespace DeviceManager
                                                                         withBlock12.oCmd.sData = ("/DEVICE:" + device.Key)._DoubleQuoteEnclose() + " /COMMAND:WRITE " + ("/PARAM:BIT " + oTagDetail.Gpi_Port + " " + (oTagDetail.Gpi_Value == 1 ? 0 : 1))._DoubleQuoteEnclose();
                                                                         withBlock12.swStart = new Stopwatch();
                                                                         withBlock12.swStart.Restart();
-                                                                        withBlock12.ElapsedMilliseconds = oTagDetail.Gpi_HoldFor;
+                                                                        withBlock12.DelayMilliseconds = oTagDetail.Gpi_HoldFor;
                                                                     }
 
                                                                     // This blocks the command thread for 200 ms on every
@@ -391,7 +391,7 @@ namespace DeviceManager
                                                                         };
 
                                                                         tempCommands.swStart.Restart();
-                                                                        tempCommands.ElapsedMilliseconds = 10L;
+                                                                        tempCommands.DelayMilliseconds = 10L;
 
                                                                         oCmdAsync.Add(tempCommands);
                                                                     }
@@ -464,7 +464,7 @@ namespace DeviceManager
                                                                         withBlock21.oCmd = oCmd;
                                                                         withBlock21.swStart = new Stopwatch();
                                                                         withBlock21.swStart.Restart();
-                                                                        withBlock21.ElapsedMilliseconds = 10L;
+                                                                        withBlock21.DelayMilliseconds = 10L;
                                                                     }
 
                                                                     oCmdAsync.Add(stWork);

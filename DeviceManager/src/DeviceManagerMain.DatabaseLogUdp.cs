@@ -34,18 +34,18 @@ namespace DeviceManager
                     try
                     {
                         //delete old settings
-                        var deviceIdNotToBeDeleted = ctx.Devices.AsQueryable()
+                        var instanceDeviceIds = ctx.Devices.AsQueryable()
                                                     .Where(x => x.ID_INSTANCE == instanceId)
                                                     .Select(x => x.ID)
                                                     .ToHashSet();
-                        if (deviceIdNotToBeDeleted.Count > 0)
+                        if (instanceDeviceIds.Count > 0)
                         {
                             // This statement runs against the database at once, apart from the
                             // change tracker, so it is not part of the SaveChanges at the end of
                             // the loop. It is skipped when the instance has no devices, which
                             // would otherwise produce an empty IN () list. The IDs are longs read
                             // from the database, so only numbers enter the SQL text.
-                            string query = "DELETE FROM m_device_settings WHERE ID_DEVICE in (" + String.Join(",", deviceIdNotToBeDeleted) + ")" +
+                            string query = "DELETE FROM m_device_settings WHERE ID_DEVICE in (" + String.Join(",", instanceDeviceIds) + ")" +
                                                 " AND ID_INSTANCE = " + instanceId;
                             oLogToFile._Write("Clearing m_device_settings. Query: " + query);
                             ctx.Database.ExecuteSqlRaw(query);                            

@@ -523,7 +523,7 @@ namespace DeviceManager
                         {
                             var oByte = new List<byte>();
                             string[] vCmd = Strings.Split(command.Parameters, " ", 2, CompareMethod.Binary);
-                            string[] vHex = new string[] { };
+                            string[] vTokens = new string[] { };
                             oByte.Clear();
                             if (vCmd.Length >= 2)
                             {
@@ -531,14 +531,14 @@ namespace DeviceManager
                                 {
                                     case "HEX":
                                         {
-                                            vHex = Strings.Split(vCmd[1], " ", -1, CompareMethod.Binary);
-                                            for (int nI = 0, loopTo = vHex.Count() - 1; nI <= loopTo; nI++)
+                                            vTokens = Strings.Split(vCmd[1], " ", -1, CompareMethod.Binary);
+                                            for (int nI = 0, loopTo = vTokens.Count() - 1; nI <= loopTo; nI++)
                                             {
-                                                if (!string.IsNullOrEmpty(vHex[nI]))
+                                                if (!string.IsNullOrEmpty(vTokens[nI]))
                                                 {
                                                     try
                                                     {
-                                                        int nValue = Convert.ToInt32(vHex[nI], 16);
+                                                        int nValue = Convert.ToInt32(vTokens[nI], 16);
                                                         oByte.Add(Conversions.ToByte(nValue));
                                                     }
                                                     catch (Exception)
@@ -552,12 +552,12 @@ namespace DeviceManager
 
                                     case "BYTE":
                                         {
-                                            vHex = Strings.Split(vCmd[1], " ", -1, CompareMethod.Binary);
-                                            for (int nI = 0, loopTo1 = vHex.Count() - 1; nI <= loopTo1; nI++)
+                                            vTokens = Strings.Split(vCmd[1], " ", -1, CompareMethod.Binary);
+                                            for (int nI = 0, loopTo1 = vTokens.Count() - 1; nI <= loopTo1; nI++)
                                             {
-                                                if (!string.IsNullOrEmpty(vHex[nI]))
+                                                if (!string.IsNullOrEmpty(vTokens[nI]))
                                                 {
-                                                    long nV = Conversions.ToLong(Conversion.Val(vHex[nI]));
+                                                    long nV = Conversions.ToLong(Conversion.Val(vTokens[nI]));
                                                     if (nV >= 0L && nV <= 255L)
                                                     {
                                                         oByte.Add(Conversions.ToByte(nV));

@@ -172,7 +172,7 @@ namespace DeviceManager
                                     // missing MaxInput gives 0, which makes an empty array and
                                     // skips the loop. A negative count throws, and the outer catch
                                     // stops loading the remaining devices.
-                                    oDev.Gpi_LabelInput = new modGeneral.S_VideoRouterLabel[oDev.Gpi.MaxInput];
+                                    oDev.Gpi_LabelInput = new modGeneral.S_Label[oDev.Gpi.MaxInput];
                                     int num7 = 1;
                                     int maxInput = oDev.Gpi.MaxInput;
                                     for (int j = num7; j <= maxInput; j++)
@@ -180,7 +180,7 @@ namespace DeviceManager
                                         oDev.Gpi_LabelInput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelInput" + j.ToString() + "_2", list2);
                                         oDev.Gpi_LabelInput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelInput" + j.ToString() + "_1", list2);
                                     }
-                                    oDev.Gpi_LabelOutput = new modGeneral.S_VideoRouterLabel[oDev.Gpi.MaxOutput];
+                                    oDev.Gpi_LabelOutput = new modGeneral.S_Label[oDev.Gpi.MaxOutput];
                                     int num8 = 1;
                                     int maxOutput = oDev.Gpi.MaxOutput;
                                     for (int j = num8; j <= maxOutput; j++)
@@ -219,7 +219,7 @@ namespace DeviceManager
                                     oDev.VideoRouter_TimeoutReadStatus = num10;
                                     // The labels follow the same numbering as the GPI labels. For
                                     // example, "VideoRouter_LabelOutput1_2" fills Text2 of slot 0.
-                                    oDev.VideoRouter_LabelInput = new modGeneral.S_VideoRouterLabel[oDev.VideoRouter.MaxInput];
+                                    oDev.VideoRouter_LabelInput = new modGeneral.S_Label[oDev.VideoRouter.MaxInput];
                                     int num11 = 1;
                                     int maxInput = oDev.VideoRouter.MaxInput;
                                     for (int j = num11; j <= maxInput; j++)
@@ -227,7 +227,7 @@ namespace DeviceManager
                                         oDev.VideoRouter_LabelInput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelInput" + j.ToString() + "_1", list2);
                                         oDev.VideoRouter_LabelInput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelInput" + j.ToString() + "_2", list2);
                                     }
-                                    oDev.VideoRouter_LabelOutput = new modGeneral.S_VideoRouterLabel[oDev.VideoRouter.MaxOutput];
+                                    oDev.VideoRouter_LabelOutput = new modGeneral.S_Label[oDev.VideoRouter.MaxOutput];
                                     int num12 = 1;
                                     int maxOutput = oDev.VideoRouter.MaxOutput;
                                     for (int j = num12; j <= maxOutput; j++)

@@ -34,8 +34,8 @@ public static partial class modGeneral
 
         public Int64 VideoRouter_TimeoutReadStatus;
 
-        public S_VideoRouterLabel[] VideoRouter_LabelInput;
-        public S_VideoRouterLabel[] VideoRouter_LabelOutput;
+        public S_Label[] VideoRouter_LabelInput;
+        public S_Label[] VideoRouter_LabelOutput;
 
         public S_TcpIp TcpIp;
         public S_Udp Udp;
@@ -43,8 +43,8 @@ public static partial class modGeneral
         public S_Gpi Gpi;
         public Int64 Gpi_TimeoutReadStatus;
         
-        public S_VideoRouterLabel[] Gpi_LabelInput;
-        public S_VideoRouterLabel[] Gpi_LabelOutput;
+        public S_Label[] Gpi_LabelInput;
+        public S_Label[] Gpi_LabelOutput;
 
         public String Status;
         public String StatusRouting;
@@ -202,7 +202,7 @@ public static partial class modGeneral
         public String InternalKey;
     }
 
-    public struct S_VideoRouterLabel
+    public struct S_Label
     {
         public String Text1;
         public String Text2;

@@ -63,7 +63,7 @@ public class BFileWatcher : IDisposable
     }
 
     #endregion
-    private struct FileInfo
+    private struct WatchedItem
     {
         public string Key;
         public string File;
@@ -93,7 +93,7 @@ public class BFileWatcher : IDisposable
 
     private const string CheckFileLockKey = "CHECK_FILE_CHANGED";
 
-    private FileInfo[] filesToCheck = new FileInfo[0];
+    private WatchedItem[] filesToCheck = new WatchedItem[0];
     private S_Private stPrivate;
     private CLock locSyncLock = new CLock();
 
@@ -115,7 +115,7 @@ public class BFileWatcher : IDisposable
 
     public void _Execute_ItemAdd(string Key, string FileOrFolder, string FileOrFolder2, string IsFolder, long TimerCheck, long TimerChangeInterval)
     {
-        var oData = default(FileInfo);
+        var oData = default(WatchedItem);
         oData.DateTime = "";
         oData.IsFolder = Conversions.ToBoolean(IsFolder);
         oData.Key = Key;
@@ -135,7 +135,7 @@ public class BFileWatcher : IDisposable
         try
         {
             var buff = filesToCheck;
-            filesToCheck = new FileInfo[filesToCheck.Length + 1];
+            filesToCheck = new WatchedItem[filesToCheck.Length + 1];
             if (buff != null)
                 Array.Copy(buff, filesToCheck, Math.Min(filesToCheck.Length + 1, buff.Length));
             filesToCheck[filesToCheck.Length - 1] = oData;
@@ -182,7 +182,7 @@ public class BFileWatcher : IDisposable
                 for (int j = i + 1, loopTo = filesToCheck.Length - 1; j <= loopTo; j++)
                     filesToCheck[j - 1] = filesToCheck[j];
                 var tmp = filesToCheck;
-                filesToCheck = new FileInfo[filesToCheck.Length - 2 + 1];
+                filesToCheck = new WatchedItem[filesToCheck.Length - 2 + 1];
                 if (tmp is not null)
                     Array.Copy(tmp, filesToCheck, Math.Min(filesToCheck.Length - 2 + 1, tmp.Length));
                 if (i <= stPrivate.iIndex)
@@ -228,7 +228,7 @@ public class BFileWatcher : IDisposable
         try
         {
             filesToCheck = null;
-            filesToCheck = new FileInfo[0];
+            filesToCheck = new WatchedItem[0];
         }
         catch (Exception ex)
         {
@@ -248,7 +248,7 @@ public class BFileWatcher : IDisposable
             long cc = iTo;
             for (long i = iFrom; i <= cc; i++)
             {
-                var oData = default(FileInfo);
+                var oData = default(WatchedItem);
                 bBreak = false;
                 locSyncLock._Lock(CheckFileLockKey, "Execute 1");
                 try
@@ -370,7 +370,7 @@ public class BFileWatcher : IDisposable
                     bool bNotify = false;
                     if (filesToCheck is not null)
                     {
-                        var oData = default(FileInfo);
+                        var oData = default(WatchedItem);
                         locSyncLock._Lock(CheckFileLockKey, "Execute 4");
                         try
                         {
@@ -462,14 +462,14 @@ public class BFileWatcher : IDisposable
     }
 
 
-    private void _DateTime_Size(FileInfo oData, out long iSize, out string sDateTime)
+    private void _DateTime_Size(WatchedItem oData, out long iSize, out string sDateTime)
     {
         long size2;
         string dateTime2;
         _DateTime_Size(oData, out iSize, out sDateTime, out size2, out dateTime2);
     }
 
-    private void _DateTime_Size(FileInfo oData, out long size1, out string sDateTime, out long size2, out string sDateTime2)
+    private void _DateTime_Size(WatchedItem oData, out long size1, out string sDateTime, out long size2, out string sDateTime2)
     {
         size1 = 0L;
         sDateTime = "";

@@ -14,7 +14,7 @@ public static partial class modGeneral
 
     private const int FileTimeout = 2000;
 
-    public static void InitLanguage(DeviceManagerMain locForm, String Language = "")
+    public static void InitLanguage(DeviceManagerMain locMain, String Language = "")
     {
 
         if (string.IsNullOrEmpty(stLanguage.FileLocal))
@@ -30,11 +30,11 @@ public static partial class modGeneral
             }
         }
 
-        string Path = System.IO.Path.Combine(locForm.G_Configuration.SharedFolder, "Config", "Language", "Device Manager.xml");
+        string userFile = System.IO.Path.Combine(locMain.G_Configuration.SharedFolder, "Config", "Language", "Device Manager.xml");
 
-        stLanguage.FileUser = Path;
+        stLanguage.FileUser = userFile;
 
-        if (!string.IsNullOrEmpty(locForm.G_Configuration.SharedFolder))
+        if (!string.IsNullOrEmpty(locMain.G_Configuration.SharedFolder))
             _ = Folders.TryCreate(WelsaLio._File.modFile._GetFolder(stLanguage.FileUser), FileTimeout);
         if (string.IsNullOrEmpty(Language))
         {
@@ -54,17 +54,17 @@ public static partial class modGeneral
     {
         bool ret = false;
 
-        string sFolderUser = stLanguage.FileUser;
+        string sFileUser = stLanguage.FileUser;
         ret = false;
         if (Files.Exists(sFile, FileTimeout))
         {
-            _ = Folders.TryCreate(WelsaLio._File.modFile._GetFolder(sFolderUser), FileTimeout);
-            if (WelsaLio._File.modFile._Copy(sFile, sFolderUser, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs))
+            _ = Folders.TryCreate(WelsaLio._File.modFile._GetFolder(sFileUser), FileTimeout);
+            if (WelsaLio._File.modFile._Copy(sFile, sFileUser, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs))
             {
                 ret = true;
             }
         }
-        sFolderUser = "";
+        sFileUser = "";
 
         return ret;
     }

@@ -94,14 +94,14 @@ namespace DeviceManager {
                 stPrivate.swStatusSave.Restart();
             }
             
-            string tmp = modString._ExtractArg(ref arg, "/CONFIG", ":");
-            if (string.IsNullOrWhiteSpace(tmp)) {
+            string configArg = modString._ExtractArg(ref arg, "/CONFIG", ":");
+            if (string.IsNullOrWhiteSpace(configArg)) {
                 // With no /CONFIG argument the file is the one the configuration service read (the
                 // start gives the same default), else resolved against the current drive root,
                 // e.g. C:\weldarix\Common_Configuration.xml on Windows.
                 stPrivate.FileCommonConfiguration = Path.GetFullPath(configSvc?.FileName ?? "/weldarix/Common_Configuration.xml");
             } else {
-                stPrivate.FileCommonConfiguration = tmp;
+                stPrivate.FileCommonConfiguration = configArg;
             }
             // This replaces the whole structure, discarding the empty connection string set above;
             // settings must be assigned after this line to survive.
@@ -346,7 +346,7 @@ namespace DeviceManager {
         /// </summary>
         /// <param name="file">The file to load</param>
         /// <returns>Returns the content read or null if the reading failed</returns>
-        private string? ReadNetworkFileStub(string file)
+        private string? ReadNetworkFile(string file)
         {
             try
             {
@@ -374,7 +374,7 @@ namespace DeviceManager {
             // The read runs on its own long-running task so a stalled network share cannot block
             // the caller; after 5000 ms the task is abandoned, not cancelled, and may keep holding
             // a thread until the file system call returns.
-            var networkCheckingTask = modGeneral.LongRunningTaskFactory.StartNew(() => ReadNetworkFileStub(file));
+            var networkCheckingTask = modGeneral.LongRunningTaskFactory.StartNew(() => ReadNetworkFile(file));
             
             // The wait is a fixed 5000 ms; the timeout argument is not consulted, so the caller's
             // value has no effect on how long this blocks.

@@ -33,7 +33,7 @@ public sealed partial class DeviceManagerMain
         LoadSharedFolder();
         using (DeviceManagerContext ctx = GetDatabaseContext())
         {
-            Util.CheckAndCreateDBAsync(ctx);
+            Util.CheckAndCreateDB(ctx);
         }
         Configuration_LoadDb();
         SharedFolderVerifier.SharedFolder = G_Configuration.SharedFolder;

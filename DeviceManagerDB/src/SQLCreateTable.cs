@@ -1,7 +1,7 @@
 namespace DeviceManagerDB
 {
     /// <summary>
-    /// The schema, as the fragments that Util.CheckAndCreateDBAsync joins in its own fixed order
+    /// The schema, as the fragments that Util.CheckAndCreateDB joins in its own fixed order
     /// and sends as one script. The fragments that stand there more than once are session settings,
     /// harmless to repeat; every other run of fragments is one whole statement: a table, an index
     /// on a column that links a row to its parent, or the trigger that fills

@@ -178,7 +178,7 @@ namespace DeviceManagerDB
         /// CheckAndCreateDB
         /// </summary>
         /// <param name="db"></param>
-        public static void CheckAndCreateDBAsync(DbContext db)
+        public static void CheckAndCreateDB(DbContext db)
 
         {
             // EnsureCreated builds the database and the model's tables only when the database is

@@ -23,7 +23,7 @@ namespace DeviceManagerStandIns
         {
             var ids = new Dictionary<int, long>();
             using var ctx = new DeviceManagerContext(connectionString);
-            Util.CheckAndCreateDBAsync(ctx);
+            Util.CheckAndCreateDB(ctx);
             foreach (var old in ctx.Instances.Where(x => x.NAME == instanceName).ToList())
             {
                 var devices = ctx.Devices.Where(x => x.ID_INSTANCE == old.ID).ToList();

@@ -19,7 +19,7 @@ namespace DeviceManager.Tests
         {
             using var db = new TestDatabase();
             using (var ctx = new DeviceManagerContext(db.ConnectionString))
-                Util.CheckAndCreateDBAsync(ctx);
+                Util.CheckAndCreateDB(ctx);
             Assert.Equal(Tables.Length, CountTables(db));
 
             using (var ctx = new DeviceManagerContext(db.ConnectionString))
@@ -36,7 +36,7 @@ namespace DeviceManager.Tests
             }
 
             using (var ctx = new DeviceManagerContext(db.ConnectionString))
-                Util.CheckAndCreateDBAsync(ctx);
+                Util.CheckAndCreateDB(ctx);
             Assert.Equal(Tables.Length, CountTables(db));
             using (var ctx = new DeviceManagerContext(db.ConnectionString))
             {
@@ -54,7 +54,7 @@ namespace DeviceManager.Tests
             using var db = new TestDatabase();
             using (var ctx = new DeviceManagerContext(db.ConnectionString))
             {
-                Util.CheckAndCreateDBAsync(ctx);
+                Util.CheckAndCreateDB(ctx);
                 ctx.Instances.Add(new Instance { NAME = "Other", DESCRIPTION = "o" });
                 ctx.Instances.Add(new Instance { NAME = "Studio-PC", DESCRIPTION = "s" });
                 ctx.SaveChanges();

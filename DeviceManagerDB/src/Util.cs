@@ -106,14 +106,14 @@ namespace DeviceManagerDB
         {
 
             // Only the first entry with the key counts when the key appears more than once.
-            var myTask = dev
+            var value = dev
             .Where(u => u.KEY1 == key).Select(d => d.VALUESTRING)
             .FirstOrDefault();
 
             long result;
             // A missing key, an empty value or text that is not a whole number within long range
             // all give the default.
-            if (!long.TryParse(myTask, out result))
+            if (!long.TryParse(value, out result))
             {
                 result = def;
             }
@@ -162,8 +162,8 @@ namespace DeviceManagerDB
         {
             // The comparer call cannot be translated to SQL, so the match runs on the client and
             // compares names without regard to case.
-            Instance i = db.Instances.Where(r=> StringComparer.OrdinalIgnoreCase.Compare(r.NAME, instanceName)==0).FirstOrDefault();
-            if (i == null)
+            Instance instance = db.Instances.Where(r=> StringComparer.OrdinalIgnoreCase.Compare(r.NAME, instanceName)==0).FirstOrDefault();
+            if (instance == null)
             {
                 Console.WriteLine($"Instance.NAME: {instanceName} does not exist");
                 // The process ends here when no instance matches; the return that follows only
@@ -171,7 +171,7 @@ namespace DeviceManagerDB
                 Environment.Exit(-1);
                 return 0L;
             }
-            return i.ID;
+            return instance.ID;
         }
 
         /// <summary>

@@ -13,10 +13,10 @@ namespace DeviceManagerDB
             // The match uses StringComparer.OrdinalIgnoreCase, which EF Core cannot translate to
             // SQL, so the key test runs in memory. Only the first match is used if the same key
             // appears twice.
-            var query = cachedQuery.Where(x=> StringComparer.OrdinalIgnoreCase.Compare(x.KEY1, key) == 0).FirstOrDefault();
-            if(query == null)
+            var setting = cachedQuery.Where(x=> StringComparer.OrdinalIgnoreCase.Compare(x.KEY1, key) == 0).FirstOrDefault();
+            if(setting == null)
             {
-                query = new InstanceSetting()
+                setting = new InstanceSetting()
                 {
                     ID_INSTANCE = instanceId,
                     KEY1 = key
@@ -24,17 +24,17 @@ namespace DeviceManagerDB
 
                 // A new setting is only queued for insert here; nothing is written until the
                 // caller saves the context.
-                ctx.InstanceSettings.Add(query);
+                ctx.InstanceSettings.Add(setting);
             }
             else
             {
-                ctx.InstanceSettings.Update(query);
+                ctx.InstanceSettings.Update(setting);
             }
 
             // The value is set after Add or Update, and the tracked entity still picks it up when
             // saved.
-            query.VALUESTRING = value;
-            return query;
+            setting.VALUESTRING = value;
+            return setting;
         }
     }
 }

@@ -57,26 +57,26 @@ namespace DeviceManager
                     var selectedLanguage = from x in source
                                            where x.KEY1 == "SelectedLanguage"
                                            select x;
-                    string text = (from x in selectedLanguage
+                    string languageValue = (from x in selectedLanguage
                                    select x.VALUESTRING).FirstOrDefault();
                     // A missing, empty or whitespace-only value falls back to "English".
-                    this.G_Configuration.LanguageSelected = ((!string.IsNullOrWhiteSpace(text)) ? text : "English");
+                    this.G_Configuration.LanguageSelected = ((!string.IsNullOrWhiteSpace(languageValue)) ? languageValue : "English");
                     var broadcastAddress = from x in source
                                            where x.KEY1 == "BroadcastAddress"
                                            select x;
-                    string text2 = (from x in broadcastAddress
+                    string broadcastValue = (from x in broadcastAddress
                                     select x.VALUESTRING).FirstOrDefault();
                     // With no setting, this literal pattern is passed on unchanged.
-                    text2 = ((!string.IsNullOrWhiteSpace(text2)) ? text2 : "x.x.x.255");
-                    this.G_Configuration.BroadcastAddress = modMiscellaneous._Ip_AddressFromBroadcast(text2, "");
+                    broadcastValue = ((!string.IsNullOrWhiteSpace(broadcastValue)) ? broadcastValue : "x.x.x.255");
+                    this.G_Configuration.BroadcastAddress = modMiscellaneous._Ip_AddressFromBroadcast(broadcastValue, "");
                     var port = from x in source
                                where x.KEY1 == "Port"
                                select x;
-                    string text3 = (from x in port
+                    string portValue = (from x in port
                                     select x.VALUESTRING).FirstOrDefault();
                     // A non-numeric value makes Convert.ToInt32 throw. The outer catch then logs
                     // it and no devices are loaded, but the values assigned above are kept.
-                    this.G_Configuration.Port = ((!string.IsNullOrWhiteSpace(text3)) ? Convert.ToInt32(text3) : 29002);
+                    this.G_Configuration.Port = ((!string.IsNullOrWhiteSpace(portValue)) ? Convert.ToInt32(portValue) : 29002);
                     var wsPort = from x in source
                                  where x.KEY1 == "WSPort"
                                  select x;
@@ -85,11 +85,11 @@ namespace DeviceManager
                     G_Configuration.WSPort = ((!string.IsNullOrWhiteSpace(wsPortValue)) ? Convert.ToInt32(wsPortValue) : 8080);
                     // The device rows are read in full first, so the settings query for each
                     // device runs after this query has finished.
-                    List<DeviceManagerDB.Device> list = (from x in deviceManagerContext.Devices
+                    List<DeviceManagerDB.Device> devices = (from x in deviceManagerContext.Devices
                                                          where (long)x.ID_INSTANCE == instanceId
                                                          select x).ToList<DeviceManagerDB.Device>();
 
-                    foreach(DeviceManagerDB.Device device in list)
+                    foreach(DeviceManagerDB.Device device in devices)
                     {
                         long deviceId = device.ID;
                         // Starts from the default value, so any field not set below for this
@@ -97,50 +97,50 @@ namespace DeviceManager
                         modGeneral.S_Device oDev = default(modGeneral.S_Device);
                         oDev.atemErrorTimer = new Stopwatch();
                         oDev.atemErrorTimer.Reset();
-                        List<DeviceSetting> list2 = (from x in deviceManagerContext.DeviceSettings
+                        List<DeviceSetting> settings = (from x in deviceManagerContext.DeviceSettings
                                                      where (long)x.ID_DEVICE == deviceId
                                                      select x).ToList<DeviceSetting>();
                         oDev.Id = (long)device.ID;
                         // Enabled only when the stored text is exactly "1".
-                        oDev.Enabled = (Util.GetDeviceSettingsKeyValue<string>("Enabled", list2) == "1");
-                        oDev.Description = (string)Util.GetDeviceSettingsKeyValue<string>("Description", list2);
-                        oDev.Port = Util.GetDeviceSettingsKeyValue<string>("SerialPort", list2);
-                        oDev.Key = Util.GetDeviceSettingsKeyValue<string>("Key", list2);
+                        oDev.Enabled = (Util.GetDeviceSettingsKeyValue<string>("Enabled", settings) == "1");
+                        oDev.Description = (string)Util.GetDeviceSettingsKeyValue<string>("Description", settings);
+                        oDev.Port = Util.GetDeviceSettingsKeyValue<string>("SerialPort", settings);
+                        oDev.Key = Util.GetDeviceSettingsKeyValue<string>("Key", settings);
                         // The key always ends up as the database ID in text form. For example, ID
                         // 17 gives "17".
                         oDev.Key = Convert.ToString(device.ID);
                         // Convert.ToInt32 of a null string returns 0, so a missing Type becomes
                         // enum value 0. A value that matches no case below still adds the device,
                         // with only the common fields set.
-                        oDev.Type = (DeviceType)Convert.ToInt32(Util.GetDeviceSettingsKeyValue<string>("Type", list2));
+                        oDev.Type = (DeviceType)Convert.ToInt32(Util.GetDeviceSettingsKeyValue<string>("Type", settings));
                         DeviceType type = oDev.Type;
                         switch (type)
                         {
                             case DeviceType.AudioProcessor:
                                 {
-                                    oDev.AudioProcessor.Type = (AlriRia.AudioProcessor.ProcessorType)(int)Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_Type", list2).GetValueOrDefault();
-                                    oDev.AudioProcessor.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_BaudRate", list2).GetValueOrDefault();
-                                    oDev.AudioProcessor.Description = (string)Util.GetDeviceSettingsKeyValue<string>("AudioProcessor_Description", list2);
-                                    long num = Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_WaitAfterWrite", list2).GetValueOrDefault();
+                                    oDev.AudioProcessor.Type = (AlriRia.AudioProcessor.ProcessorType)(int)Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_Type", settings).GetValueOrDefault();
+                                    oDev.AudioProcessor.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_BaudRate", settings).GetValueOrDefault();
+                                    oDev.AudioProcessor.Description = (string)Util.GetDeviceSettingsKeyValue<string>("AudioProcessor_Description", settings);
+                                    long num = Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_WaitAfterWrite", settings).GetValueOrDefault();
                                     // Both a stored 0 and a missing value give 30, so 0 cannot be
                                     // configured here. The same holds for the timeout, which
                                     // defaults to 4000.
                                     oDev.AudioProcessor.WaitAfterWrite = ((num != 0L) ? ((int)num) : 30);
-                                    long num2 = Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_TimeoutReadStatus", list2).GetValueOrDefault();
-                                    oDev.AudioProcessor_TimeoutReadStatus = ((num2 != 0L) ? ((int)num2) : 4000);
+                                    long timeoutReadStatus = Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_TimeoutReadStatus", settings).GetValueOrDefault();
+                                    oDev.AudioProcessor_TimeoutReadStatus = ((timeoutReadStatus != 0L) ? ((int)timeoutReadStatus) : 4000);
                                     break;
                                 }
                             case DeviceType.Projector:
                                 {
-                                    oDev.Projector.Type = (CProjector.EnumType)(int)Util.GetDeviceSettingsKeyValue<long?>("Projector_Type", list2).GetValueOrDefault();
-                                    oDev.Projector.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("Projector_BaudRate", list2).GetValueOrDefault();
-                                    oDev.Projector.Description = (string)Util.GetDeviceSettingsKeyValue<string>("Projector_Description", list2);
-                                    long? num3 = Util.GetDeviceSettingsKeyValue<long?>("Projector_WaitAfterWrite", list2);
+                                    oDev.Projector.Type = (CProjector.EnumType)(int)Util.GetDeviceSettingsKeyValue<long?>("Projector_Type", settings).GetValueOrDefault();
+                                    oDev.Projector.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("Projector_BaudRate", settings).GetValueOrDefault();
+                                    oDev.Projector.Description = (string)Util.GetDeviceSettingsKeyValue<string>("Projector_Description", settings);
+                                    long? num3 = Util.GetDeviceSettingsKeyValue<long?>("Projector_WaitAfterWrite", settings);
                                     // Unlike the audio processor, only a missing value falls back
                                     // to the default here. A stored 0 is kept. The timeout default
                                     // below is 30.
                                     oDev.Projector.WaitAfterWrite = (num3.HasValue ? num3.GetValueOrDefault() : 30L);
-                                    long? num5 = Util.GetDeviceSettingsKeyValue<long?>("Projector_TimeoutReadStatus", list2);
+                                    long? num5 = Util.GetDeviceSettingsKeyValue<long?>("Projector_TimeoutReadStatus", settings);
                                     long num6;
                                     if (!num5.HasValue)
                                     {
@@ -155,17 +155,17 @@ namespace DeviceManager
                                 }
                             case DeviceType.Gpi:
                                 {
-                                    oDev.Gpi.Type = (CGpi.EnumType)(int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_Type", list2).GetValueOrDefault();
-                                    oDev.Gpi.Device = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_Device", list2);
-                                    oDev.Gpi.Description = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_Description", list2);
-                                    oDev.Gpi.MaxInput = (int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_MaxInput", list2).GetValueOrDefault();
-                                    oDev.Gpi.MaxOutput = (int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_MaxOutput", list2).GetValueOrDefault();
-                                    oDev.Gpi.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_BaudRate", list2).GetValueOrDefault();
-                                    long? num4 = Util.GetDeviceSettingsKeyValue<long?>("Gpi_WaitAfterWrite", list2);
+                                    oDev.Gpi.Type = (CGpi.EnumType)(int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_Type", settings).GetValueOrDefault();
+                                    oDev.Gpi.Device = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_Device", settings);
+                                    oDev.Gpi.Description = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_Description", settings);
+                                    oDev.Gpi.MaxInput = (int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_MaxInput", settings).GetValueOrDefault();
+                                    oDev.Gpi.MaxOutput = (int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_MaxOutput", settings).GetValueOrDefault();
+                                    oDev.Gpi.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_BaudRate", settings).GetValueOrDefault();
+                                    long? num4 = Util.GetDeviceSettingsKeyValue<long?>("Gpi_WaitAfterWrite", settings);
                                     // Defaults are 20 for the write wait and 50 for the status
                                     // timeout. They apply only when the setting is missing.
                                     oDev.Gpi.WaitAfterWrite = (int)((num4 != null) ? ((long)num4) : 20L);
-                                    num4 = Util.GetDeviceSettingsKeyValue<long?>("Gpi_TimeoutReadStatus", list2);
+                                    num4 = Util.GetDeviceSettingsKeyValue<long?>("Gpi_TimeoutReadStatus", settings);
                                     oDev.Gpi_TimeoutReadStatus = (int)((num4 != null) ? ((long)num4) : 50L);
                                     // Setting keys are numbered from 1 and array slots from 0. For
                                     // example, "Gpi_LabelInput3_1" fills Text1 of slot 2. A
@@ -177,36 +177,36 @@ namespace DeviceManager
                                     int maxInput = oDev.Gpi.MaxInput;
                                     for (int j = num7; j <= maxInput; j++)
                                     {
-                                        oDev.Gpi_LabelInput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelInput" + j.ToString() + "_2", list2);
-                                        oDev.Gpi_LabelInput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelInput" + j.ToString() + "_1", list2);
+                                        oDev.Gpi_LabelInput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelInput" + j.ToString() + "_2", settings);
+                                        oDev.Gpi_LabelInput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelInput" + j.ToString() + "_1", settings);
                                     }
                                     oDev.Gpi_LabelOutput = new modGeneral.S_Label[oDev.Gpi.MaxOutput];
                                     int num8 = 1;
                                     int maxOutput = oDev.Gpi.MaxOutput;
                                     for (int j = num8; j <= maxOutput; j++)
                                     {
-                                        oDev.Gpi_LabelOutput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelOutput" + j.ToString() + "_1", list2);
-                                        oDev.Gpi_LabelOutput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelOutput" + j.ToString() + "_2", list2);
+                                        oDev.Gpi_LabelOutput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelOutput" + j.ToString() + "_1", settings);
+                                        oDev.Gpi_LabelOutput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelOutput" + j.ToString() + "_2", settings);
                                     }
                                     break;
                                 }
                             case DeviceType.VideoRouter:
                                 {
-                                    oDev.VideoRouter.Type = (VideoRouter.EnumType)(int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_Type", list2).GetValueOrDefault();
-                                    oDev.VideoRouter.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_BaudRate", list2).GetValueOrDefault();
-                                    oDev.VideoRouter.Description = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_Description", list2);
-                                    oDev.VideoRouter.MaxInput = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_MaxInput", list2).GetValueOrDefault();
-                                    oDev.VideoRouter.MaxOutput = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_MaxOutput", list2).GetValueOrDefault();
-                                    oDev.VideoRouter.MaxPreset = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_MaxPreset", list2).GetValueOrDefault();
+                                    oDev.VideoRouter.Type = (VideoRouter.EnumType)(int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_Type", settings).GetValueOrDefault();
+                                    oDev.VideoRouter.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_BaudRate", settings).GetValueOrDefault();
+                                    oDev.VideoRouter.Description = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_Description", settings);
+                                    oDev.VideoRouter.MaxInput = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_MaxInput", settings).GetValueOrDefault();
+                                    oDev.VideoRouter.MaxOutput = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_MaxOutput", settings).GetValueOrDefault();
+                                    oDev.VideoRouter.MaxPreset = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_MaxPreset", settings).GetValueOrDefault();
                                     // True only when stored as 1. Any other value, or none, gives
                                     // false.
-                                    oDev.VideoRouter.HasPreview = (Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_HasPreview", list2).GetValueOrDefault() == 1L);
-                                    oDev.VideoRouter.ExistOnlyAudioFollowVideo = (Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_ExistOnlyAudioFollowVideo", list2).GetValueOrDefault() == 1L);
-                                    long? num3 = Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_WaitAfterWrite", list2);
+                                    oDev.VideoRouter.HasPreview = (Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_HasPreview", settings).GetValueOrDefault() == 1L);
+                                    oDev.VideoRouter.ExistOnlyAudioFollowVideo = (Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_ExistOnlyAudioFollowVideo", settings).GetValueOrDefault() == 1L);
+                                    long? num3 = Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_WaitAfterWrite", settings);
                                     // Defaults are 20 and 4000. They are used only when the
                                     // setting is missing.
                                     oDev.VideoRouter.WaitAfterWrite = (num3.HasValue ? num3.GetValueOrDefault() : 20L);
-                                    long? num9 = Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_TimeoutReadStatus", list2);
+                                    long? num9 = Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_TimeoutReadStatus", settings);
                                     long num10;
                                     if (!num9.HasValue)
                                     {
@@ -224,47 +224,47 @@ namespace DeviceManager
                                     int maxInput = oDev.VideoRouter.MaxInput;
                                     for (int j = num11; j <= maxInput; j++)
                                     {
-                                        oDev.VideoRouter_LabelInput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelInput" + j.ToString() + "_1", list2);
-                                        oDev.VideoRouter_LabelInput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelInput" + j.ToString() + "_2", list2);
+                                        oDev.VideoRouter_LabelInput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelInput" + j.ToString() + "_1", settings);
+                                        oDev.VideoRouter_LabelInput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelInput" + j.ToString() + "_2", settings);
                                     }
                                     oDev.VideoRouter_LabelOutput = new modGeneral.S_Label[oDev.VideoRouter.MaxOutput];
                                     int num12 = 1;
                                     int maxOutput = oDev.VideoRouter.MaxOutput;
                                     for (int j = num12; j <= maxOutput; j++)
                                     {
-                                        oDev.VideoRouter_LabelOutput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelOutput" + j.ToString() + "_1", list2);
-                                        oDev.VideoRouter_LabelOutput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelOutput" + j.ToString() + "_2", list2);
+                                        oDev.VideoRouter_LabelOutput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelOutput" + j.ToString() + "_1", settings);
+                                        oDev.VideoRouter_LabelOutput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelOutput" + j.ToString() + "_2", settings);
                                     }
                                     break;
                                 }
                             case DeviceType.Serial:
                                 // Missing serial settings become 0, and 0 is then cast to the
                                 // Parity and StopBits enums as is.
-                                oDev.SerialPort.BaudRate = Util.GetDeviceSettingsKeyValue<long?>("SerialPort_BaudRate", list2).GetValueOrDefault();
-                                oDev.SerialPort.DataBits = (int)Util.GetDeviceSettingsKeyValue<long?>("SerialPort_DataBits", list2).GetValueOrDefault();
-                                oDev.SerialPort.Parity = (Parity)((int)Util.GetDeviceSettingsKeyValue<long?>("SerialPort_Parity", list2).GetValueOrDefault());
-                                oDev.SerialPort.StopBits = (StopBits)((int)Util.GetDeviceSettingsKeyValue<long?>("SerialPort_StopBits", list2).GetValueOrDefault());
-                                oDev.SerialPort.DtrEnable = (Util.GetDeviceSettingsKeyValue<long?>("SerialPort_DtrEnable", list2).GetValueOrDefault() == 1L);
-                                oDev.SerialPort.RtsEnable = (Util.GetDeviceSettingsKeyValue<long?>("SerialPort_RtsEnable", list2).GetValueOrDefault() == 1L);
+                                oDev.SerialPort.BaudRate = Util.GetDeviceSettingsKeyValue<long?>("SerialPort_BaudRate", settings).GetValueOrDefault();
+                                oDev.SerialPort.DataBits = (int)Util.GetDeviceSettingsKeyValue<long?>("SerialPort_DataBits", settings).GetValueOrDefault();
+                                oDev.SerialPort.Parity = (Parity)((int)Util.GetDeviceSettingsKeyValue<long?>("SerialPort_Parity", settings).GetValueOrDefault());
+                                oDev.SerialPort.StopBits = (StopBits)((int)Util.GetDeviceSettingsKeyValue<long?>("SerialPort_StopBits", settings).GetValueOrDefault());
+                                oDev.SerialPort.DtrEnable = (Util.GetDeviceSettingsKeyValue<long?>("SerialPort_DtrEnable", settings).GetValueOrDefault() == 1L);
+                                oDev.SerialPort.RtsEnable = (Util.GetDeviceSettingsKeyValue<long?>("SerialPort_RtsEnable", settings).GetValueOrDefault() == 1L);
                                 break;
                             case DeviceType.Tcp_Ip:
                                 {
-                                    oDev.TcpIp.Address = (string)Util.GetDeviceSettingsKeyValue<string>("TcpIp_Address", list2);
-                                    long? num3 = Util.GetDeviceSettingsKeyValue<long?>("TcpIp_Port", list2);
+                                    oDev.TcpIp.Address = (string)Util.GetDeviceSettingsKeyValue<string>("TcpIp_Address", settings);
+                                    long? num3 = Util.GetDeviceSettingsKeyValue<long?>("TcpIp_Port", settings);
                                     // Port 10000 applies only when the setting is missing.
                                     oDev.TcpIp.Port = (int)((num3 != null) ? ((long)num3) : 10000L);
                                     break;
                                 }
                             case DeviceType.Udp:
                                 {
-                                    oDev.Udp.Address = (string)Util.GetDeviceSettingsKeyValue<string>("Udp_Address", list2);
-                                    long? num3 = Util.GetDeviceSettingsKeyValue<long?>("Udp_Port", list2);
+                                    oDev.Udp.Address = (string)Util.GetDeviceSettingsKeyValue<string>("Udp_Address", settings);
+                                    long? num3 = Util.GetDeviceSettingsKeyValue<long?>("Udp_Port", settings);
                                     oDev.Udp.Port = (int)((num3 != null) ? ((long)num3) : 10000L);
                                     break;
                                 }
                             case DeviceType.Application:
-                                oDev.Application.Exe = (string)Util.GetDeviceSettingsKeyValue<string>("Application", list2);
-                                oDev.Application.Arguments = (string)Util.GetDeviceSettingsKeyValue<string>("Application_Arguments", list2);
+                                oDev.Application.Exe = (string)Util.GetDeviceSettingsKeyValue<string>("Application", settings);
+                                oDev.Application.Arguments = (string)Util.GetDeviceSettingsKeyValue<string>("Application_Arguments", settings);
                                 break;
                         }
                         // Every device is added, including disabled ones and ones with an
@@ -281,14 +281,14 @@ namespace DeviceManager
 
             // For example, a shared folder "S" gives "S/Log/Application/DeviceManager" plus a
             // trailing separator.
-            string text8 = WelsaLio.FileSystem.Folders.AddDirectorySeparator(Path.Combine(new string[]
+            string logFolder = WelsaLio.FileSystem.Folders.AddDirectorySeparator(Path.Combine(new string[]
             {
                 this.G_Configuration.SharedFolder,
                 "Log",
                 "Application",
                 "DeviceManager"
             }));
-            this.oLogToFile._Path = text8;
+            this.oLogToFile._Path = logFolder;
             // A suffix "A" gives the file suffix "-A". The same suffix is also used as the machine
             // name below.
             if (!string.IsNullOrEmpty(this.G_Configuration.Suffix))

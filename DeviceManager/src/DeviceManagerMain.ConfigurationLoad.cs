@@ -52,7 +52,7 @@ namespace DeviceManager
                     // FirstOrDefault gives null for a missing key, and the code then falls back to
                     // the default.
                     IQueryable<InstanceSetting> source = from x in deviceManagerContext.InstanceSettings
-                                                         where (long)x.ID_INSTANCE == instanceId
+                                                         where x.ID_INSTANCE == instanceId
                                                          select x;
                     var selectedLanguage = from x in source
                                            where x.KEY1 == "SelectedLanguage"
@@ -86,7 +86,7 @@ namespace DeviceManager
                     // The device rows are read in full first, so the settings query for each
                     // device runs after this query has finished.
                     List<DeviceManagerDB.Device> devices = (from x in deviceManagerContext.Devices
-                                                         where (long)x.ID_INSTANCE == instanceId
+                                                         where x.ID_INSTANCE == instanceId
                                                          select x).ToList<DeviceManagerDB.Device>();
 
                     foreach(DeviceManagerDB.Device device in devices)
@@ -98,12 +98,12 @@ namespace DeviceManager
                         oDev.atemErrorTimer = new Stopwatch();
                         oDev.atemErrorTimer.Reset();
                         List<DeviceSetting> settings = (from x in deviceManagerContext.DeviceSettings
-                                                     where (long)x.ID_DEVICE == deviceId
+                                                     where x.ID_DEVICE == deviceId
                                                      select x).ToList<DeviceSetting>();
-                        oDev.Id = (long)device.ID;
+                        oDev.Id = device.ID;
                         // Enabled only when the stored text is exactly "1".
                         oDev.Enabled = (Util.GetDeviceSettingsKeyValue<string>("Enabled", settings) == "1");
-                        oDev.Description = (string)Util.GetDeviceSettingsKeyValue<string>("Description", settings);
+                        oDev.Description = Util.GetDeviceSettingsKeyValue<string>("Description", settings);
                         oDev.Port = Util.GetDeviceSettingsKeyValue<string>("SerialPort", settings);
                         oDev.Key = Util.GetDeviceSettingsKeyValue<string>("Key", settings);
                         // The key always ends up as the database ID in text form. For example, ID
@@ -120,7 +120,7 @@ namespace DeviceManager
                                 {
                                     oDev.AudioProcessor.Type = (AlriRia.AudioProcessor.ProcessorType)(int)Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_Type", settings).GetValueOrDefault();
                                     oDev.AudioProcessor.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_BaudRate", settings).GetValueOrDefault();
-                                    oDev.AudioProcessor.Description = (string)Util.GetDeviceSettingsKeyValue<string>("AudioProcessor_Description", settings);
+                                    oDev.AudioProcessor.Description = Util.GetDeviceSettingsKeyValue<string>("AudioProcessor_Description", settings);
                                     long num = Util.GetDeviceSettingsKeyValue<long?>("AudioProcessor_WaitAfterWrite", settings).GetValueOrDefault();
                                     // Both a stored 0 and a missing value give 30, so 0 cannot be
                                     // configured here. The same holds for the timeout, which
@@ -134,7 +134,7 @@ namespace DeviceManager
                                 {
                                     oDev.Projector.Type = (CProjector.EnumType)(int)Util.GetDeviceSettingsKeyValue<long?>("Projector_Type", settings).GetValueOrDefault();
                                     oDev.Projector.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("Projector_BaudRate", settings).GetValueOrDefault();
-                                    oDev.Projector.Description = (string)Util.GetDeviceSettingsKeyValue<string>("Projector_Description", settings);
+                                    oDev.Projector.Description = Util.GetDeviceSettingsKeyValue<string>("Projector_Description", settings);
                                     long? num3 = Util.GetDeviceSettingsKeyValue<long?>("Projector_WaitAfterWrite", settings);
                                     // Unlike the audio processor, only a missing value falls back
                                     // to the default here. A stored 0 is kept. The timeout default
@@ -156,8 +156,8 @@ namespace DeviceManager
                             case DeviceType.Gpi:
                                 {
                                     oDev.Gpi.Type = (CGpi.EnumType)(int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_Type", settings).GetValueOrDefault();
-                                    oDev.Gpi.Device = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_Device", settings);
-                                    oDev.Gpi.Description = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_Description", settings);
+                                    oDev.Gpi.Device = Util.GetDeviceSettingsKeyValue<string>("Gpi_Device", settings);
+                                    oDev.Gpi.Description = Util.GetDeviceSettingsKeyValue<string>("Gpi_Description", settings);
                                     oDev.Gpi.MaxInput = (int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_MaxInput", settings).GetValueOrDefault();
                                     oDev.Gpi.MaxOutput = (int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_MaxOutput", settings).GetValueOrDefault();
                                     oDev.Gpi.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("Gpi_BaudRate", settings).GetValueOrDefault();
@@ -177,16 +177,16 @@ namespace DeviceManager
                                     int maxInput = oDev.Gpi.MaxInput;
                                     for (int j = num7; j <= maxInput; j++)
                                     {
-                                        oDev.Gpi_LabelInput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelInput" + j.ToString() + "_2", settings);
-                                        oDev.Gpi_LabelInput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelInput" + j.ToString() + "_1", settings);
+                                        oDev.Gpi_LabelInput[j - 1].Text2 = Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelInput" + j.ToString() + "_2", settings);
+                                        oDev.Gpi_LabelInput[j - 1].Text1 = Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelInput" + j.ToString() + "_1", settings);
                                     }
                                     oDev.Gpi_LabelOutput = new modGeneral.S_Label[oDev.Gpi.MaxOutput];
                                     int num8 = 1;
                                     int maxOutput = oDev.Gpi.MaxOutput;
                                     for (int j = num8; j <= maxOutput; j++)
                                     {
-                                        oDev.Gpi_LabelOutput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelOutput" + j.ToString() + "_1", settings);
-                                        oDev.Gpi_LabelOutput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelOutput" + j.ToString() + "_2", settings);
+                                        oDev.Gpi_LabelOutput[j - 1].Text1 = Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelOutput" + j.ToString() + "_1", settings);
+                                        oDev.Gpi_LabelOutput[j - 1].Text2 = Util.GetDeviceSettingsKeyValue<string>("Gpi_LabelOutput" + j.ToString() + "_2", settings);
                                     }
                                     break;
                                 }
@@ -194,7 +194,7 @@ namespace DeviceManager
                                 {
                                     oDev.VideoRouter.Type = (VideoRouter.EnumType)(int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_Type", settings).GetValueOrDefault();
                                     oDev.VideoRouter.BaudRate = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_BaudRate", settings).GetValueOrDefault();
-                                    oDev.VideoRouter.Description = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_Description", settings);
+                                    oDev.VideoRouter.Description = Util.GetDeviceSettingsKeyValue<string>("VideoRouter_Description", settings);
                                     oDev.VideoRouter.MaxInput = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_MaxInput", settings).GetValueOrDefault();
                                     oDev.VideoRouter.MaxOutput = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_MaxOutput", settings).GetValueOrDefault();
                                     oDev.VideoRouter.MaxPreset = (int)Util.GetDeviceSettingsKeyValue<long?>("VideoRouter_MaxPreset", settings).GetValueOrDefault();
@@ -224,16 +224,16 @@ namespace DeviceManager
                                     int maxInput = oDev.VideoRouter.MaxInput;
                                     for (int j = num11; j <= maxInput; j++)
                                     {
-                                        oDev.VideoRouter_LabelInput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelInput" + j.ToString() + "_1", settings);
-                                        oDev.VideoRouter_LabelInput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelInput" + j.ToString() + "_2", settings);
+                                        oDev.VideoRouter_LabelInput[j - 1].Text1 = Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelInput" + j.ToString() + "_1", settings);
+                                        oDev.VideoRouter_LabelInput[j - 1].Text2 = Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelInput" + j.ToString() + "_2", settings);
                                     }
                                     oDev.VideoRouter_LabelOutput = new modGeneral.S_Label[oDev.VideoRouter.MaxOutput];
                                     int num12 = 1;
                                     int maxOutput = oDev.VideoRouter.MaxOutput;
                                     for (int j = num12; j <= maxOutput; j++)
                                     {
-                                        oDev.VideoRouter_LabelOutput[j - 1].Text1 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelOutput" + j.ToString() + "_1", settings);
-                                        oDev.VideoRouter_LabelOutput[j - 1].Text2 = (string)Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelOutput" + j.ToString() + "_2", settings);
+                                        oDev.VideoRouter_LabelOutput[j - 1].Text1 = Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelOutput" + j.ToString() + "_1", settings);
+                                        oDev.VideoRouter_LabelOutput[j - 1].Text2 = Util.GetDeviceSettingsKeyValue<string>("VideoRouter_LabelOutput" + j.ToString() + "_2", settings);
                                     }
                                     break;
                                 }
@@ -249,7 +249,7 @@ namespace DeviceManager
                                 break;
                             case DeviceType.Tcp_Ip:
                                 {
-                                    oDev.TcpIp.Address = (string)Util.GetDeviceSettingsKeyValue<string>("TcpIp_Address", settings);
+                                    oDev.TcpIp.Address = Util.GetDeviceSettingsKeyValue<string>("TcpIp_Address", settings);
                                     long? num3 = Util.GetDeviceSettingsKeyValue<long?>("TcpIp_Port", settings);
                                     // Port 10000 applies only when the setting is missing.
                                     oDev.TcpIp.Port = (int)((num3 != null) ? ((long)num3) : 10000L);
@@ -257,14 +257,14 @@ namespace DeviceManager
                                 }
                             case DeviceType.Udp:
                                 {
-                                    oDev.Udp.Address = (string)Util.GetDeviceSettingsKeyValue<string>("Udp_Address", settings);
+                                    oDev.Udp.Address = Util.GetDeviceSettingsKeyValue<string>("Udp_Address", settings);
                                     long? num3 = Util.GetDeviceSettingsKeyValue<long?>("Udp_Port", settings);
                                     oDev.Udp.Port = (int)((num3 != null) ? ((long)num3) : 10000L);
                                     break;
                                 }
                             case DeviceType.Application:
-                                oDev.Application.Exe = (string)Util.GetDeviceSettingsKeyValue<string>("Application", settings);
-                                oDev.Application.Arguments = (string)Util.GetDeviceSettingsKeyValue<string>("Application_Arguments", settings);
+                                oDev.Application.Exe = Util.GetDeviceSettingsKeyValue<string>("Application", settings);
+                                oDev.Application.Arguments = Util.GetDeviceSettingsKeyValue<string>("Application_Arguments", settings);
                                 break;
                         }
                         // Every device is added, including disabled ones and ones with an

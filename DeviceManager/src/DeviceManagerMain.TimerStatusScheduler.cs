@@ -101,7 +101,7 @@ namespace DeviceManager
 						if ( SharedFolderVerifier.Status == SharedFolderVerifier.FolderStatus.Default )
 						{
 							stPrivate.bSharedFolderChanged = false;
-							SharedFolderVerifier.VerifyShaderFolder();
+							SharedFolderVerifier.VerifySharedFolder();
 						}
 						else if ( SharedFolderVerifier.Status != SharedFolderVerifier.FolderStatus.Checking )
 						{

@@ -121,7 +121,7 @@ namespace DeviceManager.Tests
         {
             WelsaLio.SharedFolderVerifier.SharedFolder = folder;
             WelsaLio.SharedFolderVerifier.LastExists = false;
-            WelsaLio.SharedFolderVerifier.VerifyShaderFolder();
+            WelsaLio.SharedFolderVerifier.VerifySharedFolder();
             Until(() => WelsaLio.SharedFolderVerifier.LastExists);
         }
 

@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 namespace WelsaLio
 {
     /// <summary>
-    /// Watches whether the shared folder exists. The first VerifyShaderFolder starts a check
+    /// Watches whether the shared folder exists. The first VerifySharedFolder starts a check
     /// that runs again every second: Status is Checking until the first answer, then Exists (an
     /// answer is there); LastExists holds the last answer.
     /// </summary>
@@ -24,7 +24,7 @@ namespace WelsaLio
         public static volatile bool LastExists;
         public static string SharedFolder = "";
 
-        public static void VerifyShaderFolder()
+        public static void VerifySharedFolder()
         {
             lock (sync)
             {

@@ -36,12 +36,12 @@ namespace DeviceManager.Tests
             Audio.Start();
             P = new StartedProgram((ctx, instance) =>
             {
-                Add(ctx, instance, 0, "Router", ("SerialPort", Router.PortName), ("VideoRouter_Type", ((int)AlriRia.VideoRouter.EnumType.GBXPOINT_MSX8).ToString()), ("VideoRouter_BaudRate", "9600"));
-                Add(ctx, instance, 2, "Serial", ("SerialPort", Serial.Name), ("SerialPort_BaudRate", "9600"), ("SerialPort_DataBits", "8"), ("SerialPort_StopBits", "1"));
-                Add(ctx, instance, 8, "App", ("Application", "/usr/bin/touch"), ("Application_Arguments", Path.Combine(Folder, "arg")));
-                Add(ctx, instance, 6, "Audio", ("SerialPort", "127.0.0.1:" + Audio.Port + ProcessorStandIn.Path + "?"), ("AudioProcessor_Type", "3"));
-                Add(ctx, instance, 7, "Projector", ("SerialPort", Projector.Address), ("Projector_Type", "0"));
-                Add(ctx, instance, 4, "UDP nowhere");
+                Add(ctx, instance, (int)DeviceType.VideoRouter, "Router", ("SerialPort", Router.PortName), ("VideoRouter_Type", ((int)AlriRia.VideoRouter.EnumType.GBXPOINT_MSX8).ToString()), ("VideoRouter_BaudRate", "9600"));
+                Add(ctx, instance, (int)DeviceType.Serial, "Serial", ("SerialPort", Serial.Name), ("SerialPort_BaudRate", "9600"), ("SerialPort_DataBits", "8"), ("SerialPort_StopBits", "1"));
+                Add(ctx, instance, (int)DeviceType.Application, "App", ("Application", "/usr/bin/touch"), ("Application_Arguments", Path.Combine(Folder, "arg")));
+                Add(ctx, instance, (int)DeviceType.AudioProcessor, "Audio", ("SerialPort", "127.0.0.1:" + Audio.Port + ProcessorStandIn.Path + "?"), ("AudioProcessor_Type", "3"));
+                Add(ctx, instance, (int)DeviceType.Projector, "Projector", ("SerialPort", Projector.Address), ("Projector_Type", "0"));
+                Add(ctx, instance, (int)DeviceType.Udp, "UDP nowhere");
             });
             P.WaitLog("Router : Open", "Audio : Open", "Projector : Open", "Listening on Port");
             P.SetKey(CCheckKey.EnumMessage.Ok);

@@ -143,9 +143,9 @@ namespace DeviceManager.Tests
             using var projector = new ProjectorStandIn { Power = 1 };
             using var p = new StartedProgram((ctx, instance) =>
             {
-                Seed.AddDevice(ctx, instance, 7, "Projector", ("SerialPort", projector.Address), ("Projector_Type", "0"), ("Projector_TimeoutReadStatus", "20"));
+                Seed.AddDevice(ctx, instance, (int)DeviceType.Projector, "Projector", ("SerialPort", projector.Address), ("Projector_Type", "0"), ("Projector_TimeoutReadStatus", "20"));
                 // A second GPI box shares the seeded one's row.
-                Seed.AddDevice(ctx, instance, 1, "GPI 2", ("Gpi_Type", "0"), ("Gpi_Device", "127.0.0.1"), ("Gpi_MaxInput", "16"), ("Gpi_MaxOutput", "16"));
+                Seed.AddDevice(ctx, instance, (int)DeviceType.Gpi, "GPI 2", ("Gpi_Type", "0"), ("Gpi_Device", "127.0.0.1"), ("Gpi_MaxInput", "16"), ("Gpi_MaxOutput", "16"));
             });
             p.WaitLog("Listening on Port");
             // The constructor reads the process's command line: the program runs as a process of

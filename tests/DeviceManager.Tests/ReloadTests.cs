@@ -49,7 +49,7 @@ namespace DeviceManager.Tests
         public void When_the_shared_folder_reappears_the_configuration_and_devices_are_reloaded()
         {
             using var router = new RouterStandIn(8, 8);
-            using var p = TagTests.Started((ctx, instance) => TagTests.Tag(ctx, instance, "P1", true, new[] { ("ID_DEVICE", Seed.AddDevice(ctx, instance, 0, "Router",
+            using var p = TagTests.Started((ctx, instance) => TagTests.Tag(ctx, instance, "P1", true, new[] { ("ID_DEVICE", Seed.AddDevice(ctx, instance, (int)DeviceType.VideoRouter, "Router",
                 ("SerialPort", router.PortName), ("VideoRouter_Type", ((int)AlriRia.VideoRouter.EnumType.GBXPOINT_MSX8).ToString())).ToString()),
                 ("VideoRouter_Mode", "V"), ("VideoRouter_PlayoutAssignment", "1"), ("VideoRouter_PlayoutAssignment_Machine", "PLAY1") }));
             int udp = StartedProgram.FreeUdpPort();

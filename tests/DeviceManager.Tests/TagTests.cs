@@ -52,9 +52,9 @@ namespace DeviceManager.Tests
             string touched = Path.Combine(Path.GetTempPath(), "dmtag" + Guid.NewGuid().ToString("N"));
             using var p = Started((ctx, instance) =>
             {
-                long routerId = Seed.AddDevice(ctx, instance, 0, "Router", Router(router));
-                long audioId = Seed.AddDevice(ctx, instance, 6, "Audio", ("SerialPort", "127.0.0.1:" + audio.Port + ProcessorStandIn.Path + "?"), ("AudioProcessor_Type", "3"));
-                long appId = Seed.AddDevice(ctx, instance, 8, "Application", ("Application", "touch"));
+                long routerId = Seed.AddDevice(ctx, instance, (int)DeviceType.VideoRouter, "Router", Router(router));
+                long audioId = Seed.AddDevice(ctx, instance, (int)DeviceType.AudioProcessor, "Audio", ("SerialPort", "127.0.0.1:" + audio.Port + ProcessorStandIn.Path + "?"), ("AudioProcessor_Type", "3"));
+                long appId = Seed.AddDevice(ctx, instance, (int)DeviceType.Application, "Application", ("Application", "touch"));
                 var ids = ctx.Devices.Where(d => d.ID_INSTANCE == instance).ToDictionary(d => d.DESCRIPTION, d => d.ID.ToString());
                 Tag(ctx, instance, "T0", true, new[] { ("ID_DEVICE", ids["TCP listener"]), ("TcpIp_Command", "OPEN") });
                 Tag(ctx, instance, "T1", true,
@@ -121,7 +121,7 @@ namespace DeviceManager.Tests
             string id = "";
             using var p = Started((ctx, instance) =>
             {
-                id = Seed.AddDevice(ctx, instance, 0, "Router", Router(router)).ToString();
+                id = Seed.AddDevice(ctx, instance, (int)DeviceType.VideoRouter, "Router", Router(router)).ToString();
                 foreach (var (tag, machine, channel) in new[] { ("A1", "PLAY1", "1"), ("A2", "PLAY2", "1"), ("A9", "PLAY1", "9") })
                     Tag(ctx, instance, tag, true, new[] { ("ID_DEVICE", id), ("VideoRouter_Mode", "V"), ("VideoRouter_Input", "3"), ("VideoRouter_Output", "2"),
                         ("VideoRouter_PlayoutAssignment", "1"), ("VideoRouter_PlayoutAssignment_Machine", machine), ("VideoRouter_PlayoutAssignment_Channel", channel) });

@@ -8,12 +8,12 @@ using WelsaLio.Device.Device;
 /// <summary>
 /// The projector link over TCP (bracket frames, TcpDevice). The address is "host:port".
 /// </summary>
-internal sealed class TcpProjectorLink : cn
+internal sealed class TcpProjectorLink : ProjectorLinkBase
 {
     private string host;
     private int port;
 
-    protected override void __n0be03e9cfd5f113ab63bed03(string address)
+    protected override void ParseAddress(string address)
     {
         var colon = (address ?? string.Empty).LastIndexOf(':');
         if (colon <= 0)
@@ -25,7 +25,7 @@ internal sealed class TcpProjectorLink : cn
         host = address.Substring(0, colon);
     }
 
-    protected override async ValueTask<ADeviceBase> yo(string address)
+    protected override async ValueTask<ADeviceBase> ConnectAsync(string address)
     {
         var client = new TcpClient();
         try
@@ -35,7 +35,7 @@ internal sealed class TcpProjectorLink : cn
         catch (SocketException ex)
         {
             client.Dispose();
-            throw new bm(ex.Message, ex);
+            throw new ProjectorConnectException(ex.Message, ex);
         }
 
         return new TcpDevice(client, this);

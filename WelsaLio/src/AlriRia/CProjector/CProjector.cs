@@ -46,7 +46,7 @@ namespace AlriRia
         public event _evStatusEventHandler _evStatus;
         public event PlayStatusEventHandler PlayStatus;
 
-        private cn link;
+        private ProjectorLinkBase link;
         private long timeoutReadStatus;
 
         public string _Key { get; set; }
@@ -65,7 +65,7 @@ namespace AlriRia
             set
             {
                 timeoutReadStatus = value;
-                link?.__nff4b5715434f4457fea90401(value);
+                link?.SetStatusInterval(value);
             }
         }
 
@@ -83,11 +83,11 @@ namespace AlriRia
                     var created = new TcpProjectorLink();
                     created.StatusAction += OnStatus;
                     created.SendMessageAction += OnMessage;
-                    created.__nff4b5715434f4457fea90401(timeoutReadStatus);
+                    created.SetStatusInterval(timeoutReadStatus);
                     link = created;
                 }
 
-                return link.__n14e064ba813589dc40acfd1c(_Port, _BaudRate, _WaitAfterWrite);
+                return link.Open(_Port, _BaudRate, _WaitAfterWrite);
             }
             catch (Exception ex)
             {
@@ -98,22 +98,22 @@ namespace AlriRia
 
         public void _Close()
         {
-            link?.__n95da067aa3d3e71737cb8267();
+            link?.Close();
         }
 
         public bool _IsOpen()
         {
-            return link != null && link.__n7d8760456d1cfe0cb385f2bf();
+            return link != null && link.IsOpen();
         }
 
         public void _TimerExecute()
         {
-            link?.__na214fd45f10ae7ec86846961();
+            link?.TimerExecute();
         }
 
         public void _Write(string Param, string Value)
         {
-            link?.__n16796616023f02f5bb0e492f(Param, Value);
+            link?.Write(Param, Value);
         }
 
         // Handler exceptions are swallowed, as in VideoRouter, so they never reach the link.

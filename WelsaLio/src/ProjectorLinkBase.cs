@@ -11,7 +11,7 @@ using static AlriRia.CProjector;
 /// Base for a projector link that connects in the background, keeps at most one live connection in
 /// a field, and raises status and send events to listeners.
 /// </summary>
-abstract class cn : fb, IDevice
+abstract class ProjectorLinkBase : IProjectorLink, IDevice
 {
     /// <summary>
     /// Cached once so each connect attempt reuses the same delegate instead of allocating a new
@@ -21,20 +21,20 @@ abstract class cn : fb, IDevice
     private ADeviceBase connection;
     private TimeSpan interval;
     private TimeSpan timeout;
-    protected abstract ValueTask<ADeviceBase> yo(string address);
-    protected abstract void __n0be03e9cfd5f113ab63bed03(string address);
-    public cn()
+    protected abstract ValueTask<ADeviceBase> ConnectAsync(string address);
+    protected abstract void ParseAddress(string address);
+    public ProjectorLinkBase()
     {
         connectLoop = ConnectLoopAsync;
     }
 
-    public event ft StatusAction;
+    public event ProjectorStatusHandler StatusAction;
 
-    public event fa ReplyMessageAction;
+    public event ReplyMessageHandler ReplyMessageAction;
 
-    public event ez RecieveMessageAction;
+    public event ReceiveMessageHandler ReceiveMessageAction;
 
-    public event fk SendMessageAction;
+    public event ProjectorMessageHandler SendMessageAction;
 
     private void StartConnecting(string address)
     {
@@ -69,8 +69,8 @@ abstract class cn : fb, IDevice
     }
 
     /// <summary>
-    /// Retries every 10000 ms, but only for bm failures; any other exception ends the loop and
-    /// faults the task.
+    /// Retries every 10000 ms, but only for ProjectorConnectException failures; any other
+    /// exception ends the loop and faults the task.
     /// </summary>
     private async ValueTask ConnectLoopAsync(object state)
     {
@@ -81,7 +81,7 @@ abstract class cn : fb, IDevice
             try
             {
                 ADeviceBase opened;
-                opened = await yo(address).ConfigureAwait(false);
+                opened = await ConnectAsync(address).ConfigureAwait(false);
                 // Hooked before publishing so a close that happens right after the exchange still
                 // reaches OnConnectionClosed.
                 opened.AddPollingEndNotifier(OnConnectionClosed);
@@ -91,7 +91,7 @@ abstract class cn : fb, IDevice
                 Release(opened);
                 connected = true;
             }
-            catch (bm)
+            catch (ProjectorConnectException)
             {
                 await Task.Delay(10000).ConfigureAwait(false);
             }
@@ -99,7 +99,7 @@ abstract class cn : fb, IDevice
         }
     }
 
-    protected void yp(string message)
+    protected void RaiseMessage(string message)
     {
         var handler = SendMessageAction;
         if (handler == null) return;
@@ -113,29 +113,29 @@ abstract class cn : fb, IDevice
         handler(statuses);
     }
 
-    public void __n95da067aa3d3e71737cb8267()
+    public void Close()
     {
         CloseConnection();
     }
 
-    public bool __n7d8760456d1cfe0cb385f2bf()
+    public bool IsOpen()
     {
         return true;
     }
 
-    public bool __n14e064ba813589dc40acfd1c(string address, int port, long timeoutMilliseconds)
+    public bool Open(string address, int port, long timeoutMilliseconds)
     {
-        yv(TimeSpan.FromMilliseconds(timeoutMilliseconds));
-        __n0be03e9cfd5f113ab63bed03(address);
+        SetTimeout(TimeSpan.FromMilliseconds(timeoutMilliseconds));
+        ParseAddress(address);
         StartConnecting(address);
         return true;
     }
 
-    public void __na214fd45f10ae7ec86846961()
+    public void TimerExecute()
     {
     }
 
-    public void __n16796616023f02f5bb0e492f(string command, string value)
+    public void Write(string command, string value)
     {
         // With no live connection the command is not queued; it is only reported to
         // SendMessageAction as text.
@@ -147,7 +147,7 @@ abstract class cn : fb, IDevice
         }
         else
         {
-            yp(d.je(-139262731) + command + d.je(-139261556) + value + d.je(-139262837));
+            RaiseMessage(d.je(-139262731) + command + d.je(-139261556) + value + d.je(-139262837));
         }
     }
 
@@ -158,46 +158,46 @@ abstract class cn : fb, IDevice
         handler(message);
     }
 
-    public bool __n4d32033c4ef81fd6e23cff1e()
+    public bool GetActive()
     {
         return true;
     }
 
-    public void __n65ec17e21c1dd5c136e2f3ce(bool value)
+    public void SetActive(bool value)
     {
     }
 
     public long ReportDelayer()
     {
-        return __n6bc23529662671dd191dd64f();
+        return GetStatusInterval();
     }
 
-    public long __n6bc23529662671dd191dd64f()
+    public long GetStatusInterval()
     {
-        return (long)ys().TotalMilliseconds;
+        return (long)GetInterval().TotalMilliseconds;
     }
 
-    public void __nff4b5715434f4457fea90401(long milliseconds)
+    public void SetStatusInterval(long milliseconds)
     {
-        yt(TimeSpan.FromMilliseconds(milliseconds));
+        SetInterval(TimeSpan.FromMilliseconds(milliseconds));
     }
 
-    public TimeSpan ys()
+    public TimeSpan GetInterval()
     {
         return interval;
     }
 
-    public void yt(TimeSpan value)
+    public void SetInterval(TimeSpan value)
     {
         interval = value;
     }
 
-    public TimeSpan yu()
+    public TimeSpan GetTimeout()
     {
         return timeout;
     }
 
-    public void yv(TimeSpan value)
+    public void SetTimeout(TimeSpan value)
     {
         timeout = value;
     }

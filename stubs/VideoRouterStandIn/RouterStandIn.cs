@@ -1,10 +1,10 @@
 // STAND-IN for a GBXPOINT matrix video router on a serial line, the device that
-// AlriRia.VideoRouter's binary driver (fv) talks to. It is not the router: it plays its protocol
-// on a pseudo-terminal whose slave path stands for the serial port. It keeps its own routing
-// table, applies the switch frames AA 55 TT II OO (TT 01 video, 02 audio, 03 both; input and
-// output zero-based), answers the status query AA 55 08 with 1B 21 08, one video byte and one
-// audio byte per output, and records every frame, presets (AA 55 7n) included. SerialPort turns
-// DTR and RTS on, which a pty refuses: the driver's process must run under ptyshim.sh.
+// AlriRia.VideoRouter's binary driver (BinaryRouterDevice) talks to. It is not the router: it
+// plays its protocol on a pseudo-terminal whose slave path stands for the serial port. It keeps
+// its own routing table, applies the switch frames AA 55 TT II OO (TT 01 video, 02 audio, 03 both;
+// input and output zero-based), answers the status query AA 55 08 with 1B 21 08, one video byte
+// and one audio byte per output, and records every frame, presets (AA 55 7n) included. SerialPort
+// turns DTR and RTS on, which a pty refuses: the driver's process must run under ptyshim.sh.
 using System;
 using System.Collections.Generic;
 using System.Threading;

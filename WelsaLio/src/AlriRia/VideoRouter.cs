@@ -6,35 +6,35 @@ using System.Threading;
 
 namespace AlriRia {
     public partial class VideoRouter {
-        private _evErrorEventHandler ayy;
-        private _evLogEventHandler ayx;
-        private _evStatusEventHandler ayw;
-        private RouterSettings ayz;
-        private IRouterDevice aza;
+        private _evErrorEventHandler errorHandlers;
+        private _evLogEventHandler logHandlers;
+        private _evStatusEventHandler statusHandlers;
+        private RouterSettings settings;
+        private IRouterDevice device;
 
-        public event _evErrorEventHandler _evError { add { ayy += value; } remove { ayy -= value; } }
-        public event _evLogEventHandler _evLog { add { ayx += value; } remove { ayx -= value; } }
-        public event _evStatusEventHandler _evStatus { add { ayw += value; } remove { ayw -= value; } }
+        public event _evErrorEventHandler _evError { add { errorHandlers += value; } remove { errorHandlers -= value; } }
+        public event _evLogEventHandler _evLog { add { logHandlers += value; } remove { logHandlers -= value; } }
+        public event _evStatusEventHandler _evStatus { add { statusHandlers += value; } remove { statusHandlers -= value; } }
 
         public string _Key { get; set; }
         public string _Port { get; set; }
         public int _BaudRate { get; set; }
 
         public long _WaitAfterWrite {
-            get { return ayz.WaitAfterWrite; }
-            set { ayz.WaitAfterWrite = value; }
+            get { return settings.WaitAfterWrite; }
+            set { settings.WaitAfterWrite = value; }
         }
 
         /// <summary>The status poll interval in ms, which is also the reply timeout; 0 stops polling.</summary>
         public long _TimeoutReadStatus {
-            get { return aza.GetStatusInterval(); }
-            set { aza.SetStatusInterval(value); }
+            get { return device.GetStatusInterval(); }
+            set { device.SetStatusInterval(value); }
         }
 
         public VideoRouter() {
-            ayz.TypeList = new List<S_TypeList>();
+            settings.TypeList = new List<S_TypeList>();
             foreach (EnumType Type in Enum.GetValues<EnumType>()) {
-                ayz.TypeList.Add(azf(Type));
+                settings.TypeList.Add(CreateTypeEntry(Type));
             }
         }
 
@@ -43,26 +43,26 @@ namespace AlriRia {
         /// protocol, sized from that entry, with its events forwarded to the host.
         /// </summary>
         public EnumType _Type {
-            get { return ayz.Type; }
+            get { return settings.Type; }
             set {
-                ayz.Type = value;
-                ayz.Index = ayz.TypeList.FindIndex(azk);
-                S_TypeList Item = ayz.TypeList[ayz.Index];
-                aza = aze(value) ? new fv(value) : new SerialRouterDevice(value);
-                aza.SetMaxInput(Item.MaxInput);
-                aza.SetMaxOutput(Item.MaxOutput);
-                aza.SetMaxPreset(Item.MaxPreset);
-                aza.AddStatusHandler(azj);
-                aza.AddErrorHandler(azh);
-                aza.AddLogHandler(azi);
+                settings.Type = value;
+                settings.Index = settings.TypeList.FindIndex(IsSelectedType);
+                S_TypeList Item = settings.TypeList[settings.Index];
+                device = UsesBinaryDriver(value) ? new BinaryRouterDevice(value) : new SerialRouterDevice(value);
+                device.SetMaxInput(Item.MaxInput);
+                device.SetMaxOutput(Item.MaxOutput);
+                device.SetMaxPreset(Item.MaxPreset);
+                device.AddStatusHandler(OnStatus);
+                device.AddErrorHandler(OnError);
+                device.AddLogHandler(OnLog);
             }
         }
 
         /// <summary>
-        /// The GBXPOINT matrices speak fv's binary protocol (fv special-cases GBXPOINT_MSX16); the
-        /// other types get the text driver.
+        /// The GBXPOINT matrices speak BinaryRouterDevice's binary protocol (BinaryRouterDevice
+        /// special-cases GBXPOINT_MSX16); the other types get the text driver.
         /// </summary>
-        private static bool aze(EnumType Type) {
+        private static bool UsesBinaryDriver(EnumType Type) {
             switch (Type) {
                 case EnumType.GBXPOINT_MSX4:
                 case EnumType.GBXPOINT_MSX8:
@@ -79,10 +79,11 @@ namespace AlriRia {
 
         /// <summary>
         /// The type table's entry: the inputs and outputs that the type's name states (NxN for
-        /// a single number), 0 where unknown. fv's preset byte is 0x70 + (n - 1), one hex digit,
-        /// so its types have 10 presets; fv sends a preview to every type it serves.
+        /// a single number), 0 where unknown. BinaryRouterDevice's preset byte is 0x70 + (n - 1),
+        /// one hex digit, so its types have 10 presets; BinaryRouterDevice sends a preview to
+        /// every type it serves.
         /// </summary>
-        private static S_TypeList azf(EnumType Type) {
+        private static S_TypeList CreateTypeEntry(EnumType Type) {
             S_TypeList Item = new S_TypeList();
             Item.Type = Type;
             Item.PortType = EnumPortType.Serial;
@@ -122,7 +123,7 @@ namespace AlriRia {
                 case EnumType.LEITCH_32x32: Item.MaxInput = 32; Item.MaxOutput = 32; break;
                 default: break;
             }
-            if (aze(Type)) {
+            if (UsesBinaryDriver(Type)) {
                 Item.MaxPreset = 10;
                 Item.HasPreview = true;
             }
@@ -133,9 +134,9 @@ namespace AlriRia {
         /// Forwards an error to the host with this router's key. An exception thrown by the host's
         /// handler is swallowed, so it never reaches the caller.
         /// </summary>
-        private void azh(EnumError Num, string Message) {
+        private void OnError(EnumError Num, string Message) {
             try {
-                _evErrorEventHandler Handler = ayy;
+                _evErrorEventHandler Handler = errorHandlers;
                 if (Handler != null) {
                     Handler(_Key, Num, Message);
                 }
@@ -146,9 +147,9 @@ namespace AlriRia {
         /// Forwards a log message with this router's key. Handler exceptions are swallowed, as for
         /// errors.
         /// </summary>
-        private void azi(string Message) {
+        private void OnLog(string Message) {
             try {
-                _evLogEventHandler Handler = ayx;
+                _evLogEventHandler Handler = logHandlers;
                 if (Handler != null) {
                     Handler(_Key, Message);
                 }
@@ -159,9 +160,9 @@ namespace AlriRia {
         /// Forwards the whole routing table with this router's key. Handler exceptions are
         /// swallowed.
         /// </summary>
-        private void azj(S_OutputInput[] Data) {
+        private void OnStatus(S_OutputInput[] Data) {
             try {
-                _evStatusEventHandler Handler = ayw;
+                _evStatusEventHandler Handler = statusHandlers;
                 if (Handler != null) {
                     Handler(_Key, Data);
                 }
@@ -175,7 +176,7 @@ namespace AlriRia {
             get {
                 int Value = 0;
                 try {
-                    int Num = aza.GetMaxOutput();
+                    int Num = device.GetMaxOutput();
                     Value = Num;
                 } catch (Exception err) {
                 }
@@ -191,7 +192,7 @@ namespace AlriRia {
             get {
                 int Value = 0;
                 try {
-                    int Num = ayz.TypeList[ayz.Index].MaxPreset;
+                    int Num = settings.TypeList[settings.Index].MaxPreset;
                     Value = Num;
                 } catch (Exception err) {
                 }
@@ -201,84 +202,84 @@ namespace AlriRia {
         }
 
         public bool _IsOpen() {
-            return aza.IsOpen();
+            return device.IsOpen();
         }
 
-        bool azk(S_TypeList Item) {
-            return Item.Type == ayz.Type;
+        bool IsSelectedType(S_TypeList Item) {
+            return Item.Type == settings.Type;
         }
 
         public S_TypeList[] _List_Devices() {
-            return ayz.TypeList.ToArray();
+            return settings.TypeList.ToArray();
         }
 
         public void _WriteAudioFollowVideo(int Input, int Output) {
-            aza.Write(EnumWriteType.AudioFollowVideo, Input, Output);
+            device.Write(EnumWriteType.AudioFollowVideo, Input, Output);
         }
 
         public void _Preview(int Preview) {
-            aza.Write(EnumWriteType.Preview, Preview, 0);
+            device.Write(EnumWriteType.Preview, Preview, 0);
         }
 
         public void _PresetSelect(int Preset) {
-            aza.Write(EnumWriteType.Preset, Preset, 0);
+            device.Write(EnumWriteType.Preset, Preset, 0);
         }
 
         public void _WriteVideo(int Input, int Output) {
-            aza.Write(EnumWriteType.Video, Input, Output);
+            device.Write(EnumWriteType.Video, Input, Output);
         }
 
         public bool _Open() {
-            return aza.Open(_Port, _BaudRate, _WaitAfterWrite);
+            return device.Open(_Port, _BaudRate, _WaitAfterWrite);
         }
 
         public void _WriteAudio(int Input, int Output) {
-            aza.Write(EnumWriteType.Audio, Input, Output);
+            device.Write(EnumWriteType.Audio, Input, Output);
         }
 
         public void _Close() {
-            aza.Close();
+            device.Close();
         }
 
         public void _TimerExecute() {
-            aza.RequestStatus();
+            device.RequestStatus();
         }
 
-        private sealed partial class fv : IRouterDevice {
-            private PortState azl;
-            private DeviceState azm;
-            private SerialPort azn;
-            private StatusHandler azo;
-            private ErrorHandler azp;
-            private LogHandler azq;
-            private Int64 azr;
-            private Boolean azs;
-            private Int32 azt;
-            private Boolean azu;
+        private sealed partial class BinaryRouterDevice : IRouterDevice {
+            private PortState poll;
+            private DeviceState state;
+            private SerialPort port;
+            private StatusHandler statusHandlers;
+            private ErrorHandler errorHandlers;
+            private LogHandler logHandlers;
+            private Int64 statusInterval;
+            private Boolean enabled;
+            private Int32 maxPreset;
+            private Boolean audioFollowVideo;
 
             /// <summary>
             /// Sets up the protocol state for one device type. The serial port is created later, by
             /// the open call.
             /// </summary>
-            public fv(EnumType Type) {
+            public BinaryRouterDevice(EnumType Type) {
                 DateTime Dt = DateTime.UtcNow;
                 // The last-write time starts an hour in the past, so the wait-after-write gap
                 // never holds back the first command or poll.
                 Dt = Dt.AddHours(-1);
 
-                azm.LastWrite = Dt;
-                azl.Buffer = new List<Byte>();
-                azm.AudioFollowVideo = true;
-                azm.Type = Type;
-                azm.StatusTimer = new Stopwatch();
-                azm.WriteQueue = new List<WriteRequest>();
-                azm.Header = new Byte[2];
-                azm.Header[0] = 0xAA;
-                azm.Header[1] = 0x55;
-                azn = null;
+                state.LastWrite = Dt;
+                poll.Buffer = new List<Byte>();
+                state.AudioFollowVideo = true;
+                state.Type = Type;
+                state.StatusTimer = new Stopwatch();
+                state.WriteQueue = new List<WriteRequest>();
+                state.Header = new Byte[2];
+                state.Header[0] = 0xAA;
+                state.Header[1] = 0x55;
+                port = null;
                 // Sized one larger than the output count so the table can be indexed by the
                 // 1-based output number. Slot 0 stays unused.
-                azm.Routes = new S_OutputInput[GetMaxOutput() + 1];
+                state.Routes = new S_OutputInput[GetMaxOutput() + 1];
             }
 
             /// <summary>
@@ -287,57 +288,57 @@ namespace AlriRia {
             /// </summary>
             public event StatusHandler Event_Status {
                 add {
-                    StatusHandler Current = azo;
+                    StatusHandler Current = statusHandlers;
                     StatusHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azo, (StatusHandler)Delegate.Combine(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.statusHandlers, (StatusHandler)Delegate.Combine(Previous, value), Previous);
                     } while (Current != Previous);
                 }
                 remove {
-                    StatusHandler Current = azo;
+                    StatusHandler Current = statusHandlers;
                     StatusHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azo, (StatusHandler)Delegate.Remove(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.statusHandlers, (StatusHandler)Delegate.Remove(Previous, value), Previous);
                     } while (Current != Previous);
                 }
             }
 
             public event ErrorHandler Event_Log {
                 add {
-                    ErrorHandler Current = this.azp;
+                    ErrorHandler Current = this.errorHandlers;
                     ErrorHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azp, (ErrorHandler)Delegate.Combine(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.errorHandlers, (ErrorHandler)Delegate.Combine(Previous, value), Previous);
                     } while (Current != Previous);
                 }
                 remove {
-                    ErrorHandler Current = this.azp;
+                    ErrorHandler Current = this.errorHandlers;
                     ErrorHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azp, (ErrorHandler)Delegate.Remove(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.errorHandlers, (ErrorHandler)Delegate.Remove(Previous, value), Previous);
                     } while (Current != Previous);
                 }
             }
 
             public event LogHandler Event_Error {
                 add {
-                    LogHandler Current = azq;
+                    LogHandler Current = logHandlers;
                     LogHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azq, (LogHandler)Delegate.Combine(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.logHandlers, (LogHandler)Delegate.Combine(Previous, value), Previous);
                     } while (Current != Previous);
                 }
                 remove {
-                    LogHandler Current = azq;
+                    LogHandler Current = logHandlers;
                     LogHandler Previous;
                     do {
                         Previous = Current;
-                        Current = Interlocked.CompareExchange(ref this.azq, (LogHandler)Delegate.Remove(Previous, value), Previous);
+                        Current = Interlocked.CompareExchange(ref this.logHandlers, (LogHandler)Delegate.Remove(Previous, value), Previous);
                     } while (Current != Previous);
                 }
             }
@@ -346,54 +347,54 @@ namespace AlriRia {
             /// Closes the port, then drops the pending command queue and the serial object. Cleanup
             /// errors are ignored because this runs on the finalizer thread.
             /// </summary>
-            ~fv() {
+            ~BinaryRouterDevice() {
                 Close();
 
                 try {
-                    if (azm.WriteQueue != null) {
-                        azm.WriteQueue.Clear();
-                        azm.WriteQueue = null;
+                    if (state.WriteQueue != null) {
+                        state.WriteQueue.Clear();
+                        state.WriteQueue = null;
                     }
 
-                    if (azn != null) {
-                        azn.Dispose();
-                        azn = null;
+                    if (port != null) {
+                        port.Dispose();
+                        port = null;
                     }
                 } catch (Exception err) {
                 }
 
-                azl.Buffer.Clear();
-                azm.StatusTimer.Reset();
+                poll.Buffer.Clear();
+                state.StatusTimer.Reset();
             }
 
             public Int64 GetStatusInterval() {
-                return this.azr;
+                return this.statusInterval;
             }
 
             public void SetStatusInterval(Int64 value) {
-                this.azr = value;
+                this.statusInterval = value;
             }
 
             public Boolean GetEnabled() {
-                return this.azs;
+                return this.enabled;
             }
 
             public void SetEnabled(Boolean value) {
-                this.azs = value;
+                this.enabled = value;
             }
 
             public Int32 GetMaxInput() {
-                return this.azm.Inputs;
+                return this.state.Inputs;
             }
 
             public void SetMaxInput(Int32 value) {
-                if (this.azm.Inputs != value) {
-                    this.azm.Inputs = value;
+                if (this.state.Inputs != value) {
+                    this.state.Inputs = value;
                 }
             }
 
             public Int32 GetMaxOutput() {
-                return this.azm.Outputs;
+                return this.state.Outputs;
             }
 
             /// <summary>
@@ -402,29 +403,29 @@ namespace AlriRia {
             /// the rest default.
             /// </summary>
             public void SetMaxOutput(int value) {
-                if (azm.Outputs != value) {
-                    azm.Outputs = value;
-                    S_OutputInput[] temp = azm.Routes;
-                    azm.Routes = new S_OutputInput[azm.Outputs + 1];
+                if (state.Outputs != value) {
+                    state.Outputs = value;
+                    S_OutputInput[] temp = state.Routes;
+                    state.Routes = new S_OutputInput[state.Outputs + 1];
                     if (temp != null)
-                        Array.Copy(temp, azm.Routes, Math.Min(azm.Outputs + 1, temp.Length));
+                        Array.Copy(temp, state.Routes, Math.Min(state.Outputs + 1, temp.Length));
                 }
             }
 
             public Int32 GetMaxPreset() {
-                return this.azt;
+                return this.maxPreset;
             }
 
             public void SetMaxPreset(Int32 value) {
-                this.azt = value;
+                this.maxPreset = value;
             }
 
             public Boolean GetAudioFollowVideo() {
-                return this.azu;
+                return this.audioFollowVideo;
             }
 
             public void SetAudioFollowVideo(Boolean value) {
-                this.azu = value;
+                this.audioFollowVideo = value;
             }
 
             public void AddStatusHandler(StatusHandler handler) { Event_Status += handler; }
@@ -442,9 +443,9 @@ namespace AlriRia {
             public Boolean IsOpen() {
                 Boolean Ret = false;
 
-                if (this.azn != null) {
+                if (this.port != null) {
                     try {
-                        Ret = this.azn.IsOpen;
+                        Ret = this.port.IsOpen;
                     } catch (Exception err) {
                     }
                 }
@@ -459,37 +460,37 @@ namespace AlriRia {
             public Boolean Open(String Port, Int32 BaudRate, Int64 WaitAfterWrite) {
                 Boolean Ret = false;
 
-                this.azm.WaitAfterWrite = WaitAfterWrite;
+                this.state.WaitAfterWrite = WaitAfterWrite;
 
                 // A different baud rate or port name closes the current port before the new
                 // settings are stored. Port names are compared case-insensitively, so "com1" and
                 // "COM1" count as the same port.
-                if (azm.BaudRate != BaudRate || String.Compare(azm.PortName, Port, true) != 0) {
+                if (state.BaudRate != BaudRate || String.Compare(state.PortName, Port, true) != 0) {
                     Close();
 
-                    azm.BaudRate = BaudRate;
-                    azm.PortName = Port;
+                    state.BaudRate = BaudRate;
+                    state.PortName = Port;
                 }
 
                 // Opens only when not already open and a port name is known. Framing is fixed at 8
                 // data bits, no parity and one stop bit, with DTR and RTS raised.
-                if (!IsOpen() && !String.IsNullOrEmpty(azm.PortName)) {
+                if (!IsOpen() && !String.IsNullOrEmpty(state.PortName)) {
                     try {
-                        azn = new SerialPort();
-                        azn.DataReceived += new SerialDataReceivedEventHandler(azx);
-                        azn.PortName = azm.PortName;
-                        azn.BaudRate = azm.BaudRate;
-                        azn.Parity = Parity.None;
-                        azn.DataBits = 8;
-                        azn.StopBits = StopBits.One;
-                        azn.DtrEnable = true;
-                        azn.RtsEnable = true;
-                        azn.Open();
+                        port = new SerialPort();
+                        port.DataReceived += new SerialDataReceivedEventHandler(SerialPort_DataReceived);
+                        port.PortName = state.PortName;
+                        port.BaudRate = state.BaudRate;
+                        port.Parity = Parity.None;
+                        port.DataBits = 8;
+                        port.StopBits = StopBits.One;
+                        port.DtrEnable = true;
+                        port.RtsEnable = true;
+                        port.Open();
                     } catch (Exception err) {
-                        azn = null;
+                        port = null;
                         // On failure the port reference is cleared and the exception message is
                         // passed to the Event_Log delegate together with EnumError.Open.
-                        azp?.Invoke(VideoRouter.EnumError.Open, err.Message);
+                        errorHandlers?.Invoke(VideoRouter.EnumError.Open, err.Message);
                     }
                 }
 
@@ -505,12 +506,12 @@ namespace AlriRia {
             public void Close() {
                 if (IsOpen()) {
                     try {
-                        azn.Close();
+                        port.Close();
                     } catch (Exception err) {
                     }
 
                     try {
-                        azn.Dispose();
+                        port.Dispose();
                     } catch (Exception err) {
                     }
                 }
@@ -537,7 +538,7 @@ namespace AlriRia {
                             Ret = true;
                             // The preview output is fixed: 32 for GBXPOINT_MSX16, otherwise twice
                             // the output count. For example, 8 outputs give 16.
-                            if (this.azm.Type == EnumType.GBXPOINT_MSX16) {
+                            if (this.state.Type == EnumType.GBXPOINT_MSX16) {
                                 Output = 32;
                             } else {
                                 Output = GetMaxOutput() * 2;
@@ -560,7 +561,7 @@ namespace AlriRia {
                     Data.Input = Input;
                     Data.Output = Output;
                     // The timer tick sends this later, in first-in first-out order.
-                    this.azm.WriteQueue.Add(Data);
+                    this.state.WriteQueue.Add(Data);
                 }
             }
 
@@ -573,7 +574,7 @@ namespace AlriRia {
                 WriteRequest Data = new WriteRequest();
                 Boolean bln_Process = false;
                 try {
-                    if (azm.WriteQueue.Count < 1) {
+                    if (state.WriteQueue.Count < 1) {
                         if (GetStatusInterval() > 0) {
                             Data.Kind = it.KeepLive;
                             bln_Process = true;
@@ -581,9 +582,9 @@ namespace AlriRia {
                     } else {
                         // A queued command waits until the wait-after-write time has passed since
                         // the last successful write. A wait of 0 disables this check.
-                        if (azm.WaitAfterWrite == 0 || SerialRouterDevice.GetElapsedMilliseconds(azm.LastWrite) >= azm.WaitAfterWrite) {
-                            Data = azm.WriteQueue[0];
-                            azm.WriteQueue.RemoveAt(0);
+                        if (state.WaitAfterWrite == 0 || SerialRouterDevice.GetElapsedMilliseconds(state.LastWrite) >= state.WaitAfterWrite) {
+                            Data = state.WriteQueue[0];
+                            state.WriteQueue.RemoveAt(0);
                             bln_Process = true;
                         }
                     }
@@ -591,16 +592,16 @@ namespace AlriRia {
                     if (bln_Process) {
                         switch (Data.Kind) {
                             case it.KeepLive:
-                                azw();
+                                PollStatus();
                                 break;
                             case it.Send:
-                                azv(Data);
+                                SendCommand(Data);
 
                                 // The stopwatch is reset (stopped) rather than restarted. The next
                                 // poll therefore sees a stopped stopwatch and requests status
                                 // right away, confirming the command just sent.
-                                azl.State = ir.Idle;
-                                azm.StatusTimer.Reset();
+                                poll.State = ir.Idle;
+                                state.StatusTimer.Reset();
                                 break;
                             default:
                                 break;
@@ -610,7 +611,7 @@ namespace AlriRia {
                 }
             }
 
-            private void azv(WriteRequest Command) {
+            private void SendCommand(WriteRequest Command) {
                 Int32 Type = 0;
                 Byte[] BT_Send = new Byte[0];
                 Boolean bln_Change = false;
@@ -619,7 +620,7 @@ namespace AlriRia {
 
                     // Routing frame: the 2 header bytes, then type, input and output, 5 bytes in
                     // all. A preset frame is only the header and the type byte, 3 bytes.
-                    Int32 Len = azm.Header.Length + 2;
+                    Int32 Len = state.Header.Length + 2;
                     switch (Command.WriteType) {
                         case VideoRouter.EnumWriteType.Video:
                             Type = 1;
@@ -633,7 +634,7 @@ namespace AlriRia {
                         case VideoRouter.EnumWriteType.Preset:
                             // Read as hex: preset n is the type byte 0x70 + (n - 1).
                             Type = Convert.ToInt32("0x07" + (Command.Input - 1).ToString(), 16);
-                            Len = azm.Header.Length;
+                            Len = state.Header.Length;
                             break;
                         case VideoRouter.EnumWriteType.Preview:
                             Type = 3;
@@ -643,23 +644,23 @@ namespace AlriRia {
                     }
 
                     BT_Send = new Byte[Len + 1];
-                    for (Int32 a = 0; a <= azm.Header.Length - 1; a++) {
-                        BT_Send[a] = azm.Header[a];
+                    for (Int32 a = 0; a <= state.Header.Length - 1; a++) {
+                        BT_Send[a] = state.Header[a];
                     }
-                    BT_Send[azm.Header.Length] = (Byte)Type;
+                    BT_Send[state.Header.Length] = (Byte)Type;
                     if (Command.WriteType != EnumWriteType.Preset) {
                         // Inputs and outputs go on the wire zero-based: input 1 is sent as 0.
-                        BT_Send[azm.Header.Length + 1] = (Byte)(Command.Input - 1);
-                        BT_Send[azm.Header.Length + 2] = (Byte)(Command.Output - 1);
+                        BT_Send[state.Header.Length + 1] = (Byte)(Command.Input - 1);
+                        BT_Send[state.Header.Length + 2] = (Byte)(Command.Output - 1);
                     }
-                    SerialRouterDevice.ReadText(azn);
-                    this.azy(BT_Send, true);
+                    SerialRouterDevice.ReadText(port);
+                    this.WritePort(BT_Send, true);
                     // The local table is updated after the write is attempted, whatever the write
                     // returned. The status event fires only if a value actually changed. Preview
                     // and preset do not alter the table.
                     // A preview's output lies past the table and changes no route.
                     if (Command.WriteType == EnumWriteType.Preview) return;
-                    S_OutputInput Data = azm.Routes[Command.Output];
+                    S_OutputInput Data = state.Routes[Command.Output];
                     switch (Command.WriteType) {
                         case VideoRouter.EnumWriteType.Audio:
                             if (Data.Audio != Command.Input) {
@@ -686,9 +687,9 @@ namespace AlriRia {
                         default:
                             break;
                     }
-                    azm.Routes[Command.Output] = Data;
+                    state.Routes[Command.Output] = Data;
                     if (bln_Change == true) {
-                        azo?.Invoke(azm.Routes);
+                        statusHandlers?.Invoke(state.Routes);
                     }
                 }
             }
@@ -698,43 +699,43 @@ namespace AlriRia {
             /// WaitResponse moves back to Idle. A poll only happens while the port is open and the
             /// poll interval is above 0.
             /// </summary>
-            private void azw() {
+            private void PollStatus() {
                 Int32 Index = 0;
-                Byte[] BT_READ = new Byte[azm.Header.Length + 1];
+                Byte[] BT_READ = new Byte[state.Header.Length + 1];
 
                 try {
                     if (IsOpen() == true) {
-                        if (azl.State == ir.Idle && this.GetStatusInterval() > 0) {
+                        if (poll.State == ir.Idle && this.GetStatusInterval() > 0) {
                             // A stopped stopwatch means no reply has been received since the last
                             // command or start, so status is requested at once.
-                            if (!azm.StatusTimer.IsRunning || azm.StatusTimer.ElapsedMilliseconds >= this.GetStatusInterval()) {
-                                this.azl.State = ir.SendStatusRequest;
+                            if (!state.StatusTimer.IsRunning || state.StatusTimer.ElapsedMilliseconds >= this.GetStatusInterval()) {
+                                this.poll.State = ir.SendStatusRequest;
                             }
                         }
 
-                        if (this.azl.State == ir.SendStatusRequest) {
-                            if (azm.WaitAfterWrite == 0 || SerialRouterDevice.GetElapsedMilliseconds(azm.LastWrite) >= azm.WaitAfterWrite) {
-                                SerialRouterDevice.ReadText(azn);
+                        if (this.poll.State == ir.SendStatusRequest) {
+                            if (state.WaitAfterWrite == 0 || SerialRouterDevice.GetElapsedMilliseconds(state.LastWrite) >= state.WaitAfterWrite) {
+                                SerialRouterDevice.ReadText(port);
                                 // Receive buffer is cleared before the query so that only the
                                 // reply to this query is parsed.
-                                azl.Buffer.Clear();
-                                BT_READ = new Byte[azm.Header.Length + 1];
-                                for (Index = 0; Index <= azm.Header.Length - 1; Index++) {
-                                    BT_READ[Index] = azm.Header[Index];
+                                poll.Buffer.Clear();
+                                BT_READ = new Byte[state.Header.Length + 1];
+                                for (Index = 0; Index <= state.Header.Length - 1; Index++) {
+                                    BT_READ[Index] = state.Header[Index];
                                 }
-                                BT_READ[azm.Header.Length] = Convert.ToByte("0x08", 16); // read as hex
+                                BT_READ[state.Header.Length] = Convert.ToByte("0x08", 16); // read as hex
                                 // Write errors from polling are not reported; a missing reply is
                                 // caught by the timeout below.
-                                azy(BT_READ, false);
+                                WritePort(BT_READ, false);
 
-                                azl.State = ir.WaitForStatus;
-                                this.azl.RequestTime = DateTime.UtcNow;
+                                poll.State = ir.WaitForStatus;
+                                this.poll.RequestTime = DateTime.UtcNow;
                             }
                         }
 
-                        if (this.azl.State == ir.WaitForStatus) {
+                        if (this.poll.State == ir.WaitForStatus) {
                             Boolean blnResource = false;
-                            BT_READ = azl.Buffer.ToArray();
+                            BT_READ = poll.Buffer.ToArray();
                             // Expected reply is 3 header bytes, then one video byte per output,
                             // then the audio bytes. Its length must be inputs + outputs + 3. For
                             // example, 16 inputs and 8 outputs give 27 bytes.
@@ -754,8 +755,8 @@ namespace AlriRia {
                                     if (Num < 1 || Num > GetMaxInput()) {
                                         Num = 0;
                                     }
-                                    if (this.azm.Routes[Index - 2].Video != Num) {
-                                        this.azm.Routes[Index - 2].Video = Num;
+                                    if (this.state.Routes[Index - 2].Video != Num) {
+                                        this.state.Routes[Index - 2].Video = Num;
                                         Change = true;
                                     }
                                     if (Index + GetMaxOutput() < BT_READ.Length) {
@@ -766,26 +767,26 @@ namespace AlriRia {
                                     if (Num < 1 || Num > GetMaxInput()) {
                                         Num = 0;
                                     }
-                                    if (this.azm.Routes[Index - 2].Audio != Num) {
-                                        this.azm.Routes[Index - 2].Audio = Num;
+                                    if (this.state.Routes[Index - 2].Audio != Num) {
+                                        this.state.Routes[Index - 2].Audio = Num;
                                         Change = true;
                                     }
                                 }
                                 if (Change) {
-                                    azo?.Invoke(azm.Routes);
+                                    statusHandlers?.Invoke(state.Routes);
                                 }
-                                this.azl.State = ir.Idle;
+                                this.poll.State = ir.Idle;
 
                                 // Restarting times the next poll from this reply.
-                                azm.StatusTimer.Restart();
+                                state.StatusTimer.Restart();
                             } else {
                                 // With no valid reply within one poll interval of the query, the
                                 // query is resent and StatusNotReceived is reported on each
                                 // timeout.
-                                if (SerialRouterDevice.GetElapsedMilliseconds(this.azl.RequestTime) >= this.GetStatusInterval()) {
-                                    this.azl.State = ir.SendStatusRequest;
+                                if (SerialRouterDevice.GetElapsedMilliseconds(this.poll.RequestTime) >= this.GetStatusInterval()) {
+                                    this.poll.State = ir.SendStatusRequest;
 
-                                    this.azp?.Invoke(EnumError.StatusNotReceived, String.Empty);
+                                    this.errorHandlers?.Invoke(EnumError.StatusNotReceived, String.Empty);
                                 }
                             }
                         }
@@ -798,9 +799,9 @@ namespace AlriRia {
             /// Runs on the serial port's event thread and appends every received byte to the buffer
             /// that the poll reads.
             /// </summary>
-            private void azx(Object sender, SerialDataReceivedEventArgs e) {
+            private void SerialPort_DataReceived(Object sender, SerialDataReceivedEventArgs e) {
                 try {
-                    azl.Buffer.AddRange(SerialRouterDevice.ReadBytes(azn));
+                    poll.Buffer.AddRange(SerialRouterDevice.ReadBytes(port));
                 } catch (Exception err) {
                 }
             }
@@ -809,19 +810,19 @@ namespace AlriRia {
             /// The last-write time moves only on a successful write, so failed writes do not delay
             /// later ones. ReportError false keeps write failures silent.
             /// </summary>
-            private Boolean azy(Byte[] Bytes, Boolean ReportError) {
+            private Boolean WritePort(Byte[] Bytes, Boolean ReportError) {
                 Boolean bln_Ret = false;
 
                 try {
-                    azn.Write(Bytes, 0, Bytes.Length);
+                    port.Write(Bytes, 0, Bytes.Length);
 
-                    azm.LastWrite = DateTime.UtcNow;
+                    state.LastWrite = DateTime.UtcNow;
 
                     bln_Ret = true;
                 } catch (Exception err) {
                     if (ReportError)
                     {
-                        this.azp?.Invoke(VideoRouter.EnumError.Write, err.Message);
+                        this.errorHandlers?.Invoke(VideoRouter.EnumError.Write, err.Message);
                     }
 
                     bln_Ret = false;

@@ -40,7 +40,8 @@ namespace AlriRia
             /// </summary>
             public S_OutputInput[] Routes;
             public int Presets;
-            /// <summary>The frame header that fv puts before each command and query.</summary>
+            /// <summary>The frame header that BinaryRouterDevice puts before each command and
+            /// query.</summary>
             public byte[] Header;
         }
         internal struct WriteRequest
@@ -167,8 +168,8 @@ namespace AlriRia
 
             /// <summary>
             /// Queues the request; RequestStatus sends it. The wrapper passes the input first, as
-            /// fv takes it. The text of this router's commands is not in the code, so Command
-            /// stays empty (README).
+            /// BinaryRouterDevice takes it. The text of this router's commands is not in the code,
+            /// so Command stays empty (README).
             /// </summary>
             public void Write(EnumWriteType writeType, int input, int output)
             {

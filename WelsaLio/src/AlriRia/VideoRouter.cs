@@ -556,7 +556,7 @@ namespace AlriRia {
                 }
 
                 if (Ret) {
-                    Data.Kind = it.Send;
+                    Data.Kind = RequestKind.Send;
                     Data.WriteType = Type;
                     Data.Input = Input;
                     Data.Output = Output;
@@ -576,7 +576,7 @@ namespace AlriRia {
                 try {
                     if (state.WriteQueue.Count < 1) {
                         if (GetStatusInterval() > 0) {
-                            Data.Kind = it.KeepLive;
+                            Data.Kind = RequestKind.KeepLive;
                             bln_Process = true;
                         }
                     } else {
@@ -591,16 +591,16 @@ namespace AlriRia {
 
                     if (bln_Process) {
                         switch (Data.Kind) {
-                            case it.KeepLive:
+                            case RequestKind.KeepLive:
                                 PollStatus();
                                 break;
-                            case it.Send:
+                            case RequestKind.Send:
                                 SendCommand(Data);
 
                                 // The stopwatch is reset (stopped) rather than restarted. The next
                                 // poll therefore sees a stopped stopwatch and requests status
                                 // right away, confirming the command just sent.
-                                poll.State = ir.Idle;
+                                poll.State = PollStep.Idle;
                                 state.StatusTimer.Reset();
                                 break;
                             default:
@@ -705,15 +705,15 @@ namespace AlriRia {
 
                 try {
                     if (IsOpen() == true) {
-                        if (poll.State == ir.Idle && this.GetStatusInterval() > 0) {
+                        if (poll.State == PollStep.Idle && this.GetStatusInterval() > 0) {
                             // A stopped stopwatch means no reply has been received since the last
                             // command or start, so status is requested at once.
                             if (!state.StatusTimer.IsRunning || state.StatusTimer.ElapsedMilliseconds >= this.GetStatusInterval()) {
-                                this.poll.State = ir.SendStatusRequest;
+                                this.poll.State = PollStep.SendStatusRequest;
                             }
                         }
 
-                        if (this.poll.State == ir.SendStatusRequest) {
+                        if (this.poll.State == PollStep.SendStatusRequest) {
                             if (state.WaitAfterWrite == 0 || SerialRouterDevice.GetElapsedMilliseconds(state.LastWrite) >= state.WaitAfterWrite) {
                                 SerialRouterDevice.ReadText(port);
                                 // Receive buffer is cleared before the query so that only the
@@ -728,12 +728,12 @@ namespace AlriRia {
                                 // caught by the timeout below.
                                 WritePort(BT_READ, false);
 
-                                poll.State = ir.WaitForStatus;
+                                poll.State = PollStep.WaitForStatus;
                                 this.poll.RequestTime = DateTime.UtcNow;
                             }
                         }
 
-                        if (this.poll.State == ir.WaitForStatus) {
+                        if (this.poll.State == PollStep.WaitForStatus) {
                             Boolean blnResource = false;
                             BT_READ = poll.Buffer.ToArray();
                             // Expected reply is 3 header bytes, then one video byte per output,
@@ -775,7 +775,7 @@ namespace AlriRia {
                                 if (Change) {
                                     statusHandlers?.Invoke(state.Routes);
                                 }
-                                this.poll.State = ir.Idle;
+                                this.poll.State = PollStep.Idle;
 
                                 // Restarting times the next poll from this reply.
                                 state.StatusTimer.Restart();
@@ -784,7 +784,7 @@ namespace AlriRia {
                                 // query is resent and StatusNotReceived is reported on each
                                 // timeout.
                                 if (SerialRouterDevice.GetElapsedMilliseconds(this.poll.RequestTime) >= this.GetStatusInterval()) {
-                                    this.poll.State = ir.SendStatusRequest;
+                                    this.poll.State = PollStep.SendStatusRequest;
 
                                     this.errorHandlers?.Invoke(EnumError.StatusNotReceived, String.Empty);
                                 }

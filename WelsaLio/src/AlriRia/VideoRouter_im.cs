@@ -12,7 +12,7 @@ namespace AlriRia
         /// </summary>
         internal struct PortState
         {
-            public ir State;
+            public PollStep State;
             public DateTime RequestTime;
             public List<byte> Buffer;
         }
@@ -46,14 +46,14 @@ namespace AlriRia
         }
         internal struct WriteRequest
         {
-            public it Kind;
+            public RequestKind Kind;
             public EnumWriteType WriteType;
             public int Output;
             public int Input;
             public string Command;
         }
         /// <summary>Steps of one status poll.</summary>
-        internal enum ir
+        internal enum PollStep
         {
             Idle,
             SendStatusRequest,
@@ -61,7 +61,7 @@ namespace AlriRia
         }
 
         /// <summary>What a queued request does: poll the status, or send a command.</summary>
-        internal enum it
+        internal enum RequestKind
         {
             KeepLive,
             Send
@@ -69,58 +69,58 @@ namespace AlriRia
 
         private sealed partial class SerialRouterDevice : IRouterDevice
         {
-            private PortState bpu;
-            private DeviceState bpv;
-            private SerialPort bpw;
-            private StatusHandler bpx;
-            private ErrorHandler bpy;
-            private LogHandler bpz;
-            private long bqa;
-            private bool bqb;
+            private PortState poll;
+            private DeviceState state;
+            private SerialPort port;
+            private StatusHandler statusHandlers;
+            private ErrorHandler errorHandlers;
+            private LogHandler logHandlers;
+            private long statusInterval;
+            private bool enabled;
 
             public SerialRouterDevice(EnumType type)
             {
                 // The last write starts an hour in the past, so the first command or poll waits
                 // for nothing.
-                bpv.LastWrite = DateTime.UtcNow.AddHours(-1);
-                bpv.Type = type;
-                bpv.Received = string.Empty;
-                bpv.WriteQueue = new List<WriteRequest>();
-                bpv.StatusTimer = new Stopwatch();
-                bpv.Routes = new S_OutputInput[1];
-                bpu.Buffer = new List<byte>();
+                state.LastWrite = DateTime.UtcNow.AddHours(-1);
+                state.Type = type;
+                state.Received = string.Empty;
+                state.WriteQueue = new List<WriteRequest>();
+                state.StatusTimer = new Stopwatch();
+                state.Routes = new S_OutputInput[1];
+                poll.Buffer = new List<byte>();
             }
 
-            public bool GetEnabled() { return bqb; }
-            public void SetEnabled(bool enabled) { bqb = enabled; }
-            public long GetStatusInterval() { return bqa; }
-            public void SetStatusInterval(long interval) { bqa = interval; }
-            public int GetMaxInput() { return bpv.Inputs; }
-            public void SetMaxInput(int maxInput) { bpv.Inputs = maxInput; }
-            public int GetMaxOutput() { return bpv.Outputs; }
-            public int GetMaxPreset() { return bpv.Presets; }
-            public void SetMaxPreset(int maxPreset) { bpv.Presets = maxPreset; }
-            public bool GetAudioFollowVideo() { return bpv.AudioFollowVideo; }
-            public void SetAudioFollowVideo(bool audioFollowVideo) { bpv.AudioFollowVideo = audioFollowVideo; }
-            public void AddStatusHandler(StatusHandler handler) { bpx += handler; }
-            public void RemoveStatusHandler(StatusHandler handler) { bpx -= handler; }
-            public void AddErrorHandler(ErrorHandler handler) { bpy += handler; }
-            public void RemoveErrorHandler(ErrorHandler handler) { bpy -= handler; }
-            public void AddLogHandler(LogHandler handler) { bpz += handler; }
-            public void RemoveLogHandler(LogHandler handler) { bpz -= handler; }
+            public bool GetEnabled() { return enabled; }
+            public void SetEnabled(bool enabled) { this.enabled = enabled; }
+            public long GetStatusInterval() { return statusInterval; }
+            public void SetStatusInterval(long interval) { statusInterval = interval; }
+            public int GetMaxInput() { return state.Inputs; }
+            public void SetMaxInput(int maxInput) { state.Inputs = maxInput; }
+            public int GetMaxOutput() { return state.Outputs; }
+            public int GetMaxPreset() { return state.Presets; }
+            public void SetMaxPreset(int maxPreset) { state.Presets = maxPreset; }
+            public bool GetAudioFollowVideo() { return state.AudioFollowVideo; }
+            public void SetAudioFollowVideo(bool audioFollowVideo) { state.AudioFollowVideo = audioFollowVideo; }
+            public void AddStatusHandler(StatusHandler handler) { statusHandlers += handler; }
+            public void RemoveStatusHandler(StatusHandler handler) { statusHandlers -= handler; }
+            public void AddErrorHandler(ErrorHandler handler) { errorHandlers += handler; }
+            public void RemoveErrorHandler(ErrorHandler handler) { errorHandlers -= handler; }
+            public void AddLogHandler(LogHandler handler) { logHandlers += handler; }
+            public void RemoveLogHandler(LogHandler handler) { logHandlers -= handler; }
 
             /// <summary>
             /// Routes keeps one slot per output, indexed from 1; existing entries are kept.
             /// </summary>
             public void SetMaxOutput(int maxOutput)
             {
-                bpv.Outputs = maxOutput;
-                Array.Resize(ref bpv.Routes, maxOutput + 1);
+                state.Outputs = maxOutput;
+                Array.Resize(ref state.Routes, maxOutput + 1);
             }
 
             public bool IsOpen()
             {
-                return bpw?.IsOpen == true;
+                return port?.IsOpen == true;
             }
 
             /// <summary>
@@ -129,26 +129,26 @@ namespace AlriRia
             /// </summary>
             public bool Open(string portName, int baudRate, long waitAfterWrite)
             {
-                bpv.WaitAfterWrite = waitAfterWrite;
-                if (bpv.BaudRate != baudRate || string.Compare(bpv.PortName, portName, true) != 0)
+                state.WaitAfterWrite = waitAfterWrite;
+                if (state.BaudRate != baudRate || string.Compare(state.PortName, portName, true) != 0)
                 {
                     Close();
-                    bpv.BaudRate = baudRate;
-                    bpv.PortName = portName;
+                    state.BaudRate = baudRate;
+                    state.PortName = portName;
                 }
 
-                if (!IsOpen() && !string.IsNullOrEmpty(bpv.PortName))
+                if (!IsOpen() && !string.IsNullOrEmpty(state.PortName))
                 {
                     try
                     {
-                        bpw = new SerialPort(bpv.PortName, bpv.BaudRate);
-                        bpw.DataReceived += SerialPort_DataReceived;
-                        bpw.Open();
+                        port = new SerialPort(state.PortName, state.BaudRate);
+                        port.DataReceived += SerialPort_DataReceived;
+                        port.Open();
                     }
                     catch (Exception ex)
                     {
-                        bpw = null;
-                        bpy?.Invoke(EnumError.Open, ex.Message);
+                        port = null;
+                        errorHandlers?.Invoke(EnumError.Open, ex.Message);
                     }
                 }
 
@@ -159,7 +159,7 @@ namespace AlriRia
             {
                 try
                 {
-                    bpw?.Close();
+                    port?.Close();
                 }
                 catch
                 {
@@ -174,12 +174,12 @@ namespace AlriRia
             public void Write(EnumWriteType writeType, int input, int output)
             {
                 WriteRequest request = new WriteRequest();
-                request.Kind = it.Send;
+                request.Kind = RequestKind.Send;
                 request.WriteType = writeType;
                 request.Input = input;
                 request.Output = output;
                 request.Command = string.Empty;
-                bpv.WriteQueue.Add(request);
+                state.WriteQueue.Add(request);
             }
 
             /// <summary>
@@ -190,18 +190,18 @@ namespace AlriRia
             {
                 try
                 {
-                    if (bpv.WriteQueue.Count < 1)
+                    if (state.WriteQueue.Count < 1)
                     {
                         PollStatus();
                     }
-                    else if (bpv.WaitAfterWrite == 0 || GetElapsedMilliseconds(bpv.LastWrite) >= bpv.WaitAfterWrite)
+                    else if (state.WaitAfterWrite == 0 || GetElapsedMilliseconds(state.LastWrite) >= state.WaitAfterWrite)
                     {
-                        WriteRequest request = bpv.WriteQueue[0];
-                        bpv.WriteQueue.RemoveAt(0);
+                        WriteRequest request = state.WriteQueue[0];
+                        state.WriteQueue.RemoveAt(0);
                         WritePort(request.Command, true);
                         // The next poll asks at once, so its reply confirms the command.
-                        bpu.State = ir.Idle;
-                        bpv.StatusTimer.Reset();
+                        poll.State = PollStep.Idle;
+                        state.StatusTimer.Reset();
                     }
                 }
                 catch
@@ -226,41 +226,41 @@ namespace AlriRia
                     {
                         // A status interval of zero or less disables automatic polling. A request
                         // already in progress still runs to completion.
-                        if (bpu.State == ir.Idle && GetStatusInterval() > 0)
+                        if (poll.State == PollStep.Idle && GetStatusInterval() > 0)
                         {
                             // A timer that is not running means no status has been parsed yet, so
                             // the first poll is sent at once.
-                            if (bpv.StatusTimer.IsRunning == false || bpv.StatusTimer.ElapsedMilliseconds >= GetStatusInterval())
+                            if (state.StatusTimer.IsRunning == false || state.StatusTimer.ElapsedMilliseconds >= GetStatusInterval())
                             {
-                                bpu.State = ir.SendStatusRequest;
+                                poll.State = PollStep.SendStatusRequest;
                             }
                         }
 
-                        if (bpu.State == ir.SendStatusRequest)
+                        if (poll.State == PollStep.SendStatusRequest)
                         {
                             // Holds the request back until WaitAfterWrite ms have passed since the
                             // last successful write, so the device is not sent a command too soon
                             // after the previous one.
-                            if (bpv.WaitAfterWrite == 0 || GetElapsedMilliseconds(bpv.LastWrite) >= bpv.WaitAfterWrite)
+                            if (state.WaitAfterWrite == 0 || GetElapsedMilliseconds(state.LastWrite) >= state.WaitAfterWrite)
                             {
                                 // Drains and discards anything waiting on the port, then clears
                                 // Received, so the reply is not mixed with earlier data.
-                                ReadText(bpw);
-                                bpv.Received = string.Empty;
-                                bpu.Buffer.Clear();
+                                ReadText(port);
+                                state.Received = string.Empty;
+                                poll.Buffer.Clear();
                                 text = d.je(-139257311);
                                 // raiseError is false, so a failed status write raises no error
                                 // event. The state still moves on, and the timeout below then
                                 // reports StatusNotReceived.
                                 WritePort(text, false);
-                                bpu.State = ir.WaitForStatus;
-                                bpu.RequestTime = DateTime.UtcNow;
+                                poll.State = PollStep.WaitForStatus;
+                                poll.RequestTime = DateTime.UtcNow;
                             }
                         }
 
-                        if (bpu.State == ir.WaitForStatus)
+                        if (poll.State == PollStep.WaitForStatus)
                         {
-                            text = bpv.Received;
+                            text = state.Received;
                             // Parsing starts only once both the start marker and the entry for the
                             // highest output number are in Received. A partial reply waits for
                             // later calls.
@@ -317,17 +317,17 @@ namespace AlriRia
                                             value = 0;
                                         }
 
-                                        if (bpv.Routes[route].Video != value)
+                                        if (state.Routes[route].Video != value)
                                         {
-                                            bpv.Routes[route].Video = value;
+                                            state.Routes[route].Video = value;
                                             changed = true;
                                         }
 
                                         // Audio is always set to the same input as video, because
                                         // this reply gives a single input per output.
-                                        if (bpv.Routes[route].Audio != value)
+                                        if (state.Routes[route].Audio != value)
                                         {
-                                            bpv.Routes[route].Audio = value;
+                                            state.Routes[route].Audio = value;
                                             changed = true;
                                         }
                                     }
@@ -340,21 +340,21 @@ namespace AlriRia
                                 // from the stored one, not on every poll.
                                 if (changed == true)
                                 {
-                                    bpx?.Invoke(bpv.Routes);
+                                    statusHandlers?.Invoke(state.Routes);
                                 }
 
 
-                                bpu.State = ir.Idle;
+                                poll.State = PollStep.Idle;
                                 // Restarting the timer here starts the next interval only after a
                                 // reply has been handled.
-                                bpv.StatusTimer.Restart();
+                                state.StatusTimer.Restart();
                                 return;
                             }
 
                             bool timedOut = false;
                             // The timeout equals the status interval, measured from when the
                             // request was sent.
-                            if (GetElapsedMilliseconds(bpu.RequestTime) >= GetStatusInterval())
+                            if (GetElapsedMilliseconds(poll.RequestTime) >= GetStatusInterval())
                             {
                                 timedOut = true;
                             }
@@ -364,9 +364,9 @@ namespace AlriRia
                                 // A timed-out request is resent on the next call and reported on
                                 // each timeout, so a silent device produces one StatusNotReceived
                                 // per interval.
-                                bpu.State = ir.SendStatusRequest;
+                                poll.State = PollStep.SendStatusRequest;
 
-                                bpy?.Invoke(EnumError.StatusNotReceived, string.Empty);
+                                errorHandlers?.Invoke(EnumError.StatusNotReceived, string.Empty);
                             }
                         }
                     }
@@ -385,8 +385,8 @@ namespace AlriRia
             {
                 try
                 {
-                    string text = ReadText(bpw);
-                    bpv.Received += text;
+                    string text = ReadText(port);
+                    state.Received += text;
                 }
                 catch
                 {
@@ -403,16 +403,16 @@ namespace AlriRia
                 bool result = default;
                 try
                 {
-                    bpw.Write(data, 0, data.Length);
+                    port.Write(data, 0, data.Length);
                     System.DateTime now = DateTime.UtcNow;
-                    bpv.LastWrite = now;
+                    state.LastWrite = now;
                     result = true;
                 }
                 catch (Exception ex)
                 {
                     if (raiseError == true)
                     {
-                        bpy?.Invoke(EnumError.Write, ex.Message);
+                        errorHandlers?.Invoke(EnumError.Write, ex.Message);
                     }
 
                     result = false;
@@ -430,16 +430,16 @@ namespace AlriRia
                 bool result = default;
                 try
                 {
-                    bpw.Write(text);
+                    port.Write(text);
                     System.DateTime now = DateTime.UtcNow;
-                    bpv.LastWrite = now;
+                    state.LastWrite = now;
                     result = true;
                 }
                 catch (Exception ex)
                 {
                     if (raiseError == true)
                     {
-                        bpy?.Invoke(EnumError.Write, ex.Message);
+                        errorHandlers?.Invoke(EnumError.Write, ex.Message);
                     }
 
                     result = false;
@@ -470,7 +470,7 @@ namespace AlriRia
 
             private byte[] ReadText(ref string text)
             {
-                text = ReadText(bpw);
+                text = ReadText(port);
                 byte[] data = ToBytes(text);
                 return data;
             }
@@ -505,7 +505,7 @@ namespace AlriRia
             private byte[] ReadBytes(ref string text)
             {
                 byte[] data = new byte[0];
-                data = ReadBytes(bpw);
+                data = ReadBytes(port);
                 text = ToText(data);
                 return data;
             }
@@ -518,7 +518,7 @@ namespace AlriRia
             {
                 byte[] data = new byte[0];
                 if (!string.IsNullOrEmpty(text))
-                    data = bpw.Encoding.GetBytes(text);
+                    data = port.Encoding.GetBytes(text);
                 return data;
             }
 
@@ -526,7 +526,7 @@ namespace AlriRia
             {
                 string text = string.Empty;
                 if (data.Length != 0)
-                    text = bpw.Encoding.GetString(data);
+                    text = port.Encoding.GetString(data);
                 return text;
             }
 

@@ -13,7 +13,7 @@ namespace AlriRia
         /// Reads one JSON reply in stages: id, then success code and result, or, for a notification
         /// id, the notification text.
         /// </summary>
-        private ComMessage<cs> parser;
+        private ComMessage<ReplyStage> parser;
         private readonly string expectedId;
         private bool isNotification;
         private string notification;
@@ -28,7 +28,7 @@ namespace AlriRia
         public ReplyResult(string expected, PipeReader pipeReader, Stream stream) : this()
         {
             expectedId = expected;
-            parser = new ComMessage<cs>(pipeReader, stream);
+            parser = new ComMessage<ReplyStage>(pipeReader, stream);
         }
 
         public void Feed(ReadResult readResult)
@@ -38,11 +38,11 @@ namespace AlriRia
             var reader = new Utf8JsonReader(readResult.Buffer, false, parser.GetReaderState());
             // Each stage is checked in sequence in the same call, so one buffer holding the whole
             // reply can advance through every stage at once.
-            if (parser.GetReference() == cs._0)
+            if (parser.GetReference() == ReplyStage.FindId)
             {
-                parser.Assign(ref reader, d.je(-139262219), readResult, cs._1);
+                parser.Assign(ref reader, d.je(-139262219), readResult, ReplyStage.ReadId);
             }
-            if (parser.GetReference() == cs._1 && parser.Assign(ref reader, readResult, cs._2))
+            if (parser.GetReference() == ReplyStage.ReadId && parser.Assign(ref reader, readResult, ReplyStage.FindCode))
             {
                 SetId(reader.GetString());
                 // Two id values mark an unsolicited notification; these skip the success and
@@ -51,41 +51,41 @@ namespace AlriRia
                     || StringComparer.OrdinalIgnoreCase.Equals(GetId(), d.je(-139262316)))
                 {
                     SetIsNotification(true);
-                    parser.Assign(cs._6);
+                    parser.Assign(ReplyStage.FindNotification);
                 }
                 else if (!StringComparer.OrdinalIgnoreCase.Equals(GetId(), expectedId))
                 {
-                    parser.Assign(cs._8);
+                    parser.Assign(ReplyStage.SkipToEnd);
                 }
             }
-            if (parser.GetReference() == cs._2)
+            if (parser.GetReference() == ReplyStage.FindCode)
             {
-                parser.Assign(ref reader, d.je(-139262304), readResult, cs._3);
+                parser.Assign(ref reader, d.je(-139262304), readResult, ReplyStage.ReadCode);
             }
-            if (parser.GetReference() == cs._3 && parser.Assign(ref reader, readResult, cs._4))
+            if (parser.GetReference() == ReplyStage.ReadCode && parser.Assign(ref reader, readResult, ReplyStage.FindResult))
             {
                 // A code of 0 counts as success; any other number is a failure.
                 SetIsSuccess(reader.GetInt32() == 0);
             }
-            if (parser.GetReference() == cs._4)
+            if (parser.GetReference() == ReplyStage.FindResult)
             {
-                parser.Assign(ref reader, d.je(-139260640), readResult, cs._5);
+                parser.Assign(ref reader, d.je(-139260640), readResult, ReplyStage.ReadResult);
             }
             // After the result the parser goes to the final stage; a notification reaches it
             // through the branch below.
-            if (parser.GetReference() == cs._5 && parser.Assign(ref reader, readResult, cs._8))
+            if (parser.GetReference() == ReplyStage.ReadResult && parser.Assign(ref reader, readResult, ReplyStage.SkipToEnd))
             {
                 SetResult(reader.GetInt32());
             }
-            if (parser.GetReference() == cs._6)
+            if (parser.GetReference() == ReplyStage.FindNotification)
             {
-                parser.Assign(ref reader, d.je(-139262294), readResult, cs._7);
+                parser.Assign(ref reader, d.je(-139262294), readResult, ReplyStage.ReadNotification);
             }
-            if (parser.GetReference() == cs._7 && parser.Assign(ref reader, readResult, cs._8))
+            if (parser.GetReference() == ReplyStage.ReadNotification && parser.Assign(ref reader, readResult, ReplyStage.SkipToEnd))
             {
                 SetNotification(reader.GetString());
             }
-            if (parser.GetReference() == cs._8)
+            if (parser.GetReference() == ReplyStage.SkipToEnd)
             {
                 parser.Load(ref reader, readResult);
             }
@@ -157,7 +157,7 @@ namespace AlriRia
         }
     }
 
-    internal sealed class ct : ALogBase
+    internal sealed class LineFeedKeepAliveProtocol : ALogBase
     {
         /// <summary>
         /// Two line feeds; returned as the keep-alive bytes for this protocol.

@@ -1,9 +1,10 @@
 using System.IO;
+using System.Text;
 using WelsaLio.Core.Abstractions;
 
 namespace AlriRia
 { public partial class CProjector {
-    internal class dj : ALogBase
+    internal class RotatingQueryProtocol : ALogBase
     {
         /// <summary>
         /// Cycles 0, 1, 2 so each keep-alive call sends the next of three queries in turn.
@@ -52,7 +53,7 @@ namespace AlriRia
             // Advances before returning, so calls go 0, 1, 2, 0, 1, and so on; not thread-safe
             // when called concurrently.
             step = (step + 1) % 3;
-            return sj.GetBytes(query);
+            return Encoding.ASCII.GetBytes(query);
         }
 
         protected override bool _CanIgnoreLog(StreamReader streamReader)

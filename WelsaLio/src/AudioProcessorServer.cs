@@ -56,10 +56,10 @@ internal interface ISequenceCursor<T> : ISequenceCursor, IReleasable
 }
 
 /// <summary>
-/// Codes identifying the kind of an audio processor response. Unknown (-1) is used for anything not
-/// matched.
+/// Codes identifying the kind of a projector bracket frame: its three ASCII letters (SHU, PWR, CHA,
+/// ERR) read as a big-endian number. Unknown (-1) is used for anything not matched.
 /// </summary>
-internal enum AudioResponseCode
+internal enum ProjectorFrameCode
 {
     Unknown = -1,
     Shutter = 5458005,

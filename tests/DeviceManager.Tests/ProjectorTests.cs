@@ -131,7 +131,7 @@ namespace DeviceManager.Tests
         public void LargeStreamParser_writes_escaped_strings()
         {
             var pipe = new System.IO.Pipelines.Pipe();
-            var request = new LargeStreamParser<string>(AudioResponseCode.Channel, null);
+            var request = new LargeStreamParser<string>(ProjectorFrameCode.Channel, null);
             request.SetBroadcastQueueResponse(true);
             request.SetReference("a(b\"c\\");
             request.EndData(pipe.Writer);

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 namespace AlriRia
 { public partial class CProjector {
     /// <summary>
-    /// Holds the defined values of AudioResponseCode so a number can be checked against them.
+    /// Holds the defined values of ProjectorFrameCode so a number can be checked against them.
     /// </summary>
     internal static class ComEscapeCodesHelper
     {
@@ -12,13 +12,13 @@ namespace AlriRia
 
         static ComEscapeCodesHelper()
         {
-            var all = (AudioResponseCode[])Enum.GetValues(typeof(AudioResponseCode));
-            // Reinterprets the enum array as int without a copy; this only holds while AudioResponseCode's
-            // underlying type is int.
+            var all = (ProjectorFrameCode[])Enum.GetValues(typeof(ProjectorFrameCode));
+            // Reinterprets the enum array as int without a copy; this only holds while
+            // ProjectorFrameCode's underlying type is int.
             values = Unsafe.As<int[]>(all);
         }
 
-        internal static bool IsDefined(AudioResponseCode value)
+        internal static bool IsDefined(ProjectorFrameCode value)
         {
             var number = (int)value;
             // Linear search; raw casts that match no defined member return false.

@@ -60,7 +60,7 @@ namespace WelsaLio.Device
         }
         Task QueryChannelAsync() {
             async Task core() {
-                var request=new LargeStreamParser<StationIdentification>(AudioResponseCode.Channel, null);
+                var request=new LargeStreamParser<StationIdentification>(ProjectorFrameCode.Channel, null);
                 request.SetPrivateResponseAllowsNoneBrackets(true);
                 try {
                     request.EndData(writer);
@@ -81,7 +81,7 @@ namespace WelsaLio.Device
         }
         Task QueryPowerAsync() {
             async Task core() {
-                var request=new LargeStreamParser<StationIdentification>(AudioResponseCode.Power, null);
+                var request=new LargeStreamParser<StationIdentification>(ProjectorFrameCode.Power, null);
                 request.SetPrivateResponseAllowsNoneBrackets(true);
                 try {
                     request.EndData(writer);
@@ -103,7 +103,7 @@ namespace WelsaLio.Device
         }
         Task QueryShutterAsync() {
             async Task core() {
-                var request=new LargeStreamParser<StationIdentification>(AudioResponseCode.Shutter, null);
+                var request=new LargeStreamParser<StationIdentification>(ProjectorFrameCode.Shutter, null);
                 request.SetPrivateResponseAllowsNoneBrackets(true);
                 try {
                     request.EndData(writer);
@@ -123,7 +123,7 @@ namespace WelsaLio.Device
             }
             return core();
         }
-        Task SendAsync<T0>(AudioResponseCode kind,T0 value) {
+        Task SendAsync<T0>(ProjectorFrameCode kind,T0 value) {
             async Task core() {
                 var request=new LargeStreamParser<T0>(kind, null);
                 request.SetBroadcastQueueResponse(true);
@@ -166,16 +166,16 @@ namespace WelsaLio.Device
             async Task core() {
                 if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262768))) {
                     var open=StringComparer.OrdinalIgnoreCase.Equals(message.GetValue(),d.je(-139261540));
-                    await SendAsync<bool>(AudioResponseCode.Shutter,open).ConfigureAwait(false);
+                    await SendAsync<bool>(ProjectorFrameCode.Shutter,open).ConfigureAwait(false);
                 }
                 else if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139261175))) {
-                    await SendAsync<string>(AudioResponseCode.Channel,message.GetValue()).ConfigureAwait(false);
+                    await SendAsync<string>(ProjectorFrameCode.Channel,message.GetValue()).ConfigureAwait(false);
                 }
                 else if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262771))) {
                     // Only an exact, case-sensitive match gives On; every other value, including
                     // null, sends Off.
                     var power=message.GetValue()==d.je(-139261532)?StationNumber.On:StationNumber.Off;
-                    await SendAsync<StationNumber>(AudioResponseCode.Power,power).ConfigureAwait(false);
+                    await SendAsync<StationNumber>(ProjectorFrameCode.Power,power).ConfigureAwait(false);
                 }
                 // Runs even when the message matched none of the kinds and nothing was sent, so in
                 // that case it just waits out the timeout.

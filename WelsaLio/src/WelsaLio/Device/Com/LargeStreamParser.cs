@@ -24,13 +24,13 @@ namespace WelsaLio.Device.Com
         private string _error;
         private int _errorCode;
         private bool _isConfirmed;
-        private AudioResponseCode _referenceCode;
+        private ProjectorFrameCode _referenceCode;
         private string _rawData;
         private bool _isBroadcastResponse;
         private bool _hasRequestPrivateResponseAllowsNoneBrackets;
         private bool _isBroadcastQueueResponse;
 
-        public LargeStreamParser(AudioResponseCode referenceCode, LightConverter<T> converter)
+        public LargeStreamParser(ProjectorFrameCode referenceCode, LightConverter<T> converter)
         {
             // Clears every field first so flags, depth and the mode start at DetectStart before
             // the reference code and converter are assigned.
@@ -315,16 +315,16 @@ namespace WelsaLio.Device.Com
                 var bytes = buffer.Slice(0, 3);
                 bytes.CopyTo(span.Slice(1));
                 var value = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(span);
-                if (ComEscapeCodesHelper.IsDefined((AudioResponseCode)value))
+                if (ComEscapeCodesHelper.IsDefined((ProjectorFrameCode)value))
                 {
-                    SetReferenceCode((AudioResponseCode)value);
+                    SetReferenceCode((ProjectorFrameCode)value);
                     SetMode(MemoryPipeMode.DetectPrefix);
                 }
                 else
                 {
                     // An undefined code skips straight to the closing bracket, dropping the
                     // frame's content while still consuming it.
-                    SetReferenceCode(AudioResponseCode.Unknown);
+                    SetReferenceCode(ProjectorFrameCode.Unknown);
                     SetMode(MemoryPipeMode.DetectEndOfReceiveQueue);
                 }
 
@@ -394,7 +394,7 @@ namespace WelsaLio.Device.Com
                 throw new NotSupportedException(SR.FeatureNotSupportedCancelConfirmation);
             }
 
-            if (GetReferenceCode() == AudioResponseCode.Unknown || !ComEscapeCodesHelper.IsDefined(GetReferenceCode()))
+            if (GetReferenceCode() == ProjectorFrameCode.Unknown || !ComEscapeCodesHelper.IsDefined(GetReferenceCode()))
             {
                 throw new InvalidOperationException($"{SR.UnknownErrorAutoDetected } [{GetReferenceCode()}].");
             }
@@ -451,7 +451,7 @@ namespace WelsaLio.Device.Com
             {
                 // An error-coded status response carries an error code and message in place of a
                 // typed value.
-                if (GetReferenceCode() == AudioResponseCode.Error)
+                if (GetReferenceCode() == ProjectorFrameCode.Error)
                 {
                     SetCaptureAbandon(ref buffer, MemoryPipeMode.ReadErrorCode);
                 }
@@ -545,12 +545,12 @@ namespace WelsaLio.Device.Com
             _isConfirmed = value;
         }
 
-        public readonly AudioResponseCode GetReferenceCode()
+        public readonly ProjectorFrameCode GetReferenceCode()
         {
             return _referenceCode;
         }
 
-        private void SetReferenceCode(AudioResponseCode value)
+        private void SetReferenceCode(ProjectorFrameCode value)
         {
             _referenceCode = value;
         }

@@ -117,7 +117,7 @@ namespace DeviceManager.Tests
             for (var i = 1; i < channel.Length; i++)
                 Assert.Equal("a(b\"c\\", Parse<string>(channel, i).GetReference());
             for (var i = 1; i < "(PWR+abcd!1)".Length; i++)
-                Assert.Equal(StationNumber.On, Parse<StationNumber>("(PWR+abcd!1)", i).GetReference());
+                Assert.Equal(PowerState.On, Parse<PowerState>("(PWR+abcd!1)", i).GetReference());
             for (var i = 1; i < "(SHU 1)".Length; i++)
                 Assert.True(Parse<bool>("(SHU 1)", i).GetReference());
             for (var i = 1; i < error.Length; i++)

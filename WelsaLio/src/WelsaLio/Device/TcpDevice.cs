@@ -60,7 +60,7 @@ namespace WelsaLio.Device
         }
         Task QueryChannelAsync() {
             async Task core() {
-                var request=new LargeStreamParser<StationIdentification>(ProjectorFrameCode.Channel, null);
+                var request=new LargeStreamParser<NoValue>(ProjectorFrameCode.Channel, null);
                 request.SetPrivateResponseAllowsNoneBrackets(true);
                 try {
                     request.EndData(writer);
@@ -81,15 +81,15 @@ namespace WelsaLio.Device
         }
         Task QueryPowerAsync() {
             async Task core() {
-                var request=new LargeStreamParser<StationIdentification>(ProjectorFrameCode.Power, null);
+                var request=new LargeStreamParser<NoValue>(ProjectorFrameCode.Power, null);
                 request.SetPrivateResponseAllowsNoneBrackets(true);
                 try {
                     request.EndData(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
-                    var reply=await this.ReadReplyAsync<StationNumber>(default(CancellationToken)).ConfigureAwait(false);
+                    var reply=await this.ReadReplyAsync<PowerState>(default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // Any power value other than On, including Off, is reported as false.
-                        _SetAlive(reply.GetReference()==StationNumber.On);
+                        _SetAlive(reply.GetReference()==PowerState.On);
                     }
                     finally {
                         reply.Dispose();
@@ -103,7 +103,7 @@ namespace WelsaLio.Device
         }
         Task QueryShutterAsync() {
             async Task core() {
-                var request=new LargeStreamParser<StationIdentification>(ProjectorFrameCode.Shutter, null);
+                var request=new LargeStreamParser<NoValue>(ProjectorFrameCode.Shutter, null);
                 request.SetPrivateResponseAllowsNoneBrackets(true);
                 try {
                     request.EndData(writer);
@@ -174,8 +174,8 @@ namespace WelsaLio.Device
                 else if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262771))) {
                     // Only an exact, case-sensitive match gives On; every other value, including
                     // null, sends Off.
-                    var power=message.GetValue()==d.je(-139261532)?StationNumber.On:StationNumber.Off;
-                    await SendAsync<StationNumber>(ProjectorFrameCode.Power,power).ConfigureAwait(false);
+                    var power=message.GetValue()==d.je(-139261532)?PowerState.On:PowerState.Off;
+                    await SendAsync<PowerState>(ProjectorFrameCode.Power,power).ConfigureAwait(false);
                 }
                 // Runs even when the message matched none of the kinds and nothing was sent, so in
                 // that case it just waits out the timeout.

@@ -668,11 +668,11 @@ namespace WelsaLio.Device.Com
                     size = new LengthGetter<bool>(GetEstimatedDataLength);
                     write = new SpanWriter<bool>(SetDelegatesConverter);
                 }
-                else if (typeof(T1) == typeof(StationNumber))
+                else if (typeof(T1) == typeof(PowerState))
                 {
-                    assign = new SequenceReader<StationNumber>(AssignValue);
-                    size = new LengthGetter<StationNumber>(GetEstimatedDataLength);
-                    write = new SpanWriter<StationNumber>(SetDelegatesConverter);
+                    assign = new SequenceReader<PowerState>(AssignValue);
+                    size = new LengthGetter<PowerState>(GetEstimatedDataLength);
+                    write = new SpanWriter<PowerState>(SetDelegatesConverter);
                 }
                 else if (typeof(T1) == typeof(string))
                 {
@@ -744,7 +744,7 @@ namespace WelsaLio.Device.Com
                     .Replace("\\)", ")");
             }
 
-            private static int GetEstimatedDataLength(in LargeStreamParser<StationIdentification> writer)
+            private static int GetEstimatedDataLength(in LargeStreamParser<NoValue> writer)
             {
                 throw new NotSupportedException();
             }
@@ -759,9 +759,9 @@ namespace WelsaLio.Device.Com
                 return 1;
             }
 
-            private static int GetEstimatedDataLength(in LargeStreamParser<StationNumber> writer)
+            private static int GetEstimatedDataLength(in LargeStreamParser<PowerState> writer)
             {
-                // Stations below 10 write one digit, others two; this must match the digits
+                // Values below 10 write one digit, others two; this must match the digits
                 // SetDelegatesConverter writes.
                 if ((byte)writer.GetReference() < 10)
                 {
@@ -902,7 +902,7 @@ namespace WelsaLio.Device.Com
                 return false;
             }
 
-            private static bool AssignValue(ref LargeStreamParser<StationNumber> converter, ref ReadOnlySequence<byte> buffer)
+            private static bool AssignValue(ref LargeStreamParser<PowerState> converter, ref ReadOnlySequence<byte> buffer)
             {
                 // Needs two bytes before deciding, since a second digit is accepted only in "10"
                 // and "11".
@@ -912,11 +912,11 @@ namespace WelsaLio.Device.Com
                 }
 
                 var first = buffer.FirstSpan[0];
-                var stationNo = first - (byte)'0';
+                var number = first - (byte)'0';
                 if (buffer.FirstSpan.Length > 1)
                 {
                     var second = buffer.FirstSpan[1];
-                    Capture(ref stationNo, first, second);
+                    Capture(ref number, first, second);
                 }
                 else
                 {
@@ -927,13 +927,13 @@ namespace WelsaLio.Device.Com
                     enumerator.MoveNext();
                     var secondSpan = enumerator.Current.Span;
                     var second = secondSpan[0];
-                    Capture(ref stationNo, first, second);
+                    Capture(ref number, first, second);
                 }
 
-                converter.SetReference((StationNumber)(byte)stationNo);
-                // Only the digits actually used are consumed: "12" gives station 1 and leaves the
+                converter.SetReference((PowerState)(byte)number);
+                // Only the digits actually used are consumed: "12" gives 1 and leaves the
                 // '2'.
-                converter.AssertAdvanceAndSliceBuffer(ref buffer, stationNo >= 10 ? 2 : 1);
+                converter.AssertAdvanceAndSliceBuffer(ref buffer, number >= 10 ? 2 : 1);
 
                 return true;
             }
@@ -967,15 +967,15 @@ namespace WelsaLio.Device.Com
                 }
             }
 
-            private static void SetDelegatesConverter(in LargeStreamParser<StationNumber> converter, Span<byte> buffer)
+            private static void SetDelegatesConverter(in LargeStreamParser<PowerState> converter, Span<byte> buffer)
             {
-                Span<char> stationNo = stackalloc char[2];
+                Span<char> digits = stackalloc char[2];
                 var first = (byte)converter.GetReference();
-                first.TryFormat(stationNo, out var written);
-                buffer[0] = (byte)stationNo[0];
+                first.TryFormat(digits, out var written);
+                buffer[0] = (byte)digits[0];
                 if (written > 1)
                 {
-                    buffer[1] = (byte)stationNo[1];
+                    buffer[1] = (byte)digits[1];
                 }
             }
 
@@ -984,9 +984,9 @@ namespace WelsaLio.Device.Com
                 return Converter;
             }
 
-            internal static void Capture(ref int stationNo, byte first, byte second)
+            internal static void Capture(ref int number, byte first, byte second)
             {
-                // Two-digit stations exist only as 10 and 11; any other pair keeps the single
+                // Two-digit values exist only as 10 and 11; any other pair keeps the single
                 // first digit.
                 if (first != (byte)'1')
                 {
@@ -997,8 +997,8 @@ namespace WelsaLio.Device.Com
                 {
                     case (byte)'0':
                     case (byte)'1':
-                        stationNo *= 10;
-                        stationNo += second - '0';
+                        number *= 10;
+                        number += second - '0';
                         break;
                 }
             }

@@ -4,7 +4,7 @@ namespace WelsaLio.Device.Com
     /// A one- or two-digit value of a bracket frame (0 to 11, see LightConverter); the projector's
     /// power reply uses 0 and 1.
     /// </summary>
-    internal enum StationNumber : byte
+    internal enum PowerState : byte
     {
         Off = 0,
         On = 1
@@ -13,7 +13,7 @@ namespace WelsaLio.Device.Com
     /// <summary>
     /// Value type of a query frame such as "(PWR?)", which carries no value.
     /// </summary>
-    internal readonly struct StationIdentification
+    internal readonly struct NoValue
     {
     }
 

@@ -68,13 +68,13 @@ internal enum ProjectorFrameCode
     Error = 4543058
 }
 /// <summary>
-/// Delegates for measuring, writing, resetting and reading items of type LargeStreamParser&lt;T&gt;.
-/// SequenceReader returns whether an item was read from the source.
+/// Delegates for measuring, writing, resetting and reading items of type BracketFrame&lt;T&gt;.
+/// ValueReader returns whether an item was read from the source.
 /// </summary>
-internal delegate int LengthGetter<T>(in LargeStreamParser<T> item);
-internal delegate void SpanWriter<T>(in LargeStreamParser<T> item, Span<byte> destination);
-internal delegate void StateResetter<T>(ref LargeStreamParser<T> item);
-internal delegate bool SequenceReader<T>(ref LargeStreamParser<T> item, ref ReadOnlySequence<byte> source);
+internal delegate int LengthGetter<T>(in BracketFrame<T> item);
+internal delegate void SpanWriter<T>(in BracketFrame<T> item, Span<byte> destination);
+internal delegate void StateResetter<T>(ref BracketFrame<T> item);
+internal delegate bool ValueReader<T>(ref BracketFrame<T> item, ref ReadOnlySequence<byte> source);
 internal delegate void AudioErrorHandler(AlriRia.AudioProcessor.EnumError error, string message);
 internal delegate void AudioStatusHandler(AlriRia.AudioProcessor.S_Status[] status, bool changed);
 internal delegate void AudioLogHandler(string message);

@@ -80,16 +80,16 @@ namespace DeviceManager.Tests
 
         // Feeds the frame in two reads split at `split`; the second read holds the unconsumed rest
         // of the first and the new bytes in two segments, as a PipeReader may give them.
-        static LargeStreamParser<T> Parse<T>(string frame, int split)
+        static BracketFrame<T> Parse<T>(string frame, int split)
         {
             var bytes = Encoding.ASCII.GetBytes(frame);
-            var parser = default(LargeStreamParser<T>);
+            var parser = default(BracketFrame<T>);
             var first = new ReadOnlySequence<byte>(bytes, 0, split);
             parser.AddData(ref first);
-            Assert.False(parser.IsDeviceConfirmation());
+            Assert.False(parser.IsComplete());
             var second = Join(first.ToArray(), bytes[split..]);
             parser.AddData(ref second);
-            Assert.True(parser.IsDeviceConfirmation(), frame + " split at " + split);
+            Assert.True(parser.IsComplete(), frame + " split at " + split);
             return parser;
         }
 
@@ -115,11 +115,11 @@ namespace DeviceManager.Tests
             const string channel = "(CHA!\"a\\(b\\\"c\\\\\")";
             const string error = "(ERR!12 \"bad \\) x\")";
             for (var i = 1; i < channel.Length; i++)
-                Assert.Equal("a(b\"c\\", Parse<string>(channel, i).GetReference());
+                Assert.Equal("a(b\"c\\", Parse<string>(channel, i).GetValue());
             for (var i = 1; i < "(PWR+abcd!1)".Length; i++)
-                Assert.Equal(PowerState.On, Parse<PowerState>("(PWR+abcd!1)", i).GetReference());
+                Assert.Equal(PowerState.On, Parse<PowerState>("(PWR+abcd!1)", i).GetValue());
             for (var i = 1; i < "(SHU 1)".Length; i++)
-                Assert.True(Parse<bool>("(SHU 1)", i).GetReference());
+                Assert.True(Parse<bool>("(SHU 1)", i).GetValue());
             for (var i = 1; i < error.Length; i++)
             {
                 var reply = Parse<bool>(error, i);
@@ -131,10 +131,10 @@ namespace DeviceManager.Tests
         public void LargeStreamParser_writes_escaped_strings()
         {
             var pipe = new System.IO.Pipelines.Pipe();
-            var request = new LargeStreamParser<string>(ProjectorFrameCode.Channel, null);
-            request.SetBroadcastQueueResponse(true);
-            request.SetReference("a(b\"c\\");
-            request.EndData(pipe.Writer);
+            var request = new BracketFrame<string>(ProjectorFrameCode.Channel, null);
+            request.SetHasValue(true);
+            request.SetValue("a(b\"c\\");
+            request.WriteTo(pipe.Writer);
             pipe.Writer.Complete();
             pipe.Reader.TryRead(out var read);
             Assert.Equal("(CHA!\"a\\(b\\\"c\\\\\")", Encoding.ASCII.GetString(read.Buffer.ToArray()));

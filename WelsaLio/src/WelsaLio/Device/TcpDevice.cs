@@ -36,10 +36,10 @@ namespace WelsaLio.Device
             _SetResetStrategy(d.je(-139262963)+Environment.NewLine+d.je(-139262940)+Environment.NewLine+d.je(-139262916)+Environment.NewLine+d.je(-139262527)+Environment.NewLine+d.je(-139262506));
             _LaunchReport();
         }
-        Task<LargeStreamParser<T>> ReadReplyAsync<T>(CancellationToken token) {
-            async Task<LargeStreamParser<T>> core(CancellationToken cancellation) {
-                var reply=default(LargeStreamParser<T>);
-                // A reply may span several reads; the loop keeps parsing until IsDeviceConfirmation reports the
+        Task<BracketFrame<T>> ReadReplyAsync<T>(CancellationToken token) {
+            async Task<BracketFrame<T>> core(CancellationToken cancellation) {
+                var reply=default(BracketFrame<T>);
+                // A reply may span several reads; the loop keeps parsing until IsComplete reports the
                 // reply is complete, so partial data is never returned.
                 do {
                     cancellation.ThrowIfCancellationRequested();
@@ -53,21 +53,21 @@ namespace WelsaLio.Device
                     // so the next ReadAsync waits for more bytes instead of returning the same
                     // partial data.
                     reader.AdvanceTo(buffer.Start,buffer.End);
-                } while(!reply.IsDeviceConfirmation());
+                } while(!reply.IsComplete());
                 return reply;
             }
             return core(token);
         }
         Task QueryChannelAsync() {
             async Task core() {
-                var request=new LargeStreamParser<NoValue>(ProjectorFrameCode.Channel, null);
-                request.SetPrivateResponseAllowsNoneBrackets(true);
+                var request=new BracketFrame<NoValue>(ProjectorFrameCode.Channel, null);
+                request.SetQuery(true);
                 try {
-                    request.EndData(writer);
+                    request.WriteTo(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
                     var reply=await this.ReadReplyAsync<string>(default(CancellationToken)).ConfigureAwait(false);
                     try {
-                        _SetDistance(reply.GetReference());
+                        _SetDistance(reply.GetValue());
                     }
                     finally {
                         reply.Dispose();
@@ -81,15 +81,15 @@ namespace WelsaLio.Device
         }
         Task QueryPowerAsync() {
             async Task core() {
-                var request=new LargeStreamParser<NoValue>(ProjectorFrameCode.Power, null);
-                request.SetPrivateResponseAllowsNoneBrackets(true);
+                var request=new BracketFrame<NoValue>(ProjectorFrameCode.Power, null);
+                request.SetQuery(true);
                 try {
-                    request.EndData(writer);
+                    request.WriteTo(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
                     var reply=await this.ReadReplyAsync<PowerState>(default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // Any power value other than On, including Off, is reported as false.
-                        _SetAlive(reply.GetReference()==PowerState.On);
+                        _SetAlive(reply.GetValue()==PowerState.On);
                     }
                     finally {
                         reply.Dispose();
@@ -103,15 +103,15 @@ namespace WelsaLio.Device
         }
         Task QueryShutterAsync() {
             async Task core() {
-                var request=new LargeStreamParser<NoValue>(ProjectorFrameCode.Shutter, null);
-                request.SetPrivateResponseAllowsNoneBrackets(true);
+                var request=new BracketFrame<NoValue>(ProjectorFrameCode.Shutter, null);
+                request.SetQuery(true);
                 try {
-                    request.EndData(writer);
+                    request.WriteTo(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
                     var reply=await ReadReplyAsync<bool>(default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // The reported shutter state is the inverse of the device's boolean reply.
-                        _SetBusy(!reply.GetReference());
+                        _SetBusy(!reply.GetValue());
                     }
                     finally {
                         reply.Dispose();
@@ -125,11 +125,11 @@ namespace WelsaLio.Device
         }
         Task SendAsync<T0>(ProjectorFrameCode kind,T0 value) {
             async Task core() {
-                var request=new LargeStreamParser<T0>(kind, null);
-                request.SetBroadcastQueueResponse(true);
-                request.SetReference(value);
+                var request=new BracketFrame<T0>(kind, null);
+                request.SetHasValue(true);
+                request.SetValue(value);
                 try {
-                    request.EndData(writer);
+                    request.WriteTo(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
                 }
                 finally {

@@ -1,7 +1,7 @@
 namespace WelsaLio.Device.Com
 {
     /// <summary>
-    /// A one- or two-digit value of a bracket frame (0 to 11, see LightConverter); the projector's
+    /// A one- or two-digit value of a bracket frame (0 to 11, see FrameValueCodec); the projector's
     /// power reply uses 0 and 1.
     /// </summary>
     internal enum PowerState : byte
@@ -18,7 +18,7 @@ namespace WelsaLio.Device.Com
     }
 
     /// <summary>
-    /// Messages of the exceptions LargeStreamParser throws.
+    /// Messages of the exceptions BracketFrame throws.
     /// </summary>
     internal static class SR
     {

@@ -9,31 +9,31 @@ using static AlriRia.CProjector;
 namespace WelsaLio.Device.Com
 {
     /// <summary>
-    /// Incremental parser for one bracketed response frame; AddData may be called repeatedly with
-    /// partial buffers and resumes from the stored mode, reaching Complete only after the closing
-    /// ')'.
+    /// One bracket frame, read and written: AddData parses it incrementally, may be called
+    /// repeatedly with partial buffers and resumes from the stored mode, reaching Complete only
+    /// after the closing ')'; WriteTo writes a query or a value frame.
     /// </summary>
-    internal struct LargeStreamParser<T> : IDisposable
+    internal struct BracketFrame<T> : IDisposable
     {
-        private readonly LightConverter<T> _converter;
-        private MemoryPipeMode _mode;
+        private readonly FrameValueCodec<T> _converter;
+        private ParseStage _mode;
         private bool _hasStatusResponse;
         private object _tag;
-        private int _bracketDepth;
-        private T _reference;
+        private int _backslashRun;
+        private T _value;
         private string _error;
         private int _errorCode;
-        private bool _isConfirmed;
+        private bool _isComplete;
         private ProjectorFrameCode _referenceCode;
         private string _rawData;
-        private bool _isBroadcastResponse;
-        private bool _hasRequestPrivateResponseAllowsNoneBrackets;
-        private bool _isBroadcastQueueResponse;
+        private bool _isStatusReply;
+        private bool _isQuery;
+        private bool _hasValue;
 
-        public LargeStreamParser(ProjectorFrameCode referenceCode, LightConverter<T> converter)
+        public BracketFrame(ProjectorFrameCode referenceCode, FrameValueCodec<T> converter)
         {
-            // Clears every field first so flags, depth and the mode start at DetectStart before
-            // the reference code and converter are assigned.
+            // Clears every field first so flags, the backslash run and the mode start at DetectStart
+            // before the reference code and converter are assigned.
             this = default;
             SetReferenceCode(referenceCode);
             _converter = converter;
@@ -43,17 +43,17 @@ namespace WelsaLio.Device.Com
         /// Consumes length bytes by re-slicing the caller's sequence; every parsing step advances
         /// only through this, so unconsumed bytes stay with the caller.
         /// </summary>
-        private readonly void AssertAdvanceAndSliceBuffer(ref ReadOnlySequence<byte> buffer, long length)
+        private readonly void Advance(ref ReadOnlySequence<byte> buffer, long length)
         {
             buffer = buffer.Slice(length);
         }
 
-        [System.Diagnostics.Conditional("DEBUG")] private readonly void AssertAdvanceAndSliceBuffer(ReadOnlySequence<byte> buffer, long length)
+        [System.Diagnostics.Conditional("DEBUG")] private readonly void Advance(ReadOnlySequence<byte> buffer, long length)
         {
             //debug
         }
 
-        [System.Diagnostics.Conditional("DEBUG")] private readonly void AssertAdvanceAndSliceBuffer(Span<byte> buffer)
+        [System.Diagnostics.Conditional("DEBUG")] private readonly void Advance(Span<byte> buffer)
         {
             //debug
         }
@@ -62,9 +62,9 @@ namespace WelsaLio.Device.Com
         /// Builds a parser of another value type that carries over only the reference code and
         /// _tag, so a nested value can be read with the converter for that type.
         /// </summary>
-        private readonly LargeStreamParser<TNew> Reset<TNew>()
+        private readonly BracketFrame<TNew> Reset<TNew>()
         {
-            LargeStreamParser<TNew> result = default;
+            BracketFrame<TNew> result = default;
             result.SetReferenceCode(GetReferenceCode());
             result._tag = _tag;
             return result;
@@ -73,7 +73,7 @@ namespace WelsaLio.Device.Com
         /// <summary>
         /// 设置当前的解析阶段。
         /// </summary>
-        private void SetMode(MemoryPipeMode value)
+        private void SetMode(ParseStage value)
         {
             _mode = value;
         }
@@ -95,33 +95,33 @@ namespace WelsaLio.Device.Com
             // anything else is left unconsumed for kind detection.
             if (span[0] == (byte)'+')
             {
-                SetMode(MemoryPipeMode.DetectRawData);
-                AssertAdvanceAndSliceBuffer(ref buffer, 1);
+                SetMode(ParseStage.DetectRawData);
+                Advance(ref buffer, 1);
             }
             else if (span[0] == (byte)' ')
             {
-                SetBroadcastQueueResponse(true);
-                SetMode(MemoryPipeMode.ReadValue);
-                AssertAdvanceAndSliceBuffer(ref buffer, 1);
+                SetHasValue(true);
+                SetMode(ParseStage.ReadValue);
+                Advance(ref buffer, 1);
             }
             else
             {
-                SetMode(MemoryPipeMode.DetectKind);
+                SetMode(ParseStage.DetectKind);
             }
         }
 
         /// <summary>
         /// 转换消息信息。
         /// </summary>
-        private readonly LightConverter<TConverter> GetConverter<TConverter>(LightConverter<TConverter> converter)
+        private readonly FrameValueCodec<TConverter> GetConverter<TConverter>(FrameValueCodec<TConverter> converter)
         {
-            return converter ?? LightConverter<TConverter>.Static();
+            return converter ?? FrameValueCodec<TConverter>.Static();
         }
 
         /// <summary>
         /// 转换消息信息。
         /// </summary>
-        private readonly LightConverter<TConverter> GetConverter<TConverter>()
+        private readonly FrameValueCodec<TConverter> GetConverter<TConverter>()
         {
             return GetConverter<TConverter>(null);
         }
@@ -141,20 +141,20 @@ namespace WelsaLio.Device.Com
             switch ((char)buffer.FirstSpan[0])
             {
                 case '?':
-                    SetPrivateResponseAllowsNoneBrackets(true);
-                    SetMode(MemoryPipeMode.DetectEndOfReceiveQueue);
-                    AssertAdvanceAndSliceBuffer(ref buffer, 1);
+                    SetQuery(true);
+                    SetMode(ParseStage.DetectEndOfReceiveQueue);
+                    Advance(ref buffer, 1);
                     break;
                 case '!':
-                    SetBroadcastResponse(true);
+                    SetStatusReply(true);
                     _hasStatusResponse = true;
-                    SetMode(MemoryPipeMode.SkipSeparator);
-                    AssertAdvanceAndSliceBuffer(ref buffer, 1);
+                    SetMode(ParseStage.SkipSeparator);
+                    Advance(ref buffer, 1);
                     break;
                 default:
-                    SetBroadcastQueueResponse(true);
+                    SetHasValue(true);
                     _hasStatusResponse = false;
-                    SetMode(MemoryPipeMode.ReadValue);
+                    SetMode(ParseStage.ReadValue);
                     break;
             }
         }
@@ -182,14 +182,14 @@ namespace WelsaLio.Device.Com
             // Only the string converter defines this step, which hands its pooled StringBuilder
             // back once the value is complete.
             resp.AssignConverter?.Invoke(ref this);
-            SetMode(MemoryPipeMode.DetectEndOfReceiveQueue);
+            SetMode(ParseStage.DetectEndOfReceiveQueue);
         }
 
         /// <summary>
         /// 结果读取转换其他类型的值。
         /// </summary>
         private void SetReadResponse<TError>(ref ReadOnlySequence<byte> buffer, ref TError value,
-            MemoryPipeMode mode)
+            ParseStage mode)
         {
             // Error code and message have other types than T, so a temporary parser of type TError
             // reads them and its _tag and value are copied back afterwards, including on partial
@@ -200,7 +200,7 @@ namespace WelsaLio.Device.Com
             }
 
             var result = Reset<TError>();
-            result._reference = value;
+            result._value = value;
             var resp = GetConverter<TError>();
             var isRecievedResult = resp.Assign(ref result, ref buffer);
             if (isRecievedResult)
@@ -210,7 +210,7 @@ namespace WelsaLio.Device.Com
             }
 
             _tag = result._tag;
-            value = result._reference;
+            value = result._value;
         }
 
         /// <summary>
@@ -218,13 +218,13 @@ namespace WelsaLio.Device.Com
         /// </summary>
         private void SetCaptureBracketResponse(ref ReadOnlySequence<byte> buffer)
         {
-            SetReleaseBracketResponse(ref buffer, '(', MemoryPipeMode.DetectCode);
+            SetReleaseBracketResponse(ref buffer, '(', ParseStage.DetectCode);
         }
 
         /// <summary>
         /// 查找未转义的指定字符。
         /// </summary>
-        private void SetReleaseBracketResponse(ref ReadOnlySequence<byte> buffer, char value, MemoryPipeMode mode)
+        private void SetReleaseBracketResponse(ref ReadOnlySequence<byte> buffer, char value, ParseStage mode)
         {
             // Counts bytes before the target so the target is consumed too: for "AB)" captureCount
             // is 2 and 3 bytes are sliced.
@@ -239,7 +239,7 @@ namespace WelsaLio.Device.Com
                     // The target counts only when preceded by an even number of backslashes; in
                     // "\\)" the two backslashes leave the ')' unescaped, while in "\)" it is
                     // escaped.
-                    if (span[i] == value && _bracketDepth % 2 == 0)
+                    if (span[i] == value && _backslashRun % 2 == 0)
                     {
                         isReceivedResult = true;
                     }
@@ -250,13 +250,13 @@ namespace WelsaLio.Device.Com
 
                     if (span[i] == '\\')
                     {
-                        _bracketDepth++;
+                        _backslashRun++;
                     }
                     else
                     {
-                        // _bracketDepth is kept in the struct so a backslash run that spans two
+                        // _backslashRun is kept in the struct so a backslash run that spans two
                         // buffers is still counted on the next call.
-                        _bracketDepth = 0;
+                        _backslashRun = 0;
                     }
                 }
 
@@ -273,7 +273,7 @@ namespace WelsaLio.Device.Com
                 return;
             }
 
-            AssertAdvanceAndSliceBuffer(ref buffer, captureCount + 1);
+            Advance(ref buffer, captureCount + 1);
             SetMode(mode);
         }
 
@@ -293,8 +293,8 @@ namespace WelsaLio.Device.Com
                 var bytes = buffer.Slice(0, 4);
                 bytes.CopyTo(span);
                 SetRawData(Encoding.ASCII.GetString(span));
-                SetMode(MemoryPipeMode.DetectKind);
-                AssertAdvanceAndSliceBuffer(ref buffer, 4);
+                SetMode(ParseStage.DetectKind);
+                Advance(ref buffer, 4);
             }
         }
 
@@ -318,17 +318,17 @@ namespace WelsaLio.Device.Com
                 if (ComEscapeCodesHelper.IsDefined((ProjectorFrameCode)value))
                 {
                     SetReferenceCode((ProjectorFrameCode)value);
-                    SetMode(MemoryPipeMode.DetectPrefix);
+                    SetMode(ParseStage.DetectPrefix);
                 }
                 else
                 {
                     // An undefined code skips straight to the closing bracket, dropping the
                     // frame's content while still consuming it.
                     SetReferenceCode(ProjectorFrameCode.Unknown);
-                    SetMode(MemoryPipeMode.DetectEndOfReceiveQueue);
+                    SetMode(ParseStage.DetectEndOfReceiveQueue);
                 }
 
-                AssertAdvanceAndSliceBuffer(ref buffer, 3);
+                Advance(ref buffer, 3);
             }
         }
 
@@ -341,11 +341,11 @@ namespace WelsaLio.Device.Com
             // giving '(' followed by the three code bytes.
             System.Buffers.Binary.BinaryPrimitives.WriteInt32BigEndian(buffer.Slice(0, 4), (int)GetReferenceCode());
             buffer[0] = (byte)'(';
-            if (IsPrivateResponses())
+            if (IsQuery())
             {
                 buffer[4] = (byte)'?';
             }
-            else if (IsBroadcastQueueResponse())
+            else if (HasValue())
             {
                 buffer[4] = (byte)'!';
                 // The value fills everything between '!' at index 4 and the final ')', so the span
@@ -361,7 +361,7 @@ namespace WelsaLio.Device.Com
         /// <summary>
         /// 跳过一个空格分隔符。
         /// </summary>
-        private void SetCaptureAbandon(ref ReadOnlySequence<byte> buffer, MemoryPipeMode mode)
+        private void SetCaptureAbandon(ref ReadOnlySequence<byte> buffer, ParseStage mode)
         {
             if (buffer.IsEmpty)
             {
@@ -371,7 +371,7 @@ namespace WelsaLio.Device.Com
             // The separator is optional: the mode advances whether a space was present or not.
             if (buffer.FirstSpan[0] == 32)
             {
-                AssertAdvanceAndSliceBuffer(ref buffer, 1);
+                Advance(ref buffer, 1);
             }
 
             SetMode(mode);
@@ -384,12 +384,12 @@ namespace WelsaLio.Device.Com
         {
             // Writing requires a received response kind; status responses cannot be written back
             // and the reference code must be a defined one.
-            if (!IsBroadcastQueueResponse() && !IsPrivateResponses() && !IsBroadcastResponse())
+            if (!HasValue() && !IsQuery() && !IsStatusReply())
             {
                 throw new InvalidOperationException(SR.CanNotModifyDataBeforeDataReceived);
             }
 
-            if (IsBroadcastResponse())
+            if (IsStatusReply())
             {
                 throw new NotSupportedException(SR.FeatureNotSupportedCancelConfirmation);
             }
@@ -405,7 +405,7 @@ namespace WelsaLio.Device.Com
         /// </summary>
         private void SetCaptureParentheses(ref ReadOnlySequence<byte> buffer)
         {
-            SetReleaseBracketResponse(ref buffer, ')', MemoryPipeMode.Complete);
+            SetReleaseBracketResponse(ref buffer, ')', ParseStage.Complete);
         }
 
         /// <summary>
@@ -422,81 +422,81 @@ namespace WelsaLio.Device.Com
             // The stages are plain ifs in pipeline order so one call can pass through several
             // stages; a stage that needs more data leaves the mode unchanged and the later checks
             // do nothing.
-            if (_mode == MemoryPipeMode.DetectStart)
+            if (_mode == ParseStage.DetectStart)
             {
                 SetCaptureBracketResponse(ref buffer);
             }
 
-            if (_mode == MemoryPipeMode.DetectCode)
+            if (_mode == ParseStage.DetectCode)
             {
                 SetCaptureMisTransformation(ref buffer);
             }
 
-            if (_mode == MemoryPipeMode.DetectPrefix)
+            if (_mode == ParseStage.DetectPrefix)
             {
                 SetAutoDetectableResponses(ref buffer);
             }
 
-            if (_mode == MemoryPipeMode.DetectRawData)
+            if (_mode == ParseStage.DetectRawData)
             {
                 SetCapturePrivateResponse(ref buffer);
             }
 
-            if (_mode == MemoryPipeMode.DetectKind)
+            if (_mode == ParseStage.DetectKind)
             {
                 SetReceiveDetected(ref buffer);
             }
 
-            if (_mode == MemoryPipeMode.SkipSeparator)
+            if (_mode == ParseStage.SkipSeparator)
             {
                 // An error-coded status response carries an error code and message in place of a
                 // typed value.
                 if (GetReferenceCode() == ProjectorFrameCode.Error)
                 {
-                    SetCaptureAbandon(ref buffer, MemoryPipeMode.ReadErrorCode);
+                    SetCaptureAbandon(ref buffer, ParseStage.ReadErrorCode);
                 }
                 else
                 {
-                    SetCaptureAbandon(ref buffer, MemoryPipeMode.ReadValue);
+                    SetCaptureAbandon(ref buffer, ParseStage.ReadValue);
                 }
             }
 
-            if (_mode == MemoryPipeMode.ReadValue)
+            if (_mode == ParseStage.ReadValue)
             {
                 SetAssignConverter(ref buffer);
             }
 
-            if (_mode == MemoryPipeMode.ReadErrorCode)
+            if (_mode == ParseStage.ReadErrorCode)
             {
-                SetReadResponse(ref buffer, ref _errorCode, MemoryPipeMode.SkipErrorSeparator);
+                SetReadResponse(ref buffer, ref _errorCode, ParseStage.SkipErrorSeparator);
             }
 
-            if (_mode == MemoryPipeMode.SkipErrorSeparator)
+            if (_mode == ParseStage.SkipErrorSeparator)
             {
-                SetCaptureAbandon(ref buffer, MemoryPipeMode.ReadErrorMessage);
+                SetCaptureAbandon(ref buffer, ParseStage.ReadErrorMessage);
             }
 
-            if (_mode == MemoryPipeMode.ReadErrorMessage)
+            if (_mode == ParseStage.ReadErrorMessage)
             {
-                SetReadResponse(ref buffer, ref _error, MemoryPipeMode.DetectEndOfReceiveQueue);
+                SetReadResponse(ref buffer, ref _error, ParseStage.DetectEndOfReceiveQueue);
             }
 
-            if (_mode == MemoryPipeMode.DetectEndOfReceiveQueue)
+            if (_mode == ParseStage.DetectEndOfReceiveQueue)
             {
                 SetCaptureParentheses(ref buffer);
             }
 
-            // Confirmation is set only after the closing bracket has been consumed.
-            if (_mode == MemoryPipeMode.Complete)
+            // Completion is set only after the closing bracket has been consumed.
+            if (_mode == ParseStage.Complete)
             {
-                SetConfirmationDevice(true);
+                SetComplete(true);
             }
         }
 
         /// <summary>
         /// 将响应数据写入管道.
         /// </summary>
-        public readonly void EndData(PipeWriter writer)
+        public readonly void WriteTo(PipeWriter writer)
         {
             SetRelatedDataAndExtendBuffer();
             var converter = GetConverter(_converter);
@@ -512,18 +512,18 @@ namespace WelsaLio.Device.Com
         /// <summary>
         /// 估算响应数据的长度.
         /// </summary>
-        private readonly int GetDataSizeEstimate(LightConverter<T> converter)
+        private readonly int GetDataSizeEstimate(FrameValueCodec<T> converter)
         {
             // Base size is 5: '(' plus three code bytes, then ')'; a bool value response totals 5
             // + 1 + 1 = 7.
             var estimatedSize = sizeof(int) // '(' and reference code
                                 + sizeof(byte); // ')'
-            if (IsBroadcastQueueResponse()) // + '!'
+            if (HasValue()) // + '!'
             {
                 estimatedSize += sizeof(byte);
                 estimatedSize += converter.ReceivingSize(in this);
             }
-            else if (IsPrivateResponses()) // + '?'
+            else if (IsQuery()) // + '?'
             {
                 estimatedSize += sizeof(byte);
             }
@@ -535,14 +535,14 @@ namespace WelsaLio.Device.Com
         {
         }
 
-        public readonly bool IsDeviceConfirmation()
+        public readonly bool IsComplete()
         {
-            return _isConfirmed;
+            return _isComplete;
         }
 
-        private void SetConfirmationDevice(bool value)
+        private void SetComplete(bool value)
         {
-            _isConfirmed = value;
+            _isComplete = value;
         }
 
         public readonly ProjectorFrameCode GetReferenceCode()
@@ -565,47 +565,47 @@ namespace WelsaLio.Device.Com
             _rawData = value;
         }
 
-        public readonly bool IsBroadcastResponse()
+        public readonly bool IsStatusReply()
         {
-            return _isBroadcastResponse;
+            return _isStatusReply;
         }
 
-        private void SetBroadcastResponse(bool value)
+        private void SetStatusReply(bool value)
         {
-            _isBroadcastResponse = value;
+            _isStatusReply = value;
         }
 
-        public readonly bool IsPrivateResponses()
+        public readonly bool IsQuery()
         {
-            return _hasRequestPrivateResponseAllowsNoneBrackets;
+            return _isQuery;
         }
 
-        public void SetPrivateResponseAllowsNoneBrackets(bool value)
+        public void SetQuery(bool value)
         {
-            _hasRequestPrivateResponseAllowsNoneBrackets = value;
+            _isQuery = value;
         }
 
         /// <summary>
         /// 用于描述响应是否带有值.
         /// </summary>
-        public readonly bool IsBroadcastQueueResponse()
+        public readonly bool HasValue()
         {
-            return _isBroadcastQueueResponse;
+            return _hasValue;
         }
 
-        public void SetBroadcastQueueResponse(bool value)
+        public void SetHasValue(bool value)
         {
-            _isBroadcastQueueResponse = value;
+            _hasValue = value;
         }
 
-        public readonly T GetReference()
+        public readonly T GetValue()
         {
-            return _reference;
+            return _value;
         }
 
-        public void SetReference(T value)
+        public void SetValue(T value)
         {
-            _reference = value;
+            _value = value;
         }
 
         public readonly string GetError()
@@ -618,7 +618,7 @@ namespace WelsaLio.Device.Com
             return _errorCode;
         }
 
-        private enum MemoryPipeMode
+        private enum ParseStage
         {
             DetectStart,
             DetectCode,
@@ -638,16 +638,16 @@ namespace WelsaLio.Device.Com
         /// Per-type read, release, size and write delegates, chosen once per closed generic type in
         /// the static constructor; unsupported types get null delegates.
         /// </summary>
-        internal sealed class LightConverter<T1>
+        internal sealed class FrameValueCodec<T1>
         {
-            internal readonly SequenceReader<T1> Assign;
+            internal readonly ValueReader<T1> Assign;
             internal readonly StateResetter<T1> AssignConverter;
             internal readonly LengthGetter<T1> ReceivingSize;
             internal readonly SpanWriter<T1> Delegation;
 
-            private static readonly LightConverter<T1> Converter;
+            private static readonly FrameValueCodec<T1> Converter;
 
-            public LightConverter(LengthGetter<T1> receivingSize, SequenceReader<T1> assign,
+            public FrameValueCodec(LengthGetter<T1> receivingSize, ValueReader<T1> assign,
                 SpanWriter<T1> delegation, StateResetter<T1> assignConverter)
             {
                 Assign = assign;
@@ -656,7 +656,7 @@ namespace WelsaLio.Device.Com
                 Delegation = delegation;
             }
 
-            static LightConverter()
+            static FrameValueCodec()
             {
                 object assign = null;
                 object release = null;
@@ -664,34 +664,34 @@ namespace WelsaLio.Device.Com
                 object write = null;
                 if (typeof(T1) == typeof(bool))
                 {
-                    assign = new SequenceReader<bool>(AssignValue);
+                    assign = new ValueReader<bool>(AssignValue);
                     size = new LengthGetter<bool>(GetEstimatedDataLength);
                     write = new SpanWriter<bool>(SetDelegatesConverter);
                 }
                 else if (typeof(T1) == typeof(PowerState))
                 {
-                    assign = new SequenceReader<PowerState>(AssignValue);
+                    assign = new ValueReader<PowerState>(AssignValue);
                     size = new LengthGetter<PowerState>(GetEstimatedDataLength);
                     write = new SpanWriter<PowerState>(SetDelegatesConverter);
                 }
                 else if (typeof(T1) == typeof(string))
                 {
-                    assign = new SequenceReader<string>(AssignValue);
+                    assign = new ValueReader<string>(AssignValue);
                     size = new LengthGetter<string>(GetEstimatedDataLength);
                     write = new SpanWriter<string>(SetDelegatesConverter);
                     release = new StateResetter<string>(DelegatesConverter);
                 }
                 else if (typeof(T1) == typeof(int))
                 {
-                    assign = new SequenceReader<int>(AssignValue);
+                    assign = new ValueReader<int>(AssignValue);
                     size = new LengthGetter<int>(GetEstimatedDataLength);
                     write = new SpanWriter<int>(SetDelegatesConverter);
                 }
 
                 // Unsafe.As reinterprets without a type check; it holds because each branch builds
                 // delegates for exactly the type T1 was just compared with.
-                Converter = new LightConverter<T1>(Unsafe.As<LengthGetter<T1>>(size),
-                    Unsafe.As<SequenceReader<T1>>(assign),
+                Converter = new FrameValueCodec<T1>(Unsafe.As<LengthGetter<T1>>(size),
+                    Unsafe.As<ValueReader<T1>>(assign),
                     Unsafe.As<SpanWriter<T1>>(write), Unsafe.As<StateResetter<T1>>(release));
             }
 
@@ -721,7 +721,7 @@ namespace WelsaLio.Device.Com
                 return count;
             }
 
-            private static void DelegatesConverter(ref LargeStreamParser<string> reader)
+            private static void DelegatesConverter(ref BracketFrame<string> reader)
             {
                 ref var field = ref reader._tag;
                 if (field != null)
@@ -744,26 +744,26 @@ namespace WelsaLio.Device.Com
                     .Replace("\\)", ")");
             }
 
-            private static int GetEstimatedDataLength(in LargeStreamParser<NoValue> writer)
+            private static int GetEstimatedDataLength(in BracketFrame<NoValue> writer)
             {
                 throw new NotSupportedException();
             }
 
-            private static int GetEstimatedDataLength(in LargeStreamParser<int> writer)
+            private static int GetEstimatedDataLength(in BracketFrame<int> writer)
             {
                 throw new NotSupportedException();
             }
 
-            private static int GetEstimatedDataLength(in LargeStreamParser<bool> writer)
+            private static int GetEstimatedDataLength(in BracketFrame<bool> writer)
             {
                 return 1;
             }
 
-            private static int GetEstimatedDataLength(in LargeStreamParser<PowerState> writer)
+            private static int GetEstimatedDataLength(in BracketFrame<PowerState> writer)
             {
                 // Values below 10 write one digit, others two; this must match the digits
                 // SetDelegatesConverter writes.
-                if ((byte)writer.GetReference() < 10)
+                if ((byte)writer.GetValue() < 10)
                 {
                     return 1;
                 }
@@ -771,9 +771,9 @@ namespace WelsaLio.Device.Com
                 return 2;
             }
 
-            private static int GetEstimatedDataLength(in LargeStreamParser<string> writer)
+            private static int GetEstimatedDataLength(in BracketFrame<string> writer)
             {
-                var value = writer._reference;
+                var value = writer._value;
                 if (value is null)
                 {
                     throw new ArgumentNullException(nameof(value), SR.CanNotBeNull);
@@ -793,10 +793,10 @@ namespace WelsaLio.Device.Com
                 return length + 2;
             }
 
-            private static bool AssignValue(ref LargeStreamParser<int> converter,
+            private static bool AssignValue(ref BracketFrame<int> converter,
                 ref ReadOnlySequence<byte> buffer)
             {
-                // Digits accumulate into _reference across calls; the first non-digit ends the
+                // Digits accumulate into _value across calls; the first non-digit ends the
                 // value and is left in the buffer, and there is no overflow check.
                 var digitCount = 0;
                 bool isReceived;
@@ -809,8 +809,8 @@ namespace WelsaLio.Device.Com
                         var c = (char)span[i];
                         if (char.IsDigit(c))
                         {
-                            converter._reference *= 10;
-                            converter._reference += c - '0';
+                            converter._value *= 10;
+                            converter._value += c - '0';
 
                             digitCount++;
                         }
@@ -826,29 +826,29 @@ namespace WelsaLio.Device.Com
                     }
                 }
 
-                converter.AssertAdvanceAndSliceBuffer(ref buffer, digitCount);
+                converter.Advance(ref buffer, digitCount);
                 return isReceived;
             }
 
-            private static bool AssignValue(ref LargeStreamParser<bool> converter,
+            private static bool AssignValue(ref BracketFrame<bool> converter,
                 ref ReadOnlySequence<byte> buffer)
             {
                 var span = buffer.FirstSpan;
-                converter.SetReference(span[0] == '1');
-                converter.AssertAdvanceAndSliceBuffer(ref buffer, 1);
+                converter.SetValue(span[0] == '1');
+                converter.Advance(ref buffer, 1);
                 return true;
             }
 
-            private static bool AssignValue(ref LargeStreamParser<string> converter,
+            private static bool AssignValue(ref BracketFrame<string> converter,
                 ref ReadOnlySequence<byte> buffer)
             {
                 // The first call skips the opening quote and takes a pooled StringBuilder; later
                 // calls continue in the same builder through _tag.
                 if (converter._tag == null)
                 {
-                    converter._reference = string.Empty;
+                    converter._value = string.Empty;
                     converter._tag = Pools.StringBuilderPool.Get();
-                    converter.AssertAdvanceAndSliceBuffer(ref buffer, 1);
+                    converter.Advance(ref buffer, 1);
                 }
 
                 StringBuilder sb = Unsafe.As<StringBuilder>(converter._tag);
@@ -891,18 +891,18 @@ namespace WelsaLio.Device.Com
 
                 // The closing quote is consumed along with the content, and on a partial read all
                 // scanned bytes are consumed since they are already in the builder.
-                converter.AssertAdvanceAndSliceBuffer(ref buffer, captureCount);
+                converter.Advance(ref buffer, captureCount);
 
                 if (isReceived)
                 {
-                    converter._reference = CollationStringBuilder(sb).ToString();
+                    converter._value = CollationStringBuilder(sb).ToString();
                     return true;
                 }
 
                 return false;
             }
 
-            private static bool AssignValue(ref LargeStreamParser<PowerState> converter, ref ReadOnlySequence<byte> buffer)
+            private static bool AssignValue(ref BracketFrame<PowerState> converter, ref ReadOnlySequence<byte> buffer)
             {
                 // Needs two bytes before deciding, since a second digit is accepted only in "10"
                 // and "11".
@@ -930,27 +930,27 @@ namespace WelsaLio.Device.Com
                     Capture(ref number, first, second);
                 }
 
-                converter.SetReference((PowerState)(byte)number);
+                converter.SetValue((PowerState)(byte)number);
                 // Only the digits actually used are consumed: "12" gives 1 and leaves the
                 // '2'.
-                converter.AssertAdvanceAndSliceBuffer(ref buffer, number >= 10 ? 2 : 1);
+                converter.Advance(ref buffer, number >= 10 ? 2 : 1);
 
                 return true;
             }
 
-            private static void SetDelegatesConverter(in LargeStreamParser<int> reader, Span<byte> buffer)
+            private static void SetDelegatesConverter(in BracketFrame<int> reader, Span<byte> buffer)
             {
                 throw new NotSupportedException();
             }
 
-            private static void SetDelegatesConverter(in LargeStreamParser<bool> reader, Span<byte> buffer)
+            private static void SetDelegatesConverter(in BracketFrame<bool> reader, Span<byte> buffer)
             {
-                buffer[0] = reader.GetReference() ? (byte)'1' : (byte)'0';
+                buffer[0] = reader.GetValue() ? (byte)'1' : (byte)'0';
             }
 
-            private static void SetDelegatesConverter(in LargeStreamParser<string> reader, Span<byte> buffer)
+            private static void SetDelegatesConverter(in BracketFrame<string> reader, Span<byte> buffer)
             {
-                var span = reader.GetReference().AsSpan();
+                var span = reader.GetValue().AsSpan();
                 buffer[0] = (byte)'\"';
                 buffer[buffer.Length - 1] = buffer[0];
                 var current = buffer.Slice(1, buffer.Length - 2);
@@ -967,10 +967,10 @@ namespace WelsaLio.Device.Com
                 }
             }
 
-            private static void SetDelegatesConverter(in LargeStreamParser<PowerState> converter, Span<byte> buffer)
+            private static void SetDelegatesConverter(in BracketFrame<PowerState> converter, Span<byte> buffer)
             {
                 Span<char> digits = stackalloc char[2];
-                var first = (byte)converter.GetReference();
+                var first = (byte)converter.GetValue();
                 first.TryFormat(digits, out var written);
                 buffer[0] = (byte)digits[0];
                 if (written > 1)
@@ -979,7 +979,7 @@ namespace WelsaLio.Device.Com
                 }
             }
 
-            public static LightConverter<T1> Static()
+            public static FrameValueCodec<T1> Static()
             {
                 return Converter;
             }

@@ -305,7 +305,7 @@ namespace AlriRia {
                 }
             }
 
-            public event ErrorHandler Event_Log {
+            public event ErrorHandler Event_Error {
                 add {
                     ErrorHandler Current = this.errorHandlers;
                     ErrorHandler Previous;
@@ -324,7 +324,7 @@ namespace AlriRia {
                 }
             }
 
-            public event LogHandler Event_Error {
+            public event LogHandler Event_Log {
                 add {
                     LogHandler Current = logHandlers;
                     LogHandler Previous;
@@ -430,12 +430,12 @@ namespace AlriRia {
 
             public void AddStatusHandler(StatusHandler handler) { Event_Status += handler; }
             public void RemoveStatusHandler(StatusHandler handler) { Event_Status -= handler; }
-            // Errors are raised through Event_Log, whose type is ErrorHandler; Event_Error carries
+            // Errors are raised through Event_Error, whose type is ErrorHandler; Event_Log carries
             // the log handlers and is never raised.
-            public void AddErrorHandler(ErrorHandler handler) { Event_Log += handler; }
-            public void RemoveErrorHandler(ErrorHandler handler) { Event_Log -= handler; }
-            public void AddLogHandler(LogHandler handler) { Event_Error += handler; }
-            public void RemoveLogHandler(LogHandler handler) { Event_Error -= handler; }
+            public void AddErrorHandler(ErrorHandler handler) { Event_Error += handler; }
+            public void RemoveErrorHandler(ErrorHandler handler) { Event_Error -= handler; }
+            public void AddLogHandler(LogHandler handler) { Event_Log += handler; }
+            public void RemoveLogHandler(LogHandler handler) { Event_Log -= handler; }
 
             /// <summary>
             /// Returns false when no port exists or when IsOpen throws.
@@ -489,7 +489,7 @@ namespace AlriRia {
                     } catch (Exception err) {
                         port = null;
                         // On failure the port reference is cleared and the exception message is
-                        // passed to the Event_Log delegate together with EnumError.Open.
+                        // passed to the Event_Error delegate together with EnumError.Open.
                         errorHandlers?.Invoke(VideoRouter.EnumError.Open, err.Message);
                     }
                 }

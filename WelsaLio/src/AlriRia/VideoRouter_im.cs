@@ -579,7 +579,7 @@ namespace AlriRia
             public bool IsOpen();
             public bool Open(string portName, int baudRate, long waitAfterWrite);
             public void Close();
-            public void Write(EnumWriteType writeType, int output, int input);
+            public void Write(EnumWriteType writeType, int input, int output);
             public void RequestStatus();
             public void AddStatusHandler(StatusHandler handler);
             public void RemoveStatusHandler(StatusHandler handler);

@@ -33,8 +33,8 @@ namespace WelsaLio.Device
             this.writer=PipeWriter.Create(this.stream);
             // Built from five separate strings joined with line breaks, so each one lands on its
             // own line.
-            _SetResetStrategy(d.je(-139262963)+Environment.NewLine+d.je(-139262940)+Environment.NewLine+d.je(-139262916)+Environment.NewLine+d.je(-139262527)+Environment.NewLine+d.je(-139262506));
-            _LaunchReport();
+            _SetMacroList(d.je(-139262963)+Environment.NewLine+d.je(-139262940)+Environment.NewLine+d.je(-139262916)+Environment.NewLine+d.je(-139262527)+Environment.NewLine+d.je(-139262506));
+            _StartPolling();
         }
         Task<BracketFrame<T>> ReadReplyAsync<T>(CancellationToken token) {
             async Task<BracketFrame<T>> core(CancellationToken cancellation) {
@@ -67,7 +67,7 @@ namespace WelsaLio.Device
                     await writer.FlushAsync().ConfigureAwait(false);
                     var reply=await this.ReadReplyAsync<string>(default(CancellationToken)).ConfigureAwait(false);
                     try {
-                        _SetDistance(reply.GetValue());
+                        _SetMacro(reply.GetValue());
                     }
                     finally {
                         reply.Dispose();
@@ -89,7 +89,7 @@ namespace WelsaLio.Device
                     var reply=await this.ReadReplyAsync<PowerState>(default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // Any power value other than On, including Off, is reported as false.
-                        _SetAlive(reply.GetValue()==PowerState.On);
+                        _SetLamp(reply.GetValue()==PowerState.On);
                     }
                     finally {
                         reply.Dispose();
@@ -111,7 +111,7 @@ namespace WelsaLio.Device
                     var reply=await ReadReplyAsync<bool>(default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // The reported shutter state is the inverse of the device's boolean reply.
-                        _SetBusy(!reply.GetValue());
+                        _SetDouser(!reply.GetValue());
                     }
                     finally {
                         reply.Dispose();
@@ -162,7 +162,7 @@ namespace WelsaLio.Device
             }
             return core();
         }
-        protected override Task _WriteBytes(SelfBytes message) {
+        protected override Task _SendCommand(SelfBytes message) {
             async Task core() {
                 if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262768))) {
                     var open=StringComparer.OrdinalIgnoreCase.Equals(message.GetValue(),d.je(-139261540));

@@ -8,10 +8,10 @@ namespace WelsaLio.Core.Abstractions
     /// </summary>
     internal static class ADevice
     {
-        public const string CMD_IS_ALIVE = "LAMP";
-        public const string CMD_IS_BUSY = "DOUSER";
-        public const string CMD_DISTANCE = "MACRO";
-        public const string CMD_RESET_STRATEGY = "MACROLIST";
+        public const string STATUS_LAMP = "LAMP";
+        public const string STATUS_DOUSER = "DOUSER";
+        public const string STATUS_MACRO = "MACRO";
+        public const string STATUS_MACRO_LIST = "MACROLIST";
         public const string CMD_ENABLE = "1";
         public const string CMD_DISABLE = "0";
         public const string CMD_HEAD = "HEAD";

@@ -37,33 +37,33 @@ namespace WelsaLio.Device.Device
         private readonly AsyncAutoResetEvent _NewMsgWaiter = new AsyncAutoResetEvent();
 
         /// <summary>
-        /// The slot order is fixed: 0 alive, 1 busy, 2 distance, 3 reset strategy; the setters
+        /// The slot order is fixed: 0 lamp, 1 douser, 2 macro, 3 macro list; the setters
         /// below index by these positions.
         /// </summary>
         private readonly AlriRia.CProjector.S_Status[] _CommandBox =
         {
-            new AlriRia.CProjector.S_Status() {Param = ADevice.CMD_IS_ALIVE } ,
-            new AlriRia.CProjector.S_Status() {Param = ADevice.CMD_IS_BUSY} ,
-            new AlriRia.CProjector.S_Status() {Param = ADevice.CMD_DISTANCE} ,
-            new AlriRia.CProjector.S_Status() {Param = ADevice.CMD_RESET_STRATEGY}
+            new AlriRia.CProjector.S_Status() {Param = ADevice.STATUS_LAMP } ,
+            new AlriRia.CProjector.S_Status() {Param = ADevice.STATUS_DOUSER} ,
+            new AlriRia.CProjector.S_Status() {Param = ADevice.STATUS_MACRO} ,
+            new AlriRia.CProjector.S_Status() {Param = ADevice.STATUS_MACRO_LIST}
         };
 
-        protected void _SetAlive(bool v)
+        protected void _SetLamp(bool v)
         {
             _CommandBox[0].Value = v ? ADevice.CMD_ENABLE : ADevice.CMD_DISABLE;
         }
 
-        protected void _SetBusy(bool v)
+        protected void _SetDouser(bool v)
         {
             _CommandBox[1].Value = v ? ADevice.CMD_ENABLE : ADevice.CMD_DISABLE;
         }
 
-        protected void _SetDistance(string v)
+        protected void _SetMacro(string v)
         {
             _CommandBox[2].Value = v ?? string.Empty;
         }
 
-        protected void _SetResetStrategy(string v)
+        protected void _SetMacroList(string v)
         {
             _CommandBox[3].Value = v ?? string.Empty;
         }
@@ -102,46 +102,46 @@ namespace WelsaLio.Device.Device
 
         public void AddPollingEndNotifier(EventHandler e)
         {
-            var d = _MPollingEndNotifier;
+            var current = _MPollingEndNotifier;
 
             EventHandler o;
             // Lock-free add: retried until no other thread changed the delegate between the read
             // and the swap.
             do
             {
-                o = d;
+                o = current;
                 var n = (EventHandler)Delegate.Combine(o, e);
-                d = Interlocked.CompareExchange(ref _MPollingEndNotifier, n, o);
-            } while (d != o);
+                current = Interlocked.CompareExchange(ref _MPollingEndNotifier, n, o);
+            } while (current != o);
         }
 
         public void RemovePollingEndNotifier(EventHandler e)
         {
-            var d = _MPollingEndNotifier;
+            var current = _MPollingEndNotifier;
 
             EventHandler o;
             // Same compare-and-swap retry as adding, so concurrent add and remove do not lose each
             // other.
             do
             {
-                o = d;
+                o = current;
                 var n = (EventHandler)Delegate.Remove(o, e);
-                d = Interlocked.CompareExchange(ref _MPollingEndNotifier, n, o);
-            } while (d != o);
+                current = Interlocked.CompareExchange(ref _MPollingEndNotifier, n, o);
+            } while (current != o);
         }
 
         private void _NotifyPollingEnd()
         {
             // A local copy keeps a concurrent removal from making the delegate null between the
             // check and the call.
-            var d = _MPollingEndNotifier;
+            var current = _MPollingEndNotifier;
 
-            if (d is null)
+            if (current is null)
             {
                 return;
             }
 
-            d(this, EventArgs.Empty);
+            current(this, EventArgs.Empty);
         }
 
         private async Task _PollingEnd(TimeSpan delay)
@@ -187,7 +187,7 @@ namespace WelsaLio.Device.Device
                     // queue order.
                     if (_MMsgQueue.TryDequeue(out var msg))
                     {
-                        await _WriteBytes(msg).ConfigureAwait(false);
+                        await _SendCommand(msg).ConfigureAwait(false);
                     }
                     else if (_StateLoopDelayer > TimeSpan.Zero)
                     {
@@ -212,7 +212,7 @@ namespace WelsaLio.Device.Device
             }
         }
 
-        protected abstract Task _WriteBytes(SelfBytes v);
+        protected abstract Task _SendCommand(SelfBytes v);
 
         protected CancellationTokenSource _GetOutsideIntegratedCts()
         {
@@ -222,7 +222,7 @@ namespace WelsaLio.Device.Device
         /// <summary>
         /// 安排主动读写设备的任务
         /// </summary>
-        protected void _LaunchReport()
+        protected void _StartPolling()
         {
             // Long-running so the endless loop gets its own thread instead of holding a pool
             // thread.
@@ -245,10 +245,10 @@ namespace WelsaLio.Device.Device
             _MMsgQueue.Enqueue(msg);
             {
                 // Cancelling cuts short any state-update delay so the new message is sent at once.
-                var token = Volatile.Read(ref _MUpdateStateTokenSource);
+                var cts = Volatile.Read(ref _MUpdateStateTokenSource);
                 try
                 {
-                    token.Cancel();
+                    cts.Cancel();
                 }
                 catch (ObjectDisposedException)
                 {

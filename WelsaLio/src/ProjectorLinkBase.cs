@@ -11,7 +11,7 @@ using static AlriRia.CProjector;
 /// Base for a projector link that connects in the background, keeps at most one live connection in
 /// a field, and raises status and send events to listeners.
 /// </summary>
-abstract class ProjectorLinkBase : IProjectorLink, IDevice
+abstract class ProjectorLinkBase : IProjectorLink, IDeviceOwner
 {
     /// <summary>
     /// Cached once so each connect attempt reuses the same delegate instead of allocating a new
@@ -142,7 +142,7 @@ abstract class ProjectorLinkBase : IProjectorLink, IDevice
         var current = Volatile.Read(ref connection);
         if (current != null)
         {
-            var request = new SelfBytes(command, value);
+            var request = new DeviceCommand(command, value);
             current.Enqueue(request);
         }
         else
@@ -167,7 +167,7 @@ abstract class ProjectorLinkBase : IProjectorLink, IDevice
     {
     }
 
-    public long ReportDelayer()
+    public long GetPollInterval()
     {
         return GetStatusInterval();
     }

@@ -23,7 +23,7 @@ namespace WelsaLio.Device
         readonly NetworkStream stream;
         readonly PipeReader reader;
         readonly PipeWriter writer;
-        public TcpDevice(TcpClient client,IDevice owner) : base(owner)
+        public TcpDevice(TcpClient client,IDeviceOwner owner) : base(owner)
         {
             this.client=client;
             this.stream=this.client.GetStream();
@@ -162,7 +162,7 @@ namespace WelsaLio.Device
             }
             return core();
         }
-        protected override Task _SendCommand(SelfBytes message) {
+        protected override Task _SendCommand(DeviceCommand message) {
             async Task core() {
                 if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262768))) {
                     var open=StringComparer.OrdinalIgnoreCase.Equals(message.GetValue(),d.je(-139261540));

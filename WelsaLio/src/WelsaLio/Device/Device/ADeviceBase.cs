@@ -19,9 +19,9 @@ namespace WelsaLio.Device.Device
     /// </summary>
     internal abstract class ADeviceBase : IDisposable
     {
-        protected readonly IDevice _Device;
+        protected readonly IDeviceOwner _Device;
 
-        protected ADeviceBase(IDevice device)
+        protected ADeviceBase(IDeviceOwner device)
         {
             _Device = device;
         }
@@ -29,7 +29,7 @@ namespace WelsaLio.Device.Device
         /// <summary>
         /// 用于存放待发送的消息
         /// </summary>
-        private readonly ConcurrentQueue<SelfBytes> _MMsgQueue = new ConcurrentQueue<SelfBytes>();
+        private readonly ConcurrentQueue<DeviceCommand> _MMsgQueue = new ConcurrentQueue<DeviceCommand>();
 
         /// <summary>
         /// 用于通知有新消息等待发送, 显著减少 CPU 占用
@@ -173,9 +173,9 @@ namespace WelsaLio.Device.Device
         /// <returns></returns>
         private async Task _Polling()
         {
-            // A report delay of zero or less turns off periodic state updates, and the loop then
+            // A poll interval of zero or less turns off periodic state updates, and the loop then
             // sleeps until a message is queued.
-            var _StateLoopDelayer = TimeSpan.FromMilliseconds((double)_Device.ReportDelayer());
+            var _StateLoopDelayer = TimeSpan.FromMilliseconds((double)_Device.GetPollInterval());
 
             try
             {
@@ -212,7 +212,7 @@ namespace WelsaLio.Device.Device
             }
         }
 
-        protected abstract Task _SendCommand(SelfBytes v);
+        protected abstract Task _SendCommand(DeviceCommand v);
 
         protected CancellationTokenSource _GetOutsideIntegratedCts()
         {
@@ -240,7 +240,7 @@ namespace WelsaLio.Device.Device
 
         #region 转发调用
 
-        public void Enqueue(in SelfBytes msg)
+        public void Enqueue(in DeviceCommand msg)
         {
             _MMsgQueue.Enqueue(msg);
             {

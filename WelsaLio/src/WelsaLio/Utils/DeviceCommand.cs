@@ -3,12 +3,12 @@ namespace WelsaLio.Utils
     /// <summary>
     /// A message queued for a device: a command and its value.
     /// </summary>
-    internal readonly struct SelfBytes
+    internal readonly struct DeviceCommand
     {
         private readonly string _command;
         private readonly string _value;
 
-        public SelfBytes(string command, string value)
+        public DeviceCommand(string command, string value)
         {
             _command = command;
             _value = value;

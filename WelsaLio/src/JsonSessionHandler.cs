@@ -35,18 +35,18 @@ internal sealed class JsonSessionHandler : SessionBase
         // Without indentation, each message is one compact object with no line breaks.
         jsonWriter = new Utf8JsonWriter(stream, new JsonWriterOptions { Indented = false });
         reader     = PipeReader.Create(stream);
-        InAppStatus(true);
+        SetConnected(true);
         ReceiveData();
     }
 
-    private static readonly TimeSpan ToastTimeout = TimeSpan.FromSeconds(20);
+    private static readonly TimeSpan PowerTimeout = TimeSpan.FromSeconds(20);
 
-    private static readonly TimeSpan RandomTimeout = TimeSpan.FromMinutes(2);
+    private static readonly TimeSpan ChannelTimeout = TimeSpan.FromMinutes(2);
 
     /// <summary>
     /// 解析逻辑
     /// </summary>
-    private static readonly ValueResult<bool>.ValueParser BoolParseFunc = DataParserReader;
+    private static readonly ValueResult<bool>.ValueParser BoolParseFunc = ReadIntAsBool;
 
     /// <summary>
     /// 解析逻辑
@@ -65,7 +65,7 @@ internal sealed class JsonSessionHandler : SessionBase
     /// </summary>
     /// <param name="reader"></param>
     /// <returns></returns>
-    private static bool DataParserReader(ref Utf8JsonReader reader)
+    private static bool ReadIntAsBool(ref Utf8JsonReader reader)
     {
         // A value that is not an Int32 counts as false. Any nonzero integer is true, so 2 gives
         // true.
@@ -77,7 +77,7 @@ internal sealed class JsonSessionHandler : SessionBase
     /// <summary>
     /// 重置通信
     /// </summary>
-    private void ResetPipeLine()
+    private void DiscardBufferedInput()
     {
         var reader = this.reader;
         // Cancel any read still waiting, then take whatever is buffered and mark all of it
@@ -97,7 +97,7 @@ internal sealed class JsonSessionHandler : SessionBase
     /// </summary>
     /// <param name="request"></param>
     /// <returns></returns>
-    private async Task<(string, TimeSpan)> ParseNetworkProtocolAsync(RequestInfo request)
+    private async Task<(string, TimeSpan)> SendOrderAsync(RequestInfo request)
     {
         string param;
         TimeSpan time;
@@ -107,7 +107,7 @@ internal sealed class JsonSessionHandler : SessionBase
         if (StringComparer.OrdinalIgnoreCase.Equals(request.GetOrder(), StringLookup.Get(-139262771)))
         {
             param = StringLookup.Get(-139262086);
-            time = ToastTimeout;
+            time = PowerTimeout;
             // Plain == is an ordinal, case-sensitive match, so any other parameter, including
             // null, sends 0.
             task = WriteOrderAsync(param, request.GetParam() == StringLookup.Get(-139261532)).WithTimeout(time);
@@ -115,7 +115,7 @@ internal sealed class JsonSessionHandler : SessionBase
         else if (StringComparer.OrdinalIgnoreCase.Equals(request.GetOrder(), StringLookup.Get(-139261175)))
         {
             param = StringLookup.Get(-139262198);
-            time = RandomTimeout;
+            time = ChannelTimeout;
             task = WriteOrderAsync(param, StringLookup.Get(-139260161), request.GetParam()).WithTimeout(time);
         }
         else
@@ -174,17 +174,17 @@ internal sealed class JsonSessionHandler : SessionBase
     {
         try
         {
-            var (param, time) = await ParseNetworkProtocolAsync(request).ConfigureAwait(false);
+            var (param, time) = await SendOrderAsync(request).ConfigureAwait(false);
             // The reply is matched by the same name that was sent, and is given the same time
             // limit as the send.
             var reply = await ReadReplyAsync(param).WithTimeout(time).ConfigureAwait(false);
             if (!reply.IsSucceeded())
             {
-                Context.Log(string.Concat(StringLookup.Get(-139262007), reply.ErrorCode().ToString()));
+                Context.Log(string.Concat(StringLookup.Get(-139262007), reply.GetResult().ToString()));
             }
-            else if (reply.HasMessage())
+            else if (reply.IsNotification())
             {
-                Context.Log(string.Concat(StringLookup.Get(-139261953), reply.GetMessage()));
+                Context.Log(string.Concat(StringLookup.Get(-139261953), reply.GetNotification()));
             }
             else
             {
@@ -202,7 +202,7 @@ internal sealed class JsonSessionHandler : SessionBase
         catch (Exception e)
         {
             Context.Log(string.Concat(StringLookup.Get(-139262032), e.Message));
-            ResetPipeLine();
+            DiscardBufferedInput();
         }
     }
 

@@ -14,7 +14,7 @@ internal sealed class ServerContext
 
     public event Action<string> Logged;
 
-    public bool InApp { get; internal set; }
+    public bool IsConnected { get; internal set; }
 
     public bool Status { get; internal set; }
 
@@ -84,9 +84,9 @@ internal abstract class SessionBase : IDisposable
 
     protected abstract Task HandleRequestAsync(RequestInfo request);
 
-    protected void InAppStatus(bool value)
+    protected void SetConnected(bool value)
     {
-        Context.InApp = value;
+        Context.IsConnected = value;
     }
 
     protected void UpdateStatus(bool value)
@@ -143,7 +143,7 @@ internal abstract class SessionBase : IDisposable
         if (Interlocked.Exchange(ref closed, 1) != 0)
             return;
         closing.Cancel();
-        InAppStatus(false);
+        SetConnected(false);
     }
 
     public void Dispose()

@@ -13,7 +13,7 @@ using Xunit;
 namespace DeviceManager.Tests
 {
     /// <summary>
-    /// The JSON session's rules that rest on no hidden string: ComMessage, the incremental JSON
+    /// The JSON session's rules that rest on no hidden string: JsonReplyReader, the incremental JSON
     /// reading under ReplyResult and ValueResult (driven here in stages as ValueResult drives it),
     /// and the end of a session.
     /// </summary>
@@ -30,24 +30,24 @@ namespace DeviceManager.Tests
                 base.ReadAsync(buffer.Slice(0, Math.Min(buffer.Length, 1)), token);
         }
 
-        static void Feed(ref ComMessage<Stage> message, ReadResult read, ref string value)
+        static void Feed(ref JsonReplyReader<Stage> message, ReadResult read, ref string value)
         {
             var reader = new Utf8JsonReader(read.Buffer, false, message.GetReaderState());
-            if (message.GetReference() == Stage.Find)
-                message.Assign(ref reader, "name", read, Stage.Read);
-            if (message.GetReference() == Stage.Read && message.Assign(ref reader, read, Stage.Skip))
+            if (message.GetStage() == Stage.Find)
+                message.FindProperty(ref reader, "name", read, Stage.Read);
+            if (message.GetStage() == Stage.Read && message.ReadToken(ref reader, read, Stage.Skip))
                 value = reader.GetString();
-            if (message.GetReference() == Stage.Skip)
-                message.Load(ref reader, read);
+            if (message.GetStage() == Stage.Skip)
+                message.SkipToken(ref reader, read);
         }
 
         static Task<string> ReadNameAsync(PipeReader pipe) => Task.Run(async () =>
         {
-            var message = new ComMessage<Stage>(pipe, Stream.Null);
+            var message = new JsonReplyReader<Stage>(pipe, Stream.Null);
             string value = null;
             do
                 Feed(ref message, await pipe.ReadAsync(), ref value);
-            while (!message.GetCompletedStatus());
+            while (!message.IsComplete());
             return value;
         }).WaitAsync(TimeSpan.FromSeconds(5));
 
@@ -80,12 +80,12 @@ namespace DeviceManager.Tests
                 listener.Stop();
                 var context = new ServerContext();
                 using var session = new JsonSessionHandler(client, context);
-                Assert.True(context.InApp);
+                Assert.True(context.IsConnected);
                 await device.GetStream().ReadAsync(new byte[256]);
                 device.Close();
-                for (var i = 0; i < 100 && context.InApp; i++)
+                for (var i = 0; i < 100 && context.IsConnected; i++)
                     await Task.Delay(50);
-                Assert.False(context.InApp);
+                Assert.False(context.IsConnected);
             }
         }
     }

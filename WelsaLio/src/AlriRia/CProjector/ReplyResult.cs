@@ -13,7 +13,7 @@ namespace AlriRia
         /// Reads one JSON reply in stages: id, then success code and result, or, for a notification
         /// id, the notification text.
         /// </summary>
-        private ComMessage<ReplyStage> parser;
+        private JsonReplyReader<ReplyStage> parser;
         private readonly string expectedId;
         private bool isNotification;
         private string notification;
@@ -28,7 +28,7 @@ namespace AlriRia
         public ReplyResult(string expected, PipeReader pipeReader, Stream stream) : this()
         {
             expectedId = expected;
-            parser = new ComMessage<ReplyStage>(pipeReader, stream);
+            parser = new JsonReplyReader<ReplyStage>(pipeReader, stream);
         }
 
         public void Feed(ReadResult readResult)
@@ -38,11 +38,11 @@ namespace AlriRia
             var reader = new Utf8JsonReader(readResult.Buffer, false, parser.GetReaderState());
             // Each stage is checked in sequence in the same call, so one buffer holding the whole
             // reply can advance through every stage at once.
-            if (parser.GetReference() == ReplyStage.FindId)
+            if (parser.GetStage() == ReplyStage.FindId)
             {
-                parser.Assign(ref reader, d.je(-139262219), readResult, ReplyStage.ReadId);
+                parser.FindProperty(ref reader, d.je(-139262219), readResult, ReplyStage.ReadId);
             }
-            if (parser.GetReference() == ReplyStage.ReadId && parser.Assign(ref reader, readResult, ReplyStage.FindCode))
+            if (parser.GetStage() == ReplyStage.ReadId && parser.ReadToken(ref reader, readResult, ReplyStage.FindCode))
             {
                 SetId(reader.GetString());
                 // Two id values mark an unsolicited notification; these skip the success and
@@ -51,47 +51,47 @@ namespace AlriRia
                     || StringComparer.OrdinalIgnoreCase.Equals(GetId(), d.je(-139262316)))
                 {
                     SetIsNotification(true);
-                    parser.Assign(ReplyStage.FindNotification);
+                    parser.SetStage(ReplyStage.FindNotification);
                 }
                 else if (!StringComparer.OrdinalIgnoreCase.Equals(GetId(), expectedId))
                 {
-                    parser.Assign(ReplyStage.SkipToEnd);
+                    parser.SetStage(ReplyStage.SkipToEnd);
                 }
             }
-            if (parser.GetReference() == ReplyStage.FindCode)
+            if (parser.GetStage() == ReplyStage.FindCode)
             {
-                parser.Assign(ref reader, d.je(-139262304), readResult, ReplyStage.ReadCode);
+                parser.FindProperty(ref reader, d.je(-139262304), readResult, ReplyStage.ReadCode);
             }
-            if (parser.GetReference() == ReplyStage.ReadCode && parser.Assign(ref reader, readResult, ReplyStage.FindResult))
+            if (parser.GetStage() == ReplyStage.ReadCode && parser.ReadToken(ref reader, readResult, ReplyStage.FindResult))
             {
                 // A code of 0 counts as success; any other number is a failure.
                 SetIsSuccess(reader.GetInt32() == 0);
             }
-            if (parser.GetReference() == ReplyStage.FindResult)
+            if (parser.GetStage() == ReplyStage.FindResult)
             {
-                parser.Assign(ref reader, d.je(-139260640), readResult, ReplyStage.ReadResult);
+                parser.FindProperty(ref reader, d.je(-139260640), readResult, ReplyStage.ReadResult);
             }
             // After the result the parser goes to the final stage; a notification reaches it
             // through the branch below.
-            if (parser.GetReference() == ReplyStage.ReadResult && parser.Assign(ref reader, readResult, ReplyStage.SkipToEnd))
+            if (parser.GetStage() == ReplyStage.ReadResult && parser.ReadToken(ref reader, readResult, ReplyStage.SkipToEnd))
             {
                 SetResult(reader.GetInt32());
             }
-            if (parser.GetReference() == ReplyStage.FindNotification)
+            if (parser.GetStage() == ReplyStage.FindNotification)
             {
-                parser.Assign(ref reader, d.je(-139262294), readResult, ReplyStage.ReadNotification);
+                parser.FindProperty(ref reader, d.je(-139262294), readResult, ReplyStage.ReadNotification);
             }
-            if (parser.GetReference() == ReplyStage.ReadNotification && parser.Assign(ref reader, readResult, ReplyStage.SkipToEnd))
+            if (parser.GetStage() == ReplyStage.ReadNotification && parser.ReadToken(ref reader, readResult, ReplyStage.SkipToEnd))
             {
                 SetNotification(reader.GetString());
             }
-            if (parser.GetReference() == ReplyStage.SkipToEnd)
+            if (parser.GetStage() == ReplyStage.SkipToEnd)
             {
-                parser.Load(ref reader, readResult);
+                parser.SkipToken(ref reader, readResult);
             }
         }
 
-        public readonly bool HasMessage()
+        public readonly bool IsNotification()
         {
             // The readonly ref reads the field without copying the struct.
             ref readonly var self = ref this;
@@ -103,7 +103,7 @@ namespace AlriRia
             isNotification = value;
         }
 
-        public readonly string GetMessage()
+        public readonly string GetNotification()
         {
             ref readonly var self = ref this;
             return self.notification;
@@ -120,7 +120,7 @@ namespace AlriRia
         public bool IsComplete()
         {
             ref var self = ref this;
-            return self.parser.GetCompletedStatus();
+            return self.parser.IsComplete();
         }
 
         public readonly string GetId()
@@ -145,7 +145,7 @@ namespace AlriRia
             isSuccess = value;
         }
 
-        public readonly int ErrorCode()
+        public readonly int GetResult()
         {
             ref readonly var self = ref this;
             return self.result;

@@ -12,7 +12,7 @@ namespace AlriRia
         /// Generic form of the reply reader: matches the id, then reads one named property with the
         /// supplied delegate.
         /// </summary>
-        private ComMessage<ValueReplyStage> parser;
+        private JsonReplyReader<ValueReplyStage> parser;
         private readonly string expectedId;
         private readonly string propertyName;
         private readonly ValueParser readValue;
@@ -29,7 +29,7 @@ namespace AlriRia
             expectedId = expected;
             propertyName = property;
             readValue = valueReader;
-            parser = new ComMessage<ValueReplyStage>(pipeReader, stream);
+            parser = new JsonReplyReader<ValueReplyStage>(pipeReader, stream);
         }
 
         public void Feed(ReadResult readResult)
@@ -37,36 +37,36 @@ namespace AlriRia
             // Reader state from the parser lets a reply cut across buffers continue in the next
             // call.
             var reader = new Utf8JsonReader(readResult.Buffer, false, parser.GetReaderState());
-            if (parser.GetReference() == ValueReplyStage.FindId)
+            if (parser.GetStage() == ValueReplyStage.FindId)
             {
-                parser.Assign(ref reader, d.je(-139262219), readResult, ValueReplyStage.ReadId);
+                parser.FindProperty(ref reader, d.je(-139262219), readResult, ValueReplyStage.ReadId);
             }
-            if (parser.GetReference() == ValueReplyStage.ReadId
-                && parser.Assign(ref reader, readResult, ValueReplyStage.FindValue))
+            if (parser.GetStage() == ValueReplyStage.ReadId
+                && parser.ReadToken(ref reader, readResult, ValueReplyStage.FindValue))
             {
                 SetId(reader.GetString());
                 // A reply for another id skips the value, so GetValue keeps default(T).
                 if (!StringComparer.OrdinalIgnoreCase.Equals(GetId(), expectedId))
                 {
-                    parser.Assign(ValueReplyStage.SkipToEnd);
+                    parser.SetStage(ValueReplyStage.SkipToEnd);
                 }
             }
-            if (parser.GetReference() == ValueReplyStage.FindValue)
+            if (parser.GetStage() == ValueReplyStage.FindValue)
             {
                 // The property name is given per request, so one parser type serves any
                 // single-field reply.
-                parser.Assign(ref reader, propertyName, readResult, ValueReplyStage.ReadValue);
+                parser.FindProperty(ref reader, propertyName, readResult, ValueReplyStage.ReadValue);
             }
-            if (parser.GetReference() == ValueReplyStage.ReadValue
-                && parser.Assign(ref reader, readResult, ValueReplyStage.SkipToEnd))
+            if (parser.GetStage() == ValueReplyStage.ReadValue
+                && parser.ReadToken(ref reader, readResult, ValueReplyStage.SkipToEnd))
             {
                 // The delegate reads the value from the token the parser moved to; it takes the
                 // reader by ref so its position carries on.
                 SetValue(readValue(ref reader));
             }
-            if (parser.GetReference() == ValueReplyStage.SkipToEnd)
+            if (parser.GetStage() == ValueReplyStage.SkipToEnd)
             {
-                parser.Load(ref reader, readResult);
+                parser.SkipToken(ref reader, readResult);
             }
         }
 
@@ -76,7 +76,7 @@ namespace AlriRia
         public bool IsComplete()
         {
             ref var self = ref this;
-            return self.parser.GetCompletedStatus();
+            return self.parser.IsComplete();
         }
 
         public readonly string GetId()

@@ -11,15 +11,15 @@ namespace WelsaLio.Device.Com
     /// Tracks incremental JSON reading from a pipe, copying consumed bytes to an output stream and
     /// keeping the reader state between reads.
     /// </summary>
-    internal struct ComMessage<T> where T : Enum, IConvertible
+    internal struct JsonReplyReader<TStage> where TStage : Enum, IConvertible
     {
         private readonly PipeReader _readerStream;
         private Stream _writeStream;
         private JsonReaderState _readerState;
-        private T _reference;
-        private bool _isCompletedStatus;
+        private TStage _stage;
+        private bool _isComplete;
 
-        public ComMessage(PipeReader readerStream, Stream writeStream)
+        public JsonReplyReader(PipeReader readerStream, Stream writeStream)
         {
             this = default;
             _readerStream = readerStream;
@@ -30,7 +30,7 @@ namespace WelsaLio.Device.Com
         /// <summary>
         /// 将已读取的数据写入输出流并推进读取流。
         /// </summary>
-        private void AssertAndAdvanceStreamReader(ref Utf8JsonReader reader, ReadResult result, SequencePosition examined)
+        private void CopyAndAdvance(ref Utf8JsonReader reader, ReadResult result, SequencePosition examined)
         {
             // Bytes up to the reader position are copied to the output before AdvanceTo releases
             // them, since the pipe may reuse that memory afterwards.
@@ -51,21 +51,21 @@ namespace WelsaLio.Device.Com
         /// <summary>
         /// 转换分配响应标志.
         /// </summary>
-        /// <param name="reference">响应标志枚举值.</param>
-        internal void Assign(T reference)
+        /// <param name="stage">响应标志枚举值.</param>
+        internal void SetStage(TStage stage)
         {
-            _reference = reference;
+            _stage = stage;
         }
 
         /// <summary>
         /// 加载响应信息.
         /// </summary>
-        internal void Load(ref Utf8JsonReader reader, ReadResult result)
+        internal void SkipToken(ref Utf8JsonReader reader, ReadResult result)
         {
             // One token a call; when the buffer ends before the next token, the rest is awaited.
             if (!reader.Read())
             {
-                AssertAndAdvanceStreamReader(ref reader, result, result.Buffer.End);
+                CopyAndAdvance(ref reader, result, result.Buffer.End);
                 return;
             }
 
@@ -73,62 +73,62 @@ namespace WelsaLio.Device.Com
             // read.
             if (reader.TokenType == JsonTokenType.EndObject && reader.CurrentDepth == 0)
             {
-                SetCompletedStatus(true);
+                SetComplete(true);
             }
 
-            AssertAndAdvanceStreamReader(ref reader, result, reader.Position);
+            CopyAndAdvance(ref reader, result, reader.Position);
         }
 
         /// <summary>
         /// 分配响应价值并设置读取函数参数.
         /// </summary>
-        internal void Assign(ref Utf8JsonReader reader, string propertyName, ReadResult result, T value)
+        internal void FindProperty(ref Utf8JsonReader reader, string propertyName, ReadResult result, TStage value)
         {
             var isReceivedResult = reader.ReadToProperty(propertyName);
             if (!isReceivedResult)
             {
-                AssertAndAdvanceStreamReader(ref reader, result, result.Buffer.End);
+                CopyAndAdvance(ref reader, result, result.Buffer.End);
                 return;
             }
 
-            Assign(value);
+            SetStage(value);
         }
 
         /// <summary>
         /// 给解析器指定的分配响应价值.
         /// </summary>
-        internal bool Assign(ref Utf8JsonReader reader, ReadResult result, T value)
+        internal bool ReadToken(ref Utf8JsonReader reader, ReadResult result, TStage value)
         {
             var isReceivedResult = reader.Read();
             if (!isReceivedResult)
             {
-                AssertAndAdvanceStreamReader(ref reader, result, result.Buffer.End);
+                CopyAndAdvance(ref reader, result, result.Buffer.End);
                 return false;
             }
 
-            Assign(value);
+            SetStage(value);
             return true;
         }
 
         /// <summary>
         /// 解析响应是否完成.
         /// </summary>
-        internal readonly bool GetCompletedStatus()
+        internal readonly bool IsComplete()
         {
-            return _isCompletedStatus;
+            return _isComplete;
         }
 
-        private void SetCompletedStatus(bool value)
+        private void SetComplete(bool value)
         {
-            _isCompletedStatus = value;
+            _isComplete = value;
         }
 
         /// <summary>
         /// 获取响应标志.
         /// </summary>
-        internal T GetReference()
+        internal TStage GetStage()
         {
-            return _reference;
+            return _stage;
         }
 
         /// <summary>

@@ -62,9 +62,7 @@ abstract class ProjectorLinkBase : IProjectorLink, IDeviceOwner
 
     private void OnConnectionClosed(object sender, EventArgs e)
     {
-        // The cast only asserts the sender type; whichever connection closed, the field's current
-        // one is released.
-        _ = (ADeviceBase)sender;
+        // Whichever connection closed, the field's current one is released.
         CloseConnection();
     }
 

@@ -723,7 +723,7 @@ namespace AlriRia {
                                 for (Index = 0; Index <= state.Header.Length - 1; Index++) {
                                     BT_READ[Index] = state.Header[Index];
                                 }
-                                BT_READ[state.Header.Length] = Convert.ToByte("0x08", 16); // read as hex
+                                BT_READ[state.Header.Length] = 0x08;
                                 // Write errors from polling are not reported; a missing reply is
                                 // caught by the timeout below.
                                 WritePort(BT_READ, false);
@@ -740,7 +740,7 @@ namespace AlriRia {
                             // then the audio bytes. Its length must be inputs + outputs + 3. For
                             // example, 16 inputs and 8 outputs give 27 bytes.
                             if (BT_READ.Length == GetMaxInput() + GetMaxOutput() + 3) {
-                                if (BT_READ[0] == Convert.ToInt32("0x1B", 16) && BT_READ[1] == Convert.ToInt32("0x21", 16) && BT_READ[2] == Convert.ToInt32("0x08", 16)) {
+                                if (BT_READ[0] == 0x1B && BT_READ[1] == 0x21 && BT_READ[2] == 0x08) {
                                     blnResource = true;
                                 }
                             }

@@ -93,9 +93,7 @@ namespace AlriRia
 
         public readonly bool IsNotification()
         {
-            // The readonly ref reads the field without copying the struct.
-            ref readonly var self = ref this;
-            return self.isNotification;
+            return isNotification;
         }
 
         private void SetIsNotification(bool value)
@@ -105,8 +103,7 @@ namespace AlriRia
 
         public readonly string GetNotification()
         {
-            ref readonly var self = ref this;
-            return self.notification;
+            return notification;
         }
 
         private void SetNotification(string value)
@@ -119,14 +116,12 @@ namespace AlriRia
         /// </summary>
         public bool IsComplete()
         {
-            ref var self = ref this;
-            return self.parser.IsComplete();
+            return parser.IsComplete();
         }
 
         public readonly string GetId()
         {
-            ref readonly var self = ref this;
-            return self.id;
+            return id;
         }
 
         private void SetId(string value)
@@ -136,8 +131,7 @@ namespace AlriRia
 
         public readonly bool IsSucceeded()
         {
-            ref readonly var self = ref this;
-            return self.isSuccess;
+            return isSuccess;
         }
 
         private void SetIsSuccess(bool value)
@@ -147,8 +141,7 @@ namespace AlriRia
 
         public readonly int GetResult()
         {
-            ref readonly var self = ref this;
-            return self.result;
+            return result;
         }
 
         private void SetResult(int value)

@@ -75,14 +75,12 @@ namespace AlriRia
         /// </summary>
         public bool IsComplete()
         {
-            ref var self = ref this;
-            return self.parser.IsComplete();
+            return parser.IsComplete();
         }
 
         public readonly string GetId()
         {
-            ref readonly var self = ref this;
-            return self.id;
+            return id;
         }
 
         private void SetId(string newId)
@@ -92,8 +90,7 @@ namespace AlriRia
 
         public readonly T GetValue()
         {
-            ref readonly var self = ref this;
-            return self.value;
+            return value;
         }
 
         private void SetValue(T newValue)

@@ -930,7 +930,7 @@ namespace WelsaLio.Device.Com
                     Capture(ref number, first, second);
                 }
 
-                converter.SetValue((PowerState)(byte)number);
+                converter.SetValue((PowerState)number);
                 // Only the digits actually used are consumed: "12" gives 1 and leaves the
                 // '2'.
                 converter.Advance(ref buffer, number >= 10 ? 2 : 1);

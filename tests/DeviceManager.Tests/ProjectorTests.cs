@@ -110,7 +110,7 @@ namespace DeviceManager.Tests
         }
 
         [Fact]
-        public void LargeStreamParser_reads_frames_split_at_every_byte()
+        public void BracketFrame_reads_frames_split_at_every_byte()
         {
             const string channel = "(CHA!\"a\\(b\\\"c\\\\\")";
             const string error = "(ERR!12 \"bad \\) x\")";
@@ -128,7 +128,7 @@ namespace DeviceManager.Tests
         }
 
         [Fact]
-        public void LargeStreamParser_writes_escaped_strings()
+        public void BracketFrame_writes_escaped_strings()
         {
             var pipe = new System.IO.Pipelines.Pipe();
             var request = new BracketFrame<string>(ProjectorFrameCode.Channel, null);

@@ -261,18 +261,19 @@ namespace AlriRia
                         if (poll.State == PollStep.WaitForStatus)
                         {
                             text = state.Received;
-                            // Parsing starts only once both the start marker and the entry for the
-                            // highest output number are in Received. A partial reply waits for
-                            // later calls.
+                            // Parsing starts only once the start marker, the entry for the highest
+                            // output number and the end marker after it are in Received. A partial
+                            // reply waits for later calls.
                             if ((index = text.ToLower().IndexOf(d.je(-139257303))) >= 0 && //Response started
-                                (end = text.IndexOf(d.je(-139257288) + GetMaxOutput().ToString(d.je(-139257559)) + d.je(-139256334), index)) >= 0)
+                                (end = text.IndexOf(d.je(-139257288) + GetMaxOutput().ToString(d.je(-139257559)) + d.je(-139256334), index)) >= 0 &&
+                                text.IndexOf(d.je(-139256895), end) >= 0)
                             {
                                 end = text.IndexOf(d.je(-139256895), end);
 
                                 // One slot per output, all 0. An output whose entry cannot be
                                 // parsed stays 0.
                                 inputs.Clear();
-                                for (index = 1; index <= GetMaxOutput(); index++)
+                                for (int slot = 1; slot <= GetMaxOutput(); slot++)
                                 {
                                     inputs.Add(0);
                                 }

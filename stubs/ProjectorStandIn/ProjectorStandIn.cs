@@ -1,7 +1,7 @@
 // STAND-IN for a projector reached over TCP: it plays the device that TcpDevice talks to, with
 // bracket frames "(PWR?)", "(SHU!1)", "(CHA!"x")". It keeps its own power, shutter and channel,
 // answers every query from them, takes sets and echoes them, and can be told to answer sets with
-// an error frame "(ERR!n "text")". Loopback only.
+// an error frame "(ERR!n "text")" or to answer them late. Loopback only.
 using System;
 using System.Net;
 using System.Net.Sockets;
@@ -21,6 +21,7 @@ namespace Stubs
         private string channel = "";
         private int errorCode;
         private string errorText;
+        private int setReplyDelay;
 
         public ProjectorStandIn(int port = 0)
         {
@@ -38,6 +39,9 @@ namespace Stubs
         public int Power { get { lock (gate) return power; } set { lock (gate) power = value; } }
         public bool Shutter { get { lock (gate) return shutter; } set { lock (gate) shutter = value; } }
         public string Channel { get { lock (gate) return channel; } set { lock (gate) channel = value ?? ""; } }
+
+        /// <summary>Milliseconds a set waits before it is answered; the frames after it wait too.</summary>
+        public int SetReplyDelay { get { lock (gate) return setReplyDelay; } set { lock (gate) setReplyDelay = value; } }
 
         /// <summary>Sets are answered with "(ERR!code "text")" and change nothing; null text: sets succeed again.</summary>
         public void AnswerSetsWithError(int code, string text)
@@ -88,6 +92,8 @@ namespace Stubs
                             if (c == ')' && !escaped)
                             {
                                 var reply = Encoding.ASCII.GetBytes(Answer(frame.ToString()));
+                                if (frame.Length > 4 && frame[4] == '!')
+                                    await Task.Delay(SetReplyDelay, stop.Token);
                                 frame.Clear();
                                 await stream.WriteAsync(reply, stop.Token);
                             }

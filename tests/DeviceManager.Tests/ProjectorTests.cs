@@ -69,6 +69,23 @@ namespace DeviceManager.Tests
         }
 
         [Fact]
+        public void A_set_answered_after_its_wait_leaves_the_next_status_replies_in_place()
+        {
+            using var standIn = new ProjectorStandIn { Power = 0, Channel = "Flat" };
+            var (projector, status, _) = Open(standIn);
+            try
+            {
+                WaitFor(status, s => s == "P1 LAMP=0 DOUSER=1 MACRO=Flat");
+                standIn.SetReplyDelay = 1500;
+                projector._Write(d.je(-139262771), d.je(-139261532));
+                string reported;
+                while (status.TryTake(out reported, Wait) && !reported.StartsWith("P1 LAMP=1")) { }
+                Assert.Equal("P1 LAMP=1 DOUSER=1 MACRO=Flat", reported);
+            }
+            finally { projector._Close(); }
+        }
+
+        [Fact]
         public void Open_without_a_port_reports_an_open_error()
         {
             var projector = new CProjector { _Key = "P2", _Port = "127.0.0.1" };

@@ -36,7 +36,7 @@ namespace WelsaLio.Device
             _SetMacroList(d.je(-139262963)+Environment.NewLine+d.je(-139262940)+Environment.NewLine+d.je(-139262916)+Environment.NewLine+d.je(-139262527)+Environment.NewLine+d.je(-139262506));
             _StartPolling();
         }
-        Task<BracketFrame<T>> ReadReplyAsync<T>(CancellationToken token) {
+        Task<BracketFrame<T>> ReadReplyAsync<T>(ProjectorFrameCode code,CancellationToken token) {
             async Task<BracketFrame<T>> core(CancellationToken cancellation) {
                 var reply=default(BracketFrame<T>);
                 // A reply may span several reads; the loop keeps parsing until IsComplete reports the
@@ -49,6 +49,12 @@ namespace WelsaLio.Device
                     PipeReaderExtensions.CheckIfReaderIsStillValid(read);
                     var buffer=read.Buffer;
                     reply.AddData(ref buffer);
+                    // A whole reply under another code than the request's, and not an error, answers
+                    // an earlier request whose wait timed out: it is dropped and the rest is parsed.
+                    while(reply.IsComplete()&&reply.GetReferenceCode()!=code&&reply.GetReferenceCode()!=ProjectorFrameCode.Error) {
+                        reply=default;
+                        reply.AddData(ref buffer);
+                    }
                     // Consumed up to buffer.Start while everything up to End counts as examined,
                     // so the next ReadAsync waits for more bytes instead of returning the same
                     // partial data.
@@ -65,7 +71,7 @@ namespace WelsaLio.Device
                 try {
                     request.WriteTo(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
-                    var reply=await this.ReadReplyAsync<string>(default(CancellationToken)).ConfigureAwait(false);
+                    var reply=await this.ReadReplyAsync<string>(ProjectorFrameCode.Channel,default(CancellationToken)).ConfigureAwait(false);
                     try {
                         _SetMacro(reply.GetValue());
                     }
@@ -86,7 +92,7 @@ namespace WelsaLio.Device
                 try {
                     request.WriteTo(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
-                    var reply=await this.ReadReplyAsync<PowerState>(default(CancellationToken)).ConfigureAwait(false);
+                    var reply=await this.ReadReplyAsync<PowerState>(ProjectorFrameCode.Power,default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // Any power value other than On, including Off, is reported as false.
                         _SetLamp(reply.GetValue()==PowerState.On);
@@ -108,7 +114,7 @@ namespace WelsaLio.Device
                 try {
                     request.WriteTo(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
-                    var reply=await ReadReplyAsync<bool>(default(CancellationToken)).ConfigureAwait(false);
+                    var reply=await ReadReplyAsync<bool>(ProjectorFrameCode.Shutter,default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // The reported shutter state is the inverse of the device's boolean reply.
                         _SetDouser(!reply.GetValue());
@@ -164,17 +170,21 @@ namespace WelsaLio.Device
         }
         protected override Task _SendCommand(DeviceCommand message) {
             async Task core() {
+                var kind=ProjectorFrameCode.Unknown;
                 if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262768))) {
                     var open=StringComparer.OrdinalIgnoreCase.Equals(message.GetValue(),d.je(-139261540));
+                    kind=ProjectorFrameCode.Shutter;
                     await SendAsync<bool>(ProjectorFrameCode.Shutter,open).ConfigureAwait(false);
                 }
                 else if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139261175))) {
+                    kind=ProjectorFrameCode.Channel;
                     await SendAsync<string>(ProjectorFrameCode.Channel,message.GetValue()).ConfigureAwait(false);
                 }
                 else if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262771))) {
                     // Only an exact, case-sensitive match gives On; every other value, including
                     // null, sends Off.
                     var power=message.GetValue()==d.je(-139261532)?PowerState.On:PowerState.Off;
+                    kind=ProjectorFrameCode.Power;
                     await SendAsync<PowerState>(ProjectorFrameCode.Power,power).ConfigureAwait(false);
                 }
                 // Runs even when the message matched none of the kinds and nothing was sent, so in
@@ -183,7 +193,7 @@ namespace WelsaLio.Device
                     // If no complete reply arrives within 1000 ms the token cancels, and the
                     // exception is swallowed below, so the message is dropped without logging.
                     using var timeout=new CancellationTokenSource(TimeSpan.FromMilliseconds(1000));
-                    var reply=await this.ReadReplyAsync<bool>(timeout.Token).ConfigureAwait(false);
+                    var reply=await this.ReadReplyAsync<bool>(kind,timeout.Token).ConfigureAwait(false);
                     try {
                         //Null indicates success.
                         if(!string.IsNullOrEmpty(reply.GetError())) _Device.Error(d.je(-139262902)+message.GetCommand()+d.je(-139262864)+message.GetValue()+d.je(-139262853)+reply.GetError());

@@ -266,10 +266,8 @@ namespace AlriRia
                             // reply waits for later calls.
                             if ((index = text.ToLower().IndexOf(d.je(-139257303))) >= 0 && //Response started
                                 (end = text.IndexOf(d.je(-139257288) + GetMaxOutput().ToString(d.je(-139257559)) + d.je(-139256334), index)) >= 0 &&
-                                text.IndexOf(d.je(-139256895), end) >= 0)
+                                (end = text.IndexOf(d.je(-139256895), end)) >= 0)
                             {
-                                end = text.IndexOf(d.je(-139256895), end);
-
                                 // One slot per output, all 0. An output whose entry cannot be
                                 // parsed stays 0.
                                 inputs.Clear();

@@ -174,18 +174,18 @@ namespace WelsaLio.Device
                 if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262768))) {
                     var open=StringComparer.OrdinalIgnoreCase.Equals(message.GetValue(),d.je(-139261540));
                     kind=ProjectorFrameCode.Shutter;
-                    await SendAsync<bool>(ProjectorFrameCode.Shutter,open).ConfigureAwait(false);
+                    await SendAsync<bool>(kind,open).ConfigureAwait(false);
                 }
                 else if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139261175))) {
                     kind=ProjectorFrameCode.Channel;
-                    await SendAsync<string>(ProjectorFrameCode.Channel,message.GetValue()).ConfigureAwait(false);
+                    await SendAsync<string>(kind,message.GetValue()).ConfigureAwait(false);
                 }
                 else if(StringComparer.OrdinalIgnoreCase.Equals(message.GetCommand(),d.je(-139262771))) {
                     // Only an exact, case-sensitive match gives On; every other value, including
                     // null, sends Off.
                     var power=message.GetValue()==d.je(-139261532)?PowerState.On:PowerState.Off;
                     kind=ProjectorFrameCode.Power;
-                    await SendAsync<PowerState>(ProjectorFrameCode.Power,power).ConfigureAwait(false);
+                    await SendAsync<PowerState>(kind,power).ConfigureAwait(false);
                 }
                 // Runs even when the message matched none of the kinds and nothing was sent, so in
                 // that case it just waits out the timeout.

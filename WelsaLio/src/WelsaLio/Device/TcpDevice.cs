@@ -71,7 +71,7 @@ namespace WelsaLio.Device
                 try {
                     request.WriteTo(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
-                    var reply=await this.ReadReplyAsync<string>(ProjectorFrameCode.Channel,default(CancellationToken)).ConfigureAwait(false);
+                    var reply=await this.ReadReplyAsync<string>(request.GetReferenceCode(),default(CancellationToken)).ConfigureAwait(false);
                     try {
                         _SetMacro(reply.GetValue());
                     }
@@ -92,7 +92,7 @@ namespace WelsaLio.Device
                 try {
                     request.WriteTo(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
-                    var reply=await this.ReadReplyAsync<PowerState>(ProjectorFrameCode.Power,default(CancellationToken)).ConfigureAwait(false);
+                    var reply=await this.ReadReplyAsync<PowerState>(request.GetReferenceCode(),default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // Any power value other than On, including Off, is reported as false.
                         _SetLamp(reply.GetValue()==PowerState.On);
@@ -114,7 +114,7 @@ namespace WelsaLio.Device
                 try {
                     request.WriteTo(writer);
                     await writer.FlushAsync().ConfigureAwait(false);
-                    var reply=await ReadReplyAsync<bool>(ProjectorFrameCode.Shutter,default(CancellationToken)).ConfigureAwait(false);
+                    var reply=await ReadReplyAsync<bool>(request.GetReferenceCode(),default(CancellationToken)).ConfigureAwait(false);
                     try {
                         // The reported shutter state is the inverse of the device's boolean reply.
                         _SetDouser(!reply.GetValue());
